@@ -6,6 +6,206 @@ namespace UserModule_CYNAP_CLIENT_2_04
 {
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : Crestron.Logos.SplusObjects.SplusObject
     {
+        private void BUSY(Crestron.Logos.SplusObjects.SplusExecutionContext __context__, ushort NSTATE)
+        {
+            
+            SHOW_BUSY_SUBPAGE.Value = (ushort) ( NSTATE ) ; 
+            
+            }
+            
+        private void BROWSESUBPAGES(Crestron.Logos.SplusObjects.SplusExecutionContext __context__, ushort NSUBPAGE)
+        {
+            
+            BROWSE_LOCAL_DRIVES_SUBPAGE_FB.Value = (ushort) ( Functions.BoolToInt (NSUBPAGE == 1) ) ; 
+            BROWSE_CLOUD_DRIVES_SUBPAGE_FB.Value = (ushort) ( Functions.BoolToInt (NSUBPAGE == 2) ) ; 
+            BROWSE_FILES_SUBPAGE_FB.Value = (ushort) ( Functions.BoolToInt (NSUBPAGE == 3) ) ; 
+            
+            }
+            
+        private void DISPLAYPATHLIST(Crestron.Logos.SplusObjects.SplusExecutionContext __context__, ushort NSTARTPOS)
+        {
+            ushort LOOP = 0;
+            ushort X = 0;
+            
+            
+            GNNUMBEROFPATHS = (ushort) ( CYNAP.PathCount ) ; 
+            NUMBER_OF_PATHS.Value = (ushort) ( GNNUMBEROFPATHS ) ; 
+            
+            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__1 = (ushort)NUMBER_OF_FILE_LINES.UshortValue;
+            int __FN_FORSTEP_VAL__1 = (int)1; 
+            for ( LOOP  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (LOOP  >= __FN_FORSTART_VAL__1) && (LOOP  <= __FN_FOREND_VAL__1) ) : ( (LOOP  <= __FN_FORSTART_VAL__1) && (LOOP  >= __FN_FOREND_VAL__1) ) ; LOOP  += (ushort)__FN_FORSTEP_VAL__1) 
+                { 
+                X = (ushort) ( ((NSTARTPOS - 1) + LOOP) ) ; 
+                
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNNUMBEROFPATHS >= X))  ) ) 
+                    { 
+                    CYNAP.PathRefresh((int)(X)) ; 
+                    PATHS [ LOOP] . PATHNAME . UpdateValue ( CYNAP . PathName  ) ; 
+                    PATHS [ LOOP] . PATHTYPE . UpdateValue ( CYNAP . PathType  ) ; 
+                    PATHS [ LOOP] . PATHPRELOAD  = (ushort) ( CYNAP.PathPreload ) ; 
+                    PATHS [ LOOP] . PATHDOWNLOADSTATUS . UpdateValue ( CYNAP . PathDownloadStatus  ) ; 
+                    PATHS [ LOOP] . PATHUPLOADSTATUS . UpdateValue ( CYNAP . PathUploadStatus  ) ; 
+                    PATHS [ LOOP] . PATHUPLOADPROGRESS  = (ushort) ( CYNAP.PathUploadProgress ) ; 
+                    
+                    MakeString ( PATH_NAME [ LOOP], "{0}", CONVERTFROMUTF8( __context__ , PATHS [ LOOP ].PATHNAME)) ; 
+                    PATH_STATUS [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    PATH_FAILED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt( PATHS[ LOOP ].PATHTYPE == "dir"))  ) ) 
+                        { 
+                        PATH_TYPE [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                        OPTIONS_PATH_VISIBLE [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                        GNUPDOWN_FLAG [ LOOP]  = (ushort) ( 0 ) ; 
+                        } 
+                    
+                    else 
+                        { 
+                        PATH_TYPE [ LOOP]  .Value = (ushort) ( 2 ) ; 
+                        OPTIONS_PATH_VISIBLE [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNDRIVELEVEL == 2))  ) ) 
+                            { 
+                            GNUPDOWN_FLAG [ LOOP]  = (ushort) ( 2 ) ; 
+                            } 
+                        
+                        else 
+                            { 
+                            GNUPDOWN_FLAG [ LOOP]  = (ushort) ( 1 ) ; 
+                            } 
+                        
+                        } 
+                    
+                    PATH_ENABLED [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                    } 
+                
+                else 
+                    { 
+                    PATH_NAME [ LOOP] .UpdateValue ( ""  ) ; 
+                    PATH_TYPE [ LOOP]  .Value = (ushort) ( 20 ) ; 
+                    PATH_ENABLED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    OPTIONS_PATH_VISIBLE [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    PATH_STATUS [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    PATH_FAILED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    } 
+                
+                } 
+            
+            
+            BUSY (  __context__  , 0) ; 
+            
+            
+            }
+            
+        private void DISPLAYDOWNLOADLIST(Crestron.Logos.SplusObjects.SplusExecutionContext __context__, ushort NSTARTPOS)
+        {
+            ushort LOOP = 0;
+            ushort X = 0;
+            
+            
+            GNNUMBEROFPATHS = (ushort) ( CYNAP.DownloadCount ) ; 
+            NUMBER_OF_PATHS.Value = (ushort) ( GNNUMBEROFPATHS ) ; 
+            
+            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__1 = (ushort)NUMBER_OF_FILE_LINES.UshortValue;
+            int __FN_FORSTEP_VAL__1 = (int)1; 
+            for ( LOOP  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (LOOP  >= __FN_FORSTART_VAL__1) && (LOOP  <= __FN_FOREND_VAL__1) ) : ( (LOOP  <= __FN_FORSTART_VAL__1) && (LOOP  >= __FN_FOREND_VAL__1) ) ; LOOP  += (ushort)__FN_FORSTEP_VAL__1) 
+                { 
+                X = (ushort) ( ((NSTARTPOS - 1) + LOOP) ) ; 
+                
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNNUMBEROFPATHS >= X))  ) ) 
+                    { 
+                    CYNAP.DownloadRefresh((int)(X)) ; 
+                    PATH_TYPE [ LOOP]  .Value = (ushort) ( 15 ) ; 
+                    DOWNLOADS [ LOOP] . DOWNLOADNAME . UpdateValue ( CYNAP . DownloadName  ) ; 
+                    DOWNLOADS [ LOOP] . DOWNLOADSTATUS . UpdateValue ( CYNAP . DownloadStatus  ) ; 
+                    DOWNLOADS [ LOOP] . DOWNLOADPRELOAD  = (ushort) ( CYNAP.DownloadPreload ) ; 
+                    
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt( CYNAP.DownloadStatus == "done"))  ) ) 
+                        { 
+                        PATH_STATUS [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                        PATH_FAILED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                        MakeString ( PATH_NAME [ LOOP], "{0}", CONVERTFROMUTF8( __context__ , DOWNLOADS [ LOOP ].DOWNLOADNAME)) ; 
+                        } 
+                    
+                    else 
+                        {
+                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( CYNAP.DownloadStatus == "failed"))  ) ) 
+                            { 
+                            PATH_STATUS [ LOOP]  .Value = (ushort) ( 2 ) ; 
+                            PATH_FAILED [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                            MakeString ( PATH_NAME [ LOOP], "{0}", CONVERTFROMUTF8( __context__ , DOWNLOADS [ LOOP ].DOWNLOADNAME)) ; 
+                            } 
+                        
+                        else 
+                            {
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( CYNAP.DownloadStatus == "running"))  ) ) 
+                                { 
+                                PATH_STATUS [ LOOP]  .Value = (ushort) ( 4 ) ; 
+                                PATH_FAILED [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                                MakeString ( PATH_NAME [ LOOP], "Progress: {0:d}%     {1}", (ushort)( CYNAP.DownloadPreload) , CONVERTFROMUTF8( __context__ , DOWNLOADS [ LOOP ].DOWNLOADNAME)) ; 
+                                } 
+                            
+                            else 
+                                {
+                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( CYNAP.DownloadStatus == "pending"))  ) ) 
+                                    { 
+                                    PATH_STATUS [ LOOP]  .Value = (ushort) ( 4 ) ; 
+                                    PATH_FAILED [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                                    MakeString ( PATH_NAME [ LOOP], "Progress: {0:d}%     {1}", (ushort)( CYNAP.DownloadPreload) , CONVERTFROMUTF8( __context__ , DOWNLOADS [ LOOP ].DOWNLOADNAME)) ; 
+                                    } 
+                                
+                                else 
+                                    { 
+                                    PATH_STATUS [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                                    PATH_FAILED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                                    MakeString ( PATH_NAME [ LOOP], "{0}", CONVERTFROMUTF8( __context__ , DOWNLOADS [ LOOP ].DOWNLOADNAME)) ; 
+                                    } 
+                                
+                                }
+                            
+                            }
+                        
+                        }
+                    
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.TestForTrue ( Functions.BoolToInt( PATH_TYPE[ LOOP ].Value == 0 )) || Functions.TestForTrue ( Functions.BoolToInt( PATH_STATUS[ LOOP ].Value > 1 ))))  ) ) 
+                        { 
+                        PATH_ENABLED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                        } 
+                    
+                    else 
+                        { 
+                        PATH_ENABLED [ LOOP]  .Value = (ushort) ( 1 ) ; 
+                        } 
+                    
+                    OPTIONS_PATH_VISIBLE [ LOOP]  .Value = (ushort) ( Functions.BoolToInt( PATH_STATUS[ LOOP ].Value == 1 ) ) ; 
+                    GNUPDOWN_FLAG [ LOOP]  = (ushort) ( 2 ) ; 
+                    
+                    PATHS [ LOOP] . PATHNAME . UpdateValue ( DOWNLOADS [ LOOP] . DOWNLOADNAME  ) ; 
+                    PATHS [ LOOP] . PATHTYPE . UpdateValue ( "down"  ) ; 
+                    PATHS [ LOOP] . PATHPRELOAD  = (ushort) ( DOWNLOADS[ LOOP ].DOWNLOADPRELOAD ) ; 
+                    PATHS [ LOOP] . PATHDOWNLOADSTATUS . UpdateValue ( DOWNLOADS [ LOOP] . DOWNLOADSTATUS  ) ; 
+                    PATHS [ LOOP] . PATHUPLOADSTATUS . UpdateValue ( ""  ) ; 
+                    PATHS [ LOOP] . PATHUPLOADPROGRESS  = (ushort) ( 0 ) ; 
+                    } 
+                
+                else 
+                    { 
+                    PATH_NAME [ LOOP] .UpdateValue ( ""  ) ; 
+                    PATH_TYPE [ LOOP]  .Value = (ushort) ( 20 ) ; 
+                    PATH_ENABLED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    OPTIONS_PATH_VISIBLE [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    PATH_STATUS [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    PATH_FAILED [ LOOP]  .Value = (ushort) ( 0 ) ; 
+                    } 
+                
+                } 
+            
+            
+            BUSY (  __context__  , 0) ; 
+            
+            
+            }
+            
         private void DISPLAYUPLOADLIST(Crestron.Logos.SplusObjects.SplusExecutionContext __context__, ushort NSTARTPOS)
         {
             ushort LOOP = 0;

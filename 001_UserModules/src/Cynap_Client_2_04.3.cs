@@ -8,6 +8,111 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : Crestron.Logos.SplusObjects.SplusObject
     {
+        private short SENDDATA ( SplusExecutionContext __context__, CrestronString SDATA )
+        {
+            short NRETURN = 0;
+            
+            
+            GSSENDBUFFER  .UpdateValue ( SDATA  ) ; 
+            GNSENDING = (ushort) ( 1 ) ; 
+            NRETURN = (short) ( CYNAP.CustomSocketSend( GSSENDBUFFER .ToString() ) ) ; 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (NRETURN < 0))  ) ) 
+                { 
+                GNSENDING = (ushort) ( 0 ) ; 
+                DISCONNECT (  __context__  ) ; 
+                } 
+            
+            return (short)( NRETURN ) ;
+            
+            }
+            
+        private short SENDDATATOVIZ ( SplusExecutionContext __context__, CrestronString SDATA )
+        {
+            short NRETURN = 0;
+            
+            
+            GNSENDINGVIZ = (ushort) ( 1 ) ; 
+            NRETURN = (short) ( VISUALIZER.CustomSocketSend( SDATA .ToString() ) ) ; 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (NRETURN < 0))  ) ) 
+                { 
+                GNSENDINGVIZ = (ushort) ( 0 ) ; 
+                DISCONNECTVIZ (  __context__  ) ; 
+                } 
+            
+            return (short)( NRETURN ) ;
+            
+            }
+            
+        private void DISCONNECT ( SplusExecutionContext __context__ )
+        {
+            
+            
+            GNPOLL_ENABLE = (ushort) ( 0 ) ; 
+            CYNAP . Disconnect ( ) ; 
+            
+            }
+            
+        private void DISCONNECTVIZ ( SplusExecutionContext __context__ )
+        {
+            
+            
+            GNVISUALIZERCONNECTED = (ushort) ( 0 ) ; 
+            VISUALIZER . Disconnect ( ) ; 
+            
+            }
+            
+        private void SENDLOGIN ( SplusExecutionContext __context__ )
+        {
+            ushort NLEN = 0;
+            
+            CrestronString SPASSWORD; SPASSWORD  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 255, this );
+            
+            CrestronString SLOGIN; SLOGIN  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 260, this );
+            
+            
+            SPASSWORD  .UpdateValue ( CYNAP_RMS_PASSWORD .ToString() ) ; 
+            NLEN = (ushort) ( Functions.Length( SPASSWORD ) ) ; 
+            MakeString ( SLOGIN , "{0}{1}{2}" , "\u0009\u00CB\u0042" , Functions.Chr ( (int) ( NLEN ) ) , SPASSWORD ) ; 
+            SENDDATA (  __context__ , SLOGIN ) ; 
+            
+            }
+            
+        private void SEND_WOL ( SplusExecutionContext __context__ )
+        {
+            ushort NINDEX = 0;
+            
+            CrestronString SMACADDRESS; SMACADDRESS  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 32, this );
+            
+            CrestronString SMAC; SMAC  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 6, this );
+            
+            CrestronString SPACKET; SPACKET  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 102, this );
+            
+            
+            SMACADDRESS  .UpdateValue ( MAC_ADDRESS .ToString() ) ; 
+            SMAC  .UpdateValue ( "" ) ; 
+            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__1 = (ushort)6; 
+            int __FN_FORSTEP_VAL__1 = (int)1; 
+            for ( NINDEX  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (NINDEX  >= __FN_FORSTART_VAL__1) && (NINDEX  <= __FN_FOREND_VAL__1) ) : ( (NINDEX  <= __FN_FORSTART_VAL__1) && (NINDEX  >= __FN_FOREND_VAL__1) ) ; NINDEX  += (ushort)__FN_FORSTEP_VAL__1) 
+                { 
+                SMAC  .UpdateValue ( SMAC + Functions.Chr ( (int) ( Functions.HextoI( Functions.Mid( SMACADDRESS , (int)( (((NINDEX - 1) * 3) + 1) ) , (int)( 2 ) ) ) ) ) ) ; 
+                } 
+            
+            SPACKET  .UpdateValue ( "\u00FF\u00FF\u00FF\u00FF\u00FF\u00FF" ) ; 
+            ushort __FN_FORSTART_VAL__2 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__2 = (ushort)16; 
+            int __FN_FORSTEP_VAL__2 = (int)1; 
+            for ( NINDEX  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (NINDEX  >= __FN_FORSTART_VAL__2) && (NINDEX  <= __FN_FOREND_VAL__2) ) : ( (NINDEX  <= __FN_FORSTART_VAL__2) && (NINDEX  >= __FN_FOREND_VAL__2) ) ; NINDEX  += (ushort)__FN_FORSTEP_VAL__2) 
+                { 
+                SPACKET  .UpdateValue ( SPACKET + SMAC ) ; 
+                } 
+            
+            Functions.SocketUDP_Enable ( UDP_BROADCAST , SERVER_IP , 9 ) ; 
+            Functions.SocketSend ( UDP_BROADCAST , SPACKET ) ; 
+            Functions.SocketUDP_Disable ( UDP_BROADCAST ) ; 
+            
+            }
+            
         private ushort INITCYNAPCONNECTION ( SplusExecutionContext __context__ )
         {
             ushort NINDEX = 0;
@@ -112,6 +217,133 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
             }
             
+        private ushort INITVISUALIZERCONNECTION ( SplusExecutionContext __context__ )
+        {
+            ushort NINDEX = 0;
+            
+            short RETURN = 0;
+            
+            CrestronString SWEBSOCKET; SWEBSOCKET  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 255, this );
+            
+            CrestronString SHTTPREQ; SHTTPREQ  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 255, this );
+            
+            
+            DISCONNECTVIZ (  __context__  ) ; 
+            try 
+                { 
+                SWEBSOCKET  .UpdateValue ( "wss://" + SERVER_IP + "/xxx" ) ; 
+                SHTTPREQ  .UpdateValue ( "https://" + SERVER_IP ) ; 
+                RETURN = (short) ( VISUALIZER.SocketConnectClient( SERVER_IP .ToString() , SWEBSOCKET .ToString() , SHTTPREQ .ToString() , (ushort) ( 443 ) , (ushort) ( 1 ) ) ) ; 
+                } 
+            
+            
+            catch ( Exception __splus_e ) 
+                { 
+                new SimplPlusException ( __splus_e , this ) ;
+                } 
+            
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RETURN < 0))  ) ) 
+                { 
+                return (ushort)( 0 ) ;
+                } 
+            
+            ushort __FN_FORSTEP_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FORSTOP_VAL__1 = (ushort) ( 2000 ) ;
+            int __FN_FORSTEP_VAL__2 = (int)1 ; 
+            NINDEX = (ushort) __FN_FORSTEP_VAL__1;
+            while (((__FN_FORSTEP_VAL__2 > 0) && (NINDEX >= __FN_FORSTEP_VAL__1) && (NINDEX <= __FN_FORSTOP_VAL__1)) ||
+                ((__FN_FORSTEP_VAL__2 < 0) && (NINDEX <= __FN_FORSTEP_VAL__1) && (NINDEX >= __FN_FORSTOP_VAL__1)))
+            { 
+                Functions.Delay (  (int) ( 1 ) ) ; 
+                switch ( GNVIZETHERNETSTATUS  )
+                { 
+                    case ( 3 ) : 
+                        {
+                        NINDEX = (ushort) ( 2000 ) ; 
+                        break ; 
+                        }
+                    
+                    case ( 2 ) : 
+                        {
+                        NINDEX = (ushort) ( 2000 ) ; 
+                        break ; 
+                        }
+                    
+                    default : 
+                        {
+                        break ; 
+                        }
+                    
+                }
+                
+                NINDEX  += (ushort)(__FN_FORSTEP_VAL__2);
+                } 
+            
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNVIZETHERNETSTATUS == 2))  ) ) 
+                { 
+                CreateWait ( "__SPLS_TMPVAR__WAITLABEL_206__" , 5 , __SPLS_TMPVAR__WAITLABEL_206___Callback ) ;
+                CreateWait ( "VIZHEARTBEAT" , 1000 , VIZHEARTBEAT_Callback ) ;
+                return (ushort)( 1 ) ;
+                } 
+            
+            return (ushort)( 0 ) ;
+            
+            }
+            
+        public void __SPLS_TMPVAR__WAITLABEL_206___CallbackFn( object stateInfo )
+        {
+        
+            try
+            {
+                Wait __LocalWait__ = (Wait)stateInfo;
+                SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+                __LocalWait__.RemoveFromList();
+                
+                SENDDATATOVIZ (  __context__ , "\u0000\u0016\u0000") ; 
+                
+            
+        
+            }
+            catch(Exception e)
+            {
+                ObjectCatchHandler(e);
+            }
+            finally
+            {
+                ObjectFinallyHandler();
+            }
+            
+        }
+        
+        public void VIZHEARTBEAT_CallbackFn( object stateInfo )
+        {
+        
+            try
+            {
+                Wait __LocalWait__ = (Wait)stateInfo;
+                SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+                __LocalWait__.RemoveFromList();
+                
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNVISUALIZERCONNECTED == 1))  ) ) 
+                    { 
+                    SENDDATATOVIZ (  __context__ , "\u0000\u0016\u0000") ; 
+                    CreateWait ( "VIZHEARTBEAT" , 1000 , VIZHEARTBEAT_Callback ) ;
+                    } 
+                
+            
+        
+            }
+            catch(Exception e)
+            {
+                ObjectCatchHandler(e);
+            }
+            finally
+            {
+                ObjectFinallyHandler();
+            }
+            
+        }
+        
         private ushort RETURNPOLLCOMMAND ( SplusExecutionContext __context__, ushort NPRIORITY , ushort NCOMMAND , ref CrestronString SCOMMAND )
         {
             

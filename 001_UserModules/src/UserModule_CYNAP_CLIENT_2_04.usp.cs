@@ -1,7 +1,6 @@
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron.SimplSharp.CrestronSockets;
 namespace UserModule_CYNAP_CLIENT_2_04
 {
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : SplusObject
@@ -1902,6 +1901,97 @@ namespace UserModule_CYNAP_CLIENT_2_04
             _SplusNVRAM.PopulateCustomAttributeList( true );
             
             NVRAM = _SplusNVRAM;
+            
+        }
+        
+        public override object FunctionMain (  object __obj__ ) 
+            { 
+            try
+            {
+                SplusExecutionContext __context__ = SplusFunctionMainStartCode();
+                
+                try
+                {
+                    g_criticalSection.Enter();
+                    CYNAP .CustomSocketReceive  += CYNAP_SSL_SOCKETRECEIVE ; 
+                }
+                finally
+                {
+                    g_criticalSection.Leave();
+                }
+                try
+                {
+                    g_criticalSection.Enter();
+                    CYNAP .CustomSocketStatus  += CYNAP_SSL_SOCKETSTATUS ; 
+                }
+                finally
+                {
+                    g_criticalSection.Leave();
+                }
+                try
+                {
+                    g_criticalSection.Enter();
+                    CYNAP .CustomJSONPathParse  += CYNAP_JSONPATH_EVENT ; 
+                }
+                finally
+                {
+                    g_criticalSection.Leave();
+                }
+                try
+                {
+                    g_criticalSection.Enter();
+                    VISUALIZER .CustomSocketReceive  += VISUALIZER_SSL_SOCKETRECEIVE ; 
+                }
+                finally
+                {
+                    g_criticalSection.Leave();
+                }
+                try
+                {
+                    g_criticalSection.Enter();
+                    VISUALIZER .CustomSocketStatus  += VISUALIZER_SSL_SOCKETSTATUS ; 
+                }
+                finally
+                {
+                    g_criticalSection.Leave();
+                }
+                
+                CreateWait ( "HEARTBEAT" , 100 , HEARTBEAT_Callback ) ;
+                
+                
+            }
+            catch(System.Exception e) { ObjectCatchHandler(e); }
+            finally { ObjectFinallyHandler(); }
+            return __obj__;
+            }
+            
+        public void HEARTBEAT_CallbackFn( object stateInfo )
+        {
+        
+            try
+            {
+                Wait __LocalWait__ = (Wait)stateInfo;
+                SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+                __LocalWait__.RemoveFromList();
+                
+                if ( Functions.TestForTrue  ( ( INITCYNAPCONNECTION( __context__ ))  ) ) 
+                    { 
+                    POLL (  __context__  ) ; 
+                    } 
+                
+                CreateWait ( "HEARTBEAT" , 500 , HEARTBEAT_Callback ) ;
+                
+            
+        
+            }
+            catch(System.Exception e)
+            {
+                ObjectCatchHandler(e);
+            }
+            finally
+            {
+                ObjectFinallyHandler();
+            }
             
         }
         

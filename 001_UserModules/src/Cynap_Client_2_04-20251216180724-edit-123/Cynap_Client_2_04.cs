@@ -20,7 +20,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
 				
 				
 				__context__.SourceCodeLine = 10162;
-				if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.TestForTrue  ( ( Functions.BoolToInt (GNBOXSTATUS == 2) ) )) || Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (GNBOXSTATUS == 4) ) )) ) ) 
+				if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.TestForTrue  ( ( Functions.BoolToInt (GNBOXSTATUS == 2) ) )) | Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (GNBOXSTATUS == 4) ) )) ) ) 
 					{
 					__context__.SourceCodeLine = 10164;
 					GSDRIVEID  .UpdateValue ( "box"  ) ; 
@@ -181,7 +181,7 @@ object DRIVE_JIANGUOYUN_SELECT_OnPush_153(Object __EventInfo__)
 		
 		
 		__context__.SourceCodeLine = 10276;
-		if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.TestForTrue  ( ( Functions.BoolToInt (GNJIANGUOYUNSTATUS == 2) ) )) || Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (GNJIANGUOYUNSTATUS == 4) ) )) ) ) 
+		if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.TestForTrue  ( ( Functions.BoolToInt (GNJIANGUOYUNSTATUS == 2) ) )) | Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (GNJIANGUOYUNSTATUS == 4) ) )) ) ) 
 			{
 			__context__.SourceCodeLine = 10278;
 			GSDRIVEID  .UpdateValue ( "jianguoyun"  ) ; 

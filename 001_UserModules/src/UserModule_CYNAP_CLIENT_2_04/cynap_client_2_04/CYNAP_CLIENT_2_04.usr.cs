@@ -594,6 +594,481 @@ public void __SPLS_TMPVAR__WAITLABEL_269___CallbackFn( object stateInfo )
         
     }
     
+object UPLOAD_TO_JIANGUOYUN_OnPush_167(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            ushort I = 0;
+            
+            CrestronString TEMP_SEND_DATA;
+            TEMP_SEND_DATA  = new CrestronString( CrestronStringEncoding.eEncodingASCII , 1024, this ); 
+            
+            
+            I = (ushort) ( ((Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] )) + 2) ) ; 
+            MakeString ( TEMP_SEND_DATA , "{0}{1}{2}\u0003\u0001{3}{4}", "\u000D\u00CB\u00A1" , Functions.Chr ( (int)( I >> 8 ) ) , Functions.Chr ( (int)( I ) ) , GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
+            SENDDATA (  __context__ , TEMP_SEND_DATA)  ; 
+            CreateWait ( "__SPLS_TMPVAR__WAITLABEL_270__" , 5 , __SPLS_TMPVAR__WAITLABEL_270___Callback ) ;
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+public void __SPLS_TMPVAR__WAITLABEL_270___CallbackFn( object stateInfo )
+    {
+        try
+        {
+            Wait __LocalWait__ = (Wait)stateInfo;
+            SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+            __LocalWait__.RemoveFromList();
+            
+            
+            SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u00BE\u0000")  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(); }
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE0_OnPush_168(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 0 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE1_OnPush_169(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 1 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE2_OnPush_170(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 2 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE3_OnPush_171(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 3 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE4_OnPush_172(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 4 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE5_OnPush_173(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 5 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE6_OnPush_174(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 6 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE7_OnPush_175(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 7 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE8_OnPush_176(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 8 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object UPLOAD_TO_NETDRIVE9_OnPush_177(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            UPLOADTONETDRIVE (  __context__ , (ushort)( 9 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object BACK_BUTTON_OnPush_178(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            BACKFUNCTION (  __context__  ) ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object CLOSE_MIRRORING_OnPush_179(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CB\u003B\u0001\u0000")  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object BROWSE_CLOSE_WINDOWS_OnPush_180(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            GNGETDOWNLOADS = (ushort) ( 0 ) ; 
+            GNGETUPLOADS = (ushort) ( 0 ) ; 
+            UPLOAD_OPTIONS_SHOW  .Value = (ushort) ( 0 ) ; 
+            DOWNLOAD_OPTIONS_SHOW  .Value = (ushort) ( 0 ) ; 
+            BUSY (  __context__ , (ushort)( 0 ))  ; 
+            BROWSESUBPAGES (  __context__ , (ushort)( 0 ))  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_OnPush_181(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            GNSKYPELOCALSETTINGS = (ushort) ( 1 ) ; 
+            OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB  .Value = (ushort) ( GNSKYPELOCALSETTINGS ) ; 
+            OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB  .Value = (ushort) ( Functions.Not( GNSKYPELOCALSETTINGS ) ) ; 
+            CreateWait ( "__SPLS_TMPVAR__WAITLABEL_271__" , 10 , __SPLS_TMPVAR__WAITLABEL_271___Callback ) ;
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+public void __SPLS_TMPVAR__WAITLABEL_271___CallbackFn( object stateInfo )
+    {
+        try
+        {
+            Wait __LocalWait__ = (Wait)stateInfo;
+            SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+            __LocalWait__.RemoveFromList();
+            
+            
+            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0000")  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(); }
+        
+    }
+    
+object OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_OnPush_182(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            GNSKYPELOCALSETTINGS = (ushort) ( 0 ) ; 
+            OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB  .Value = (ushort) ( GNSKYPELOCALSETTINGS ) ; 
+            OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB  .Value = (ushort) ( Functions.Not( GNSKYPELOCALSETTINGS ) ) ; 
+            CreateWait ( "__SPLS_TMPVAR__WAITLABEL_272__" , 10 , __SPLS_TMPVAR__WAITLABEL_272___Callback ) ;
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+public void __SPLS_TMPVAR__WAITLABEL_272___CallbackFn( object stateInfo )
+    {
+        try
+        {
+            Wait __LocalWait__ = (Wait)stateInfo;
+            SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+            __LocalWait__.RemoveFromList();
+            
+            
+            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0001")  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(); }
+        
+    }
+    
+object OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT_OnPush_183(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            GNSKYPELOCALSETTINGS = (ushort) ( Functions.Not( GNSKYPELOCALSETTINGS ) ) ; 
+            OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB  .Value = (ushort) ( GNSKYPELOCALSETTINGS ) ; 
+            OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB  .Value = (ushort) ( Functions.Not( GNSKYPELOCALSETTINGS ) ) ; 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNSKYPELOCALSETTINGS == 1))  ) ) 
+                { 
+                CreateWait ( "__SPLS_TMPVAR__WAITLABEL_273__" , 10 , __SPLS_TMPVAR__WAITLABEL_273___Callback ) ;
+                } 
+            
+            else 
+                { 
+                CreateWait ( "__SPLS_TMPVAR__WAITLABEL_274__" , 10 , __SPLS_TMPVAR__WAITLABEL_274___Callback ) ;
+                } 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+public void __SPLS_TMPVAR__WAITLABEL_273___CallbackFn( object stateInfo )
+    {
+        try
+        {
+            Wait __LocalWait__ = (Wait)stateInfo;
+            SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+            __LocalWait__.RemoveFromList();
+            
+            
+            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0000")  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(); }
+        
+    }
+    
+public void __SPLS_TMPVAR__WAITLABEL_274___CallbackFn( object stateInfo )
+    {
+        try
+        {
+            Wait __LocalWait__ = (Wait)stateInfo;
+            SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+            __LocalWait__.RemoveFromList();
+            
+            
+            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0001")  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(); }
+        
+    }
+    
+object BOOKMARK_ADD_OnPush_184(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            
+            
+            CYNAP . AddBookmark ( ADDBOOKMARKNAME .ToString() , ADDBOOKMARKURL .ToString() ) ; 
+            SAVEBOOKMARKS (  __context__  ) ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object BOOKMARK_DELETE_OnPush_185(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            ushort INDX = 0;
+            
+            
+            INDX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+            CYNAP . DeleteBookmark ( (short) ( GNBOOKMARKLIST[ INDX ] ) ) ; 
+            SAVEBOOKMARKS (  __context__  ) ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
+object BOOKMARK_PRESSED_OnPush_186(Object __EventInfo__)
+    { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__; 
+        try
+        {
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
+            ushort I = 0;
+            ushort INDX = 0;
+            
+            CrestronString SURL;
+            SURL  = new CrestronString( CrestronStringEncoding.eEncodingASCII , 1024, this ); 
+            CrestronString TEMP_SEND_DATA;
+            TEMP_SEND_DATA  = new CrestronString( CrestronStringEncoding.eEncodingASCII , 1024, this ); 
+            
+            
+            INDX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+            CYNAP . BookmarksRefresh ( (int) ( GNBOOKMARKLIST[ INDX ] ) ) ; 
+            SURL  .UpdateValue ( CYNAP . BookmarksURL  ) ; 
+            I = (ushort) ( (Functions.Length( SURL ) + 2) ) ; 
+            MakeString ( TEMP_SEND_DATA , "{0}{1}{2}{3}\u0000{4}", "\u000D\u00CB\u002A" , Functions.Chr ( (int)( I >> 8 ) ) , Functions.Chr ( (int)( I ) ) , Functions.Chr ( (int)( GNACTIVEWINDOW - 1 ) ) , SURL ) ; 
+            SENDDATA (  __context__ , TEMP_SEND_DATA)  ; 
+            
+            
+        }
+        catch (Exception e) { ObjectCatchHandler(e); }
+        finally { ObjectFinallyHandler(__SignalEventArg__); }
+        return this;
+        
+    }
+    
     } 
     
 }

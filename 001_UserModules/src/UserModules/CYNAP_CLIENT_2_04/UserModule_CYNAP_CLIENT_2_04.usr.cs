@@ -1,6 +1,5 @@
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
-using Crestron.Logos.SplusLibrary.DataTypes;
 namespace UserModule_CYNAP_CLIENT_2_04
 {
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : SplusObject

@@ -1,20 +1,7 @@
 using System;
 using Crestron.SimplSharp;
-using Crestron.SimplSharpPro;
-using Crestron.SimplSharpPro.DeviceSupport;
-using Crestron.SimplSharpPro.Display;
-using Crestron.SimplSharpPro.UI;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using SSMono.IO;
-using SSMono.Globalization;
-using SSMono.Diagnostics;
-using SSMono.LINQ;
-using SSMono.Text;
-using SSMono.Text.RegularExpressions;
-using SSMono.Collections.Generic;
-using SSMono.Runtime.CompilerServices;
-using SSMono.Threading;
 namespace UserModule_CYNAP_CLIENT_2_04
 {
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : SplusObject

@@ -2,11 +2,6 @@ using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron.SimplSharpPro;
-using Crestron.SimplSharpPro.CrestronThread;
-using Crestron.SimplSharpPro.Diagnostics;
-using Crestron.SimplSharpPro.DeviceSupport;
-using Crestron.SimplSharpPro.CrestronSockets;
 namespace UserModule_CYNAP_CLIENT_2_04
 {
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : SplusObject

@@ -14,7 +14,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.CrestronString
                     CMDD;
                 CMDD = new Crestron.Logos.SplusObjects.CrestronString(
-                    Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this);
+                    Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 8501;
@@ -71,7 +71,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.CrestronString
                     CMD;
                 CMD = new Crestron.Logos.SplusObjects.CrestronString(
-                    Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this);
+                    Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 8543;
@@ -97,7 +97,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.CrestronString
                     CMD;
                 CMD = new Crestron.Logos.SplusObjects.CrestronString(
-                    Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this);
+                    Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 8561;
@@ -123,7 +123,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.CrestronString
                     CMDD;
                 CMDD = new Crestron.Logos.SplusObjects.CrestronString(
-                    Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this);
+                    Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 8583;
@@ -263,7 +263,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 Crestron.Logos.SplusObjects.CrestronString
                     CMDD;
-                CMDD  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this );
+                CMDD  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                 
                 
                 __context__.SourceCodeLine = 8623;
@@ -360,7 +360,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.CrestronString
                     CMDD;
                 CMDD = new Crestron.Logos.SplusObjects.CrestronString(
-                    Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this);
+                    Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 8652;
@@ -500,7 +500,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 Crestron.Logos.SplusObjects.CrestronString
                     CMDD;
-                CMDD  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this );
+                CMDD  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                 
                 
                 __context__.SourceCodeLine = 8691;
@@ -597,7 +597,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.CrestronString
                     CMDD;
                 CMDD = new Crestron.Logos.SplusObjects.CrestronString(
-                    Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this);
+                    Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 8719;
@@ -687,7 +687,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 Crestron.Logos.SplusObjects.CrestronString
                     CMDD;
                 CMDD = new Crestron.Logos.SplusObjects.CrestronString(
-                    Crestron.Logos.SplusObjects.CrestronStringEncoding.ASCII, 1024, this);
+                    Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 8745;

@@ -4,7 +4,6 @@ namespace UserModule_CYNAP_CLIENT_2_04
     using Crestron.Logos.SplusObjects;
     using Crestron.Logos.SplusLibrary;
     using Crestron.SimplSharp;
-    using Crestron.SimplSharp.CrestronIO;
     
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : SplusObject
     {

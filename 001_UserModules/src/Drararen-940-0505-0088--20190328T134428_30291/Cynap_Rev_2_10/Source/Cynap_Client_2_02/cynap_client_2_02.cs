@@ -3,18 +3,6 @@ using System.Collections.Generic;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;							// For Basic SIMPL# Classes
-using Crestron.SimplSharpPro;                       // For Basic SIMPL# Pro classes
-using Crestron.SimplSharpPro.CrestronThread;        // For Threading
-using Crestron.SimplSharpPro.Diagnostics;		    // For System Monitor Access
-using Crestron.SimplSharpPro.DeviceSupport;         // For Generic Device Support
-using Crestron.SimplSharpPro.GeneralIO;
-using Crestron.SimplSharpPro.DM;       
-using Crestron.SimplSharpPro.DM.Cards;
-using Crestron.SimplSharpPro.DM.Audio;
-using Crestron.SimplSharpPro.DM.Endpoints;
-using Crestron.SimplSharpPro.DM.Endpoints.Transmitters;
-using Crestron.SimplSharpPro.DM.Endpoints.Receivers;
-using Crestron.SimplSharp.Ssl;
 using SSLInterface;
 
 namespace UserModule_CYNAP_CLIENT_2_04
@@ -401,7 +389,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 }
                             
                             __context__.SourceCodeLine = 6318;
-                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( Functions.Not( Functions.BoolToInt (NUMBER_OF_BOOKMARKS  .Value == GNNUMBEROFBOOKMARKS) ) ))  ) 
+                            if ( Functions.TestForTrue  ( Functions.BoolToInt ( Functions.Not( Functions.BoolToInt (NUMBER_OF_BOOKMARKS  .Value == GNNUMBEROFBOOKMARKS) ) != 0 ))  ) 
                                 {
                                 __context__.SourceCodeLine = 6320;
                                 NUMBER_OF_BOOKMARKS  .Value = (ushort) ( GNNUMBEROFBOOKMARKS ) ; 

@@ -1,11 +1,6 @@
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using Crestron.SimplSharp.CrestronIO;
-using Crestron.SimplSharp.Net;
-using Crestron.SimplSharp.Net.Http;
-using Crestron.SimplSharp.CrestronSockets;
-using Crestron.SimplSharp.CrestronDataStore; 
 
 namespace UserModule_CYNAP_CLIENT_2_04
 {
