@@ -603,15 +603,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 2755;
                                 JIANGUOYUNUSERDATAPRESENT.Value = (int) ( GNUSERDATAJIANGUOYUN ) ; 
                                 }
-                            
-                            }
-                        
-                        }
-                    
-                    }
-                
-                __context__.SourceCodeLine = 2757;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"off"))  ) ) 
+                else if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"off"))  ) ) 
                     { 
                     __context__.SourceCodeLine = 2759;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( "status" , SPACKET )  ) ; 
@@ -626,8 +618,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     OFFICE365USERDATAPRESENT.Value = (int) ( GNUSERDATAOFFICE365 ) ; 
                     } 
                 
-                __context__.SourceCodeLine = 2766;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"boo"))  ) ) 
+                else if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"boo"))  ) ) 
                     { 
                     __context__.SourceCodeLine = 2768;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( "status" , SPACKET )  ) ; 
@@ -647,6 +638,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 2777;
                     Functions.GetC( SPACKET ) ; 
                     } 
+                            }
+                        }
+                    }
                 
                 __context__.SourceCodeLine = 2779;
                 Functions.ProcessLogic ( ) ; 

@@ -29,7 +29,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
 					__context__.SourceCodeLine = 10166;
 					LENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
 					__context__.SourceCodeLine = 10168;
-					MakeString ( FULLMSG , "{0}{1}{2}{3}", Functions.Chr (12), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED) ; 
+					MakeString ( FULLMSG , "{0}\u00CB\u003E{1}{2}{3}", Functions.Chr (12), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED) ; 
 					__context__.SourceCodeLine = 10169;
 					GNCLOUDDRIVEINUSE = (ushort) ( 3 ) ; 
 					__context__.SourceCodeLine = 10170;
@@ -190,7 +190,7 @@ object DRIVE_JIANGUOYUN_SELECT_OnPush_153(Object __EventInfo__)
 			__context__.SourceCodeLine = 10280;
 			LENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
 			__context__.SourceCodeLine = 10282;
-			MakeString ( FULLMSG , "{0}{1}{2}{3}", Functions.Chr (12), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED) ; 
+			MakeString ( FULLMSG , "{0}\u00CB\u003E{1}{2}{3}", Functions.Chr (12), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED) ; 
 			__context__.SourceCodeLine = 10283;
 			GNCLOUDDRIVEINUSE = (ushort) ( 4 ) ; 
 			__context__.SourceCodeLine = 10284;
@@ -371,7 +371,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 			__context__.SourceCodeLine = 10415;
 			LENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) ) ; 
 			__context__.SourceCodeLine = 10416;
-			MakeString ( FULLMSG , "{0}{1}{2}{3}{4}", Functions.Chr (12), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
+			MakeString ( FULLMSG , "{0}\u00CB\u003E{1}{2}{3}{4}", Functions.Chr (12), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
 			__context__.SourceCodeLine = 10417;
 			SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
 			__context__.SourceCodeLine = 10418;
@@ -386,7 +386,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 				__context__.SourceCodeLine = 10422;
 				LENGTH = (ushort) ( Functions.Length( PATHS[ INDEX] . PATHNAME  ) ) ; 
 				__context__.SourceCodeLine = 10423;
-				MakeString ( FULLMSG , "{0}{1}{2}{3}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), PATHS[ INDEX] . PATHNAME ) ; 
+				MakeString ( FULLMSG , "{0}\u00CB\u003C{1}{2}{3}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), PATHS[ INDEX] . PATHNAME ) ; 
 				__context__.SourceCodeLine = 10424;
 				BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 				__context__.SourceCodeLine = 10425;
@@ -408,7 +408,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 						__context__.SourceCodeLine = 10433;
 						UPLOADINDEX = (ushort) ( UPLOADS[ INDEX] . UPLOADINDEX  ) ; 
 						__context__.SourceCodeLine = 10434;
-						MakeString ( FULLMSG , "{0}\x00\x05\x03{1}{2}{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)UPLOADINDEX >> 24) & 0xFF ), Functions.Chr ( ((int)UPLOADINDEX >> 16) & 0xFF ), Functions.Chr ( ((int)UPLOADINDEX >> 8) & 0xFF ), Functions.Chr ( (int)UPLOADINDEX )) ; 
+						MakeString ( FULLMSG , "{0}\u00CB\u00BF\x00\x05\x03{1}{2}{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)UPLOADINDEX >> 24) & 0xFF ), Functions.Chr ( ((int)UPLOADINDEX >> 16) & 0xFF ), Functions.Chr ( ((int)UPLOADINDEX >> 8) & 0xFF ), Functions.Chr ( (int)UPLOADINDEX )) ; 
 						__context__.SourceCodeLine = 10435;
 						SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
 						__context__.SourceCodeLine = 10436;
@@ -434,7 +434,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 							__context__.SourceCodeLine = 10449;
 							LENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) ) ; 
 							__context__.SourceCodeLine = 10450;
-							MakeString ( FULLMSG , "{0}{1}{2}{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
+							MakeString ( FULLMSG , "{0}\u00CB\u003C{1}{2}{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
 							__context__.SourceCodeLine = 10451;
 							BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 							__context__.SourceCodeLine = 10452;
@@ -450,7 +450,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 							__context__.SourceCodeLine = 10458;
 							LENGTH = (ushort) ( (Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] )) + 1 ) ; 
 							__context__.SourceCodeLine = 10459;
-							MakeString ( FULLMSG , "{0}{1}{2}\x02{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
+							MakeString ( FULLMSG , "{0}\u00CB\u0046{1}{2}\x02{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
 							__context__.SourceCodeLine = 10460;
 							BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 							__context__.SourceCodeLine = 10461;
@@ -468,7 +468,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 						__context__.SourceCodeLine = 10468;
 						LENGTH = (ushort) ( Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) ) ; 
 						__context__.SourceCodeLine = 10469;
-						MakeString ( FULLMSG , "{0}{1}{2}{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
+						MakeString ( FULLMSG , "{0}\u00CB\u003C{1}{2}{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
 						__context__.SourceCodeLine = 10470;
 						BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 						__context__.SourceCodeLine = 10471;

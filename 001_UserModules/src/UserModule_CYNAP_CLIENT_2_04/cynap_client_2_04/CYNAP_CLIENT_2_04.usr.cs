@@ -1030,6 +1030,7 @@ object BOOKMARK_DELETE_OnPush_185(Object __EventInfo__)
             
             INDX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
             CYNAP . DeleteBookmark ( (short) ( GNBOOKMARKLIST[ INDX ] ) ) ; 
+            GNNUMBEROFBOOKMARKS = (ushort) ( CYNAP.BookmarksJSON( CYNAP . WriteBookmarksJSONFile ( ) ) ) ; 
             SAVEBOOKMARKS (  __context__  ) ; 
             
             

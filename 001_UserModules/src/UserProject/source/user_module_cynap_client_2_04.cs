@@ -201,7 +201,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 9567;
                     __SPLS_TMPVAR__WINDOWCOUNT__6 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9568;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__27, "{0}\u0003{1}\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__6 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__27, "{0}{1}\u0003\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__6 - 1 ) )) ; 
                     __context__.SourceCodeLine = 9569;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__27) ; 
                     
@@ -226,7 +226,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 9587;
                     __SPLS_TMPVAR__WINDOWCOUNT__7 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9588;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__28, "{0}\u0003{1}\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__7 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__28, "{0}{1}\u0003\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__7 - 1 ) )) ; 
                     __context__.SourceCodeLine = 9589;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__28) ; 
                     
@@ -254,13 +254,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( WIN[ __SPLS_TMPVAR__WINDOWCOUNT__8 ] .MUTE == 1 ) ) ) ) 
                         { 
                         __context__.SourceCodeLine = 9611;
-                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}\u0003{1}\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__8 - 1 ) )) ; 
+                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}{1}\u0003\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__8 - 1 ) )) ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 9615;
-                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}\u0003{1}\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__8 - 1 ) )) ; 
+                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}{1}\u0003\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__8 - 1 ) )) ; 
                         } 
                     
                     __context__.SourceCodeLine = 9617;

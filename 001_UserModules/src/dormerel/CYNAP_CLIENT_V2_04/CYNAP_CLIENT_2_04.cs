@@ -283,7 +283,7 @@ private object BROWSERURLENTER_OnPush_93( object __EventInfo__ )
         __context__.SourceCodeLine = 9152;
         VTMPLEN = (ushort) ( Functions.Length( BROWSERURL ) ) ; 
         __context__.SourceCodeLine = 9154;
-        MakeString ( sSTRINGOUT , "{0}{1}{2}{3}\u0000{4}" , "\r\u00CB*" , Functions.Chr ( (VTMPLEN >> 10) ) , Functions.Chr ( VTMPLEN + 2  ) , Functions.Chr ( (GNACTIVEWINDOW - 1) ) , BROWSERURL ) ; 
+        MakeString ( sSTRINGOUT , "{0}{1}{2}{3}\u0000{4}" , "\r\u00CB*" , Functions.Chr ( ((VTMPLEN + 2) >> 8) ) , Functions.Chr ( VTMPLEN + 2  ) , Functions.Chr ( (GNACTIVEWINDOW - 1) ) , BROWSERURL ) ; 
         __context__.SourceCodeLine = 9155;
         SENDDATA (  __context__  , sSTRINGOUT) ; 
         __context__.SourceCodeLine = 9157;
