@@ -68,7 +68,7 @@ namespace CynapClient.Tests
         }
 
         [Fact]
-        public void SkypeLocalAccountIsShownChosenAndAppliedOnLoad()
+        public void SkypeLocalAccountIsShownChosenToggledAndAppliedOnLoad()
         {
             using var rig = new Rig();
             rig.Device.Bank.Registers["CC 55"] = Encoding.UTF8.GetBytes("[{\"name\":\"Room\",\"type\":\"settings\"},{\"name\":\"Me\",\"type\":\"office365\"}]");
@@ -81,6 +81,14 @@ namespace CynapClient.Tests
             rig.Input("LOAD_USER_SETTINGS");
             rig.Sent("09 CC 54 01 00", from);
             rig.Expect("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING", 1, Poll);
+            from = rig.Count;
+            rig.Input("OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT"); // flips the choice each way and sends it
+            rig.Expect("OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB", 1);
+            rig.Sent("09 CC 54 01 01", from);
+            from = rig.Count;
+            rig.Input("OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT");
+            rig.Expect("OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB", 1);
+            rig.Sent("09 CC 54 01 00", from);
         }
 
         // The rules these rest on.
@@ -108,20 +116,6 @@ namespace CynapClient.Tests
                 "\"jianguoyun\":{\"status\":1},\"office365\":{\"status\":1},\"bookmarks\":{\"status\":1}}");
             foreach (var name in new[] { "DROPBOX", "GOOGLEDRIVE", "BOX", "JIANGUOYUN", "OFFICE365", "BOOKMARKS" })
                 rig.Expect(name + "USERDATAPRESENT", 1, Poll);
-        }
-
-        [Fact]
-        public void ToggleLocalAccountFlipsTheChoiceAndSendsIt()
-        {
-            using var rig = new Rig();
-            int from = rig.Count;
-            rig.Input("OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT");
-            rig.Expect("OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB", 1);
-            rig.Sent("09 CC 54 01 00", from);
-            from = rig.Count;
-            rig.Input("OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT");
-            rig.Expect("OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB", 1);
-            rig.Sent("09 CC 54 01 01", from);
         }
     }
 }
