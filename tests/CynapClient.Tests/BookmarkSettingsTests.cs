@@ -7,8 +7,6 @@ namespace CynapClient.Tests
     // through the module as SimplHost joins it. The bookmark list is polled (08 CC 66 00) about every 22 s.
     public class BookmarkSettingsTests
     {
-        const int Poll = 35000;
-
         static string Stored(Rig rig, string key) => Encoding.UTF8.GetString(rig.Device.Bank.Registers[key]);
 
         [Fact]
@@ -16,7 +14,7 @@ namespace CynapClient.Tests
         {
             using var rig = new Rig();
             rig.Input("NUMBER_OF_BOOKMARK_LINES=12");
-            rig.Expect("BOOKMARK_NAME[2]", "WolfVision", Poll);
+            rig.Expect("BOOKMARK_NAME[2]", "WolfVision");
             rig.Expect("BOOKMARK_NAME[1]", "Intranet");
 
             int from = rig.Count;
@@ -24,11 +22,11 @@ namespace CynapClient.Tests
             rig.Input("ADDBOOKMARKURL=http://wiki.example.com");
             rig.Input("BOOKMARK_ADD");
             rig.Sent("0B 01 CC 66", from);
-            rig.Expect("BOOKMARK_NAME[3]", "WolfVision", Poll);
+            rig.Expect("BOOKMARK_NAME[3]", "WolfVision");
             rig.Expect("BOOKMARK_NAME[1]", "Wiki");
 
             rig.Input("BOOKMARK_DELETE[1]");
-            rig.Expect("NUMBER_OF_BOOKMARKS", 2, Poll);
+            rig.Expect("NUMBER_OF_BOOKMARKS", 2);
             Assert.DoesNotContain("Wiki", Stored(rig, "CC 66"));
         }
 
@@ -39,7 +37,7 @@ namespace CynapClient.Tests
             rig.Device.Bank.Registers["CB 68"] = new byte[] { 1 };
             rig.Device.Bank.Registers["CB BA"] = new byte[] { 0, 0, 0, 1, 0x0E, 1, 0, 0, 0, 0, 0, 3, 0xC0, 2, 0x1C, 0, 0x32, 0, 0, 0, 4, 0, 0, 0, 0 };
             rig.Device.Bank.Visualizer = new byte[] { 0x02, 0x00, 0x80, 0x80 };
-            rig.Sent("00 16 00", 0, Poll);
+            rig.Sent("00 16 00", 0);
             rig.Input("WINDOW_SELECT[1]");
             rig.Expect("LIGHT_SHOW", 1);
             rig.Expect("PRESET_RECALL_SHOW", 1);
@@ -80,7 +78,7 @@ namespace CynapClient.Tests
             from = rig.Count;
             rig.Input("LOAD_USER_SETTINGS");
             rig.Sent("09 CC 54 01 00", from);
-            rig.Expect("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING", 1, Poll);
+            rig.Expect("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING", 1);
             from = rig.Count;
             rig.Input("OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT"); // flips the choice each way and sends it
             rig.Expect("OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB", 1);
@@ -101,7 +99,7 @@ namespace CynapClient.Tests
             for (int i = 1; i <= 14; i++) list.Append(i > 1 ? "," : "").Append("{\"NAME\":\"B" + i + "\",\"URL\":\"http://b" + i + "\"}");
             rig.Device.Bank.Registers["CC 66"] = Encoding.UTF8.GetBytes(list + "]}");
             rig.Input("NUMBER_OF_BOOKMARK_LINES=12");
-            rig.Expect("BOOKMARK_NAME[1]", "B14", Poll);
+            rig.Expect("BOOKMARK_NAME[1]", "B14");
             rig.Input("BOOKMARK_SCROLL_LEVEL_IN=100");
             rig.Expect("BOOKMARK_SCROLL_LEVEL_OUT", 100);
             rig.Expect("BOOKMARK_NAME[1]", "B12");
@@ -115,7 +113,7 @@ namespace CynapClient.Tests
             rig.Device.Bank.Registers["CB EB"] = Encoding.UTF8.GetBytes("{\"dropbox\":{\"status\":1},\"gdrive\":{\"status\":1},\"box\":{\"status\":1}," +
                 "\"jianguoyun\":{\"status\":1},\"office365\":{\"status\":1},\"bookmarks\":{\"status\":1}}");
             foreach (var name in new[] { "DROPBOX", "GOOGLEDRIVE", "BOX", "JIANGUOYUN", "OFFICE365", "BOOKMARKS" })
-                rig.Expect(name + "USERDATAPRESENT", 1, Poll);
+                rig.Expect(name + "USERDATAPRESENT", 1);
         }
     }
 }

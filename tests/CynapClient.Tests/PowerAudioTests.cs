@@ -34,7 +34,7 @@ namespace CynapClient.Tests
         {
             using var rig = new Rig();
             rig.Device.Bank.Registers["CC 1A"] = new byte[] { 1 };
-            rig.Expect("SHOW_FIRMWARE_UPDATE", 1, 20000);
+            rig.Expect("SHOW_FIRMWARE_UPDATE", 1);
             Step(rig, "HIDE_FIRMWARE_UPDATE", "09 CC 1B 00", null);
             rig.Expect("SHOW_FIRMWARE_UPDATE", 0);
         }
@@ -58,7 +58,7 @@ namespace CynapClient.Tests
             Step(rig, "MASTER_MUTE_OFF", "09 CB 58 01 00", "MASTER_MUTE_OFF_FB");
             Step(rig, "MIC_MUTE_ON", "09 CB 59 01 01", "MIC_MUTE_ON_FB");
             Step(rig, "MIC_MUTE_OFF", "09 CB 59 01 00", "MIC_MUTE_OFF_FB");
-            rig.Expect("MIC_STATUS_LEVEL", 2, 30000); // from the poll
+            rig.Expect("MIC_STATUS_LEVEL", 2); // from the poll
         }
 
         [Fact]

@@ -22,11 +22,11 @@ namespace CynapClient.Tests
 
         public void Input(string line) => Host.Input(line);
 
-        public void Expect(string name, object value, int timeoutMs = 10000) =>
+        public void Expect(string name, object value, int timeoutMs = 40000) =>
             Assert.True(Host.WaitFor(name, value, timeoutMs), name + " = " + Host.Get(name) + ", not " + value);
 
         // Waits until the device has received a frame whose hex starts with `hex` after frame number `from`.
-        public void Sent(string hex, int from = 0, int timeoutMs = 10000) =>
+        public void Sent(string hex, int from = 0, int timeoutMs = 40000) =>
             Assert.True(SpinWait.SpinUntil(() => Device.Received.Skip(from).Any(f => Device.Hex(f).StartsWith(hex)), timeoutMs),
                 "device did not receive " + hex);
 

@@ -156,7 +156,7 @@ namespace CynapClient.Tests
             rig.Input("CLOSE_MIRRORING");
             rig.Sent("09 CB 3B 01 00");
             rig.Expect("SOURCE_MIRROR_WAITING", 0);
-            rig.Expect("MIRRORING_MODE_BUTTON_SHOW", 1, 25000); // CB D7 comes late in the poll
+            rig.Expect("MIRRORING_MODE_BUTTON_SHOW", 1); // CB D7 comes late in the poll
         }
 
         // Input (HDMI 1, fullscreen, muted, dual screen), PDF page 3/12, webcam, browser: each record parsed by its type; toggles follow it.
@@ -194,7 +194,7 @@ namespace CynapClient.Tests
             rig.Expect("PRESENTATION_RECORDINGS_FB", 1);
             rig.Input("PRESENTATION_RECORDINGS_TOGGLE");
             rig.Expect("PRESENTATION_RECORDINGS_FB", 0);
-            rig.Expect("WINDOW_SOURCE_TEXT[1]", "HDMI 1", 20000); // once CB 79 has named input 1
+            rig.Expect("WINDOW_SOURCE_TEXT[1]", "HDMI 1"); // once CB 79 has named input 1
         }
 
         // Image, office document, audio, Office365 windows: each key goes to its type's table.
