@@ -37,7 +37,7 @@ namespace CynapClient.Tests
             rig.Device.Bank.Registers["CB 68"] = new byte[] { 1 };
             rig.Device.Bank.Registers["CB BA"] = new byte[] { 0, 0, 0, 1, 0x0E, 1, 0, 0, 0, 0, 0, 3, 0xC0, 2, 0x1C, 0, 0x32, 0, 0, 0, 4, 0, 0, 0, 0 };
             rig.Device.Bank.Visualizer = new byte[] { 0x02, 0x00, 0x80, 0x80 };
-            rig.Sent("00 16 00", 0);
+            rig.Sent("00 16 00");
             rig.Input("WINDOW_SELECT[1]");
             rig.Expect("LIGHT_SHOW", 1);
             rig.Expect("PRESET_RECALL_SHOW", 1);
