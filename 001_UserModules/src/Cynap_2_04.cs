@@ -37,6 +37,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     { 
                     __context__.SourceCodeLine = 4862;
                     Functions.ProcessLogic ( ) ; 
+                    continue ; 
                     } 
                 
                 __context__.SourceCodeLine = 4864;
@@ -217,12 +218,16 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 { 
                                 __context__.SourceCodeLine = 5003;
                                 GNTEMP1 = (ushort) ( (Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) ) ; 
-                                __context__.SourceCodeLine = 5004;
-                                GSTEMP1  .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( GNTEMP1 ) )  ) ; 
-                                __context__.SourceCodeLine = 5005;
-                                GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( (GNTEMP1 + 5) ) , GSBUFFER )  ) ; 
-                                __context__.SourceCodeLine = 5006;
-                                PROCESSWINDOWS (  __context__ , GSTEMP1 ) ; 
+                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= (GNTEMP1 + 5) ))  ) ) 
+                                    { 
+                                    __context__.SourceCodeLine = 5004;
+                                    GSTEMP1  .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( GNTEMP1 ) )  ) ; 
+                                    __context__.SourceCodeLine = 5005;
+                                    GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( (GNTEMP1 + 5) ) , GSBUFFER )  ) ; 
+                                    __context__.SourceCodeLine = 5006;
+                                    PROCESSWINDOWS (  __context__ , GSTEMP1 ) ; 
+                                    } 
+                                
                                 } 
                                 
                             else 
@@ -575,7 +580,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             __context__.SourceCodeLine = 5206;
                             { 
                             __context__.SourceCodeLine = 5210;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 8 ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5212;
                                 GNDROPBOXSTATUS = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
@@ -614,7 +619,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             __context__.SourceCodeLine = 5233;
                             { 
                             __context__.SourceCodeLine = 5237;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 8 ))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5239;
                                 GNDROPBOXMODE = (ushort) ( Byte( GSBUFFER , (int)( 6 ) ) ) ; 
@@ -727,10 +732,14 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             { 
                             __context__.SourceCodeLine = 5321;
                             GNTEMP1 = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ; 
-                            __context__.SourceCodeLine = 5322;
-                            GSTEMP1  .UpdateValue ( Functions.Remove ( (int)( GNTEMP1 ) , GSBUFFER )  ) ; 
-                            __context__.SourceCodeLine = 5323;
-                            PROCESSSOURCELISTDATA (  __context__ , GSTEMP1 ) ; 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= GNTEMP1 ))  ) ) 
+                                { 
+                                __context__.SourceCodeLine = 5322;
+                                GSTEMP1  .UpdateValue ( Functions.Remove ( (int)( GNTEMP1 ) , GSBUFFER )  ) ; 
+                                __context__.SourceCodeLine = 5323;
+                                PROCESSSOURCELISTDATA (  __context__ , GSTEMP1 ) ; 
+                                } 
+                            
                             } 
                             
                         __context__.SourceCodeLine = 5324;

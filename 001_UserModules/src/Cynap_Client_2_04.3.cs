@@ -107,7 +107,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 SPACKET  .UpdateValue ( SPACKET + SMAC ) ; 
                 } 
             
-            Functions.SocketUDP_Enable ( UDP_BROADCAST , SERVER_IP , 9 ) ; 
+            Functions.SocketUDP_Enable ( UDP_BROADCAST , Functions.Left ( SERVER_IP .ToString() , (int)( Functions.ReverseFind ( "." , SERVER_IP .ToString() ) ) ) + "255" , 9 ) ; 
             Functions.SocketSend ( UDP_BROADCAST , SPACKET ) ; 
             Functions.SocketUDP_Disable ( UDP_BROADCAST ) ; 
             

@@ -57,6 +57,8 @@ namespace Crestron.Logos.SplusLibrary
             return s.Text.IndexOf(match.Text, start - 1, StringComparison.Ordinal) + 1;
         }
 
+        public static int ReverseFind(CrestronString match, CrestronString s) { return s.Text.LastIndexOf(match.Text, StringComparison.Ordinal) + 1; }
+
         public static int HextoI(CrestronString s)
         {
             int v = 0;
@@ -72,7 +74,7 @@ namespace Crestron.Logos.SplusLibrary
         // UDP through a SplusUdpSocket; the string's characters go out as bytes 0-255.
         public static int SocketUDP_Enable(SplusUdpSocket s, object host, int port)
         {
-            s.Client = new UdpClient();
+            s.Client = new UdpClient { EnableBroadcast = true };
             s.Host = host.ToString();
             s.Port = port;
             return 0;

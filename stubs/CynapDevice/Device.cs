@@ -1,7 +1,8 @@
 // Stand-in for the WolfVision Cynap device: its network side.
 // wss on 127.0.0.1:443 (any path, several connections, self-signed certificate made at start) and
-// wake-on-LAN on UDP 127.0.0.1:9. WebSocket frames are read and written by hand: System.Net.WebSockets
-// refuses text frames that are not UTF-8, and the Cynap's text frames carry latin1 bytes (0-255) unchanged.
+// wake-on-LAN on UDP 127.0.0.255:9 (a sleeping Cynap hears only the broadcast). WebSocket frames are
+// read and written by hand: System.Net.WebSockets refuses text frames that are not UTF-8, and the Cynap's
+// text frames carry latin1 bytes (0-255) unchanged.
 // Every frame received and sent is printed as hex; received frames and the last wake-on-LAN MAC are kept for tests.
 using System;
 using System.Collections.Generic;
@@ -24,7 +25,7 @@ namespace CynapDevice
         private readonly List<byte[]> received = new List<byte[]>();
         private readonly List<TcpClient> clients = new List<TcpClient>();
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 443);
-        private readonly UdpClient wol = new UdpClient(new IPEndPoint(IPAddress.Loopback, 9));
+        private readonly UdpClient wol = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.255"), 9));
         private readonly X509Certificate2 certificate = MakeCertificate();
 
         // The frames received so far, on every connection, oldest first.

@@ -17,7 +17,7 @@ namespace CynapDevice
             }
             using (Device.Start(password, state))
             {
-                Console.WriteLine("Cynap device stand-in: wss://127.0.0.1:443, wake-on-LAN udp 127.0.0.1:9");
+                Console.WriteLine("Cynap device stand-in: wss://127.0.0.1:443, wake-on-LAN udp 127.0.0.255:9");
                 Thread.Sleep(Timeout.Infinite);
             }
         }

@@ -1,4 +1,5 @@
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace CynapClient.Tests
@@ -96,7 +97,7 @@ namespace CynapClient.Tests
         {
             using var rig = new Rig();
             var list = new StringBuilder("{\"bookmarks\":[");
-            for (int i = 1; i <= 14; i++) list.Append(i > 1 ? "," : "").Append("{\"NAME\":\"B" + i + "\",\"URL\":\"http://b" + i + "\"}");
+            for (int i = 1; i <= 14; i++) list.Append(i > 1 ? "," : "").Append("{\"NAME\":\"B" + i + "\",\"URL\":\"http://b" + i + "/" + new string('x', 60) + "\"}");
             rig.Device.Bank.Registers["CC 66"] = Encoding.UTF8.GetBytes(list + "]}");
             rig.Input("NUMBER_OF_BOOKMARK_LINES=12");
             rig.Expect("BOOKMARK_NAME[1]", "B14");
@@ -104,6 +105,11 @@ namespace CynapClient.Tests
             rig.Expect("BOOKMARK_SCROLL_LEVEL_OUT", 100);
             rig.Expect("BOOKMARK_NAME[1]", "B12");
             rig.Expect("BOOKMARK_NAME[12]", "B1");
+            rig.Input("ADDBOOKMARKNAME=Wiki"); // the list saved is over 1024 characters
+            rig.Input("ADDBOOKMARKURL=http://wiki.example.com");
+            rig.Input("BOOKMARK_ADD");
+            Assert.True(SpinWait.SpinUntil(() => Stored(rig, "CC 66").EndsWith("{\"NAME\":\"Wiki\",\"URL\":\"http://wiki.example.com\"}]}"), 40000),
+                Stored(rig, "CC 66"));
         }
 
         [Fact]

@@ -27,16 +27,19 @@ namespace CynapClient.Tests
             ssl.CustomJSONPathParse += (s, e) => parsed++;
             ssl.PathsJSON("[{\"name\":\"docs\",\"type\":\"dir\"}," +
                           "{\"name\":\"a.pdf\",\"type\":\"up\",\"preload\":-1,\"downloadStatus\":\"done\"," +
-                          "\"FTPUploadStatus\":\"running\",\"dropboxUploadStatus\":\"done\",\"USBUploadProgress\":10,\"FTPUploadProgress\":40}]");
+                          "\"FTPUploadStatus\":\"running\",\"dropboxUploadStatus\":\"done\",\"USBUploadProgress\":10,\"FTPUploadProgress\":40}," +
+                          "{\"name\":\"b.pdf\",\"type\":\"up\",\"FTPUploadStatus\":\"running\",\"FTPUploadProgress\":40}]");
 
             Assert.Equal(1, parsed);
-            Assert.Equal(2, ssl.PathCount);
+            Assert.Equal(3, ssl.PathCount);
             ssl.PathRefresh(1);
             Assert.Equal(new[] { "docs", "dir", "", "" }, new[] { ssl.PathName, ssl.PathType, ssl.PathDownloadStatus, ssl.PathUploadStatus });
             ssl.PathRefresh(2);
             Assert.Equal(new[] { "a.pdf", "up", "done", "running" }, new[] { ssl.PathName, ssl.PathType, ssl.PathDownloadStatus, ssl.PathUploadStatus });
             Assert.Equal(0, ssl.PathPreload);
             Assert.Equal(10, ssl.PathUploadProgress);
+            ssl.PathRefresh(3); // no USB progress: the FTP upload's own
+            Assert.Equal(40, ssl.PathUploadProgress);
         }
 
         [Fact]

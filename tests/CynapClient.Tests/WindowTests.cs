@@ -59,6 +59,9 @@ namespace CynapClient.Tests
                 rig.Input(input);
                 rig.Sent(frame, n);
             }
+            rig.Device.Bank.Registers["CB 90"] = B("01  05 01 0B 00 02 01"); // a nameless stream: index 2, icon 1
+            rig.Expect("SOURCE_STREAM3_ENABLED", 1);
+            rig.Expect("INPUT_STREAM3_TYPE", 1);
         }
 
         [Fact]

@@ -49,7 +49,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     if (__SP_SWITCH_1_SWITCH_VAL__1 == 194) 
                         { 
                         __context__.SourceCodeLine = 1891; 
-                        TTHEBYTE = (ushort) ( (Byte( SUTF8 , (int)( TTHELOOP) ) - 64) ) ; 
+                        TTHEBYTE = (ushort) ( Byte( SUTF8 , (int)( TTHELOOP) ) ) ; 
                         }
                     
                     else if (__SP_SWITCH_1_SWITCH_VAL__1 == 195) 

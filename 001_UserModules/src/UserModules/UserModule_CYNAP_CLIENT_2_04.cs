@@ -746,7 +746,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 SOURCES [ NSOURCENUM ] . SOURCENAME  .UpdateValue ( ""  ) ; 
                 
                 __context__.SourceCodeLine = 4416;
-                STEMP  .UpdateValue ( Functions.Remove ( (int)( (int)( 1 ) ) , SPACKET )  ) ; 
+                STEMP  .UpdateValue ( Functions.Remove ( (int)( (int)( 4 ) ) , SPACKET )  ) ; 
                 }
             
             __context__.SourceCodeLine = 4419;

@@ -65,7 +65,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 9458;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__21) ; 
                     __context__.SourceCodeLine = 9459;
-                    GNACTIVEWINDOW = (ushort) ( 0 ) ; 
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( __SPLS_TMPVAR__WINDOWCOUNT__1 == GNACTIVEWINDOW ) ) ) ) 
+                        {
+                        GNACTIVEWINDOW = (ushort) ( 0 ) ; 
+                        }
                     
                     
             }

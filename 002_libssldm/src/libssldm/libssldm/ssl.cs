@@ -282,7 +282,7 @@ namespace SSLInterface
                         JsonSerializerSettings settings = new JsonSerializerSettings(); // parse incoming JSON
                         settings.NullValueHandling = NullValueHandling.Ignore;      // change setting to ignore null values
 
-                        Mounts = JsonConvert.DeserializeObject<List<MountData>>(sJSONMountData); // replace current List<MountData> with new one
+                        Mounts = JsonConvert.DeserializeObject<List<MountData>>(sJSONMountData, settings); // replace current List<MountData> with new one
 
                         MountCount = Convert.ToInt16(Mounts.Count);
 
@@ -393,7 +393,7 @@ namespace SSLInterface
                     JsonSerializerSettings settings = new JsonSerializerSettings(); // parse incoming JSON
                     settings.NullValueHandling = NullValueHandling.Ignore;      // change setting to ignore null values
 
-                    Paths = JsonConvert.DeserializeObject<List<PathData>>(sJSONPathData); // replace current List<PathData> with new one
+                    Paths = JsonConvert.DeserializeObject<List<PathData>>(sJSONPathData, settings); // replace current List<PathData> with new one
 
                     PathCount = Convert.ToInt16(Paths.Count); // current number of paths
 
@@ -420,7 +420,7 @@ namespace SSLInterface
                         JsonSerializerSettings settings = new JsonSerializerSettings(); // parse incoming JSON
                         settings.NullValueHandling = NullValueHandling.Ignore;      // change setting to ignore null values
 
-                        Downloads = JsonConvert.DeserializeObject<List<DownloadData>>(sJSONDownloadData); // replace current List<DownloadData> with new one
+                        Downloads = JsonConvert.DeserializeObject<List<DownloadData>>(sJSONDownloadData, settings); // replace current List<DownloadData> with new one
 
                         for (int i = 0; i < Downloads.Count; i++)
                         {
@@ -478,7 +478,7 @@ namespace SSLInterface
                     JsonSerializerSettings settings = new JsonSerializerSettings(); // parse incoming JSON
                     settings.NullValueHandling = NullValueHandling.Ignore;      // change setting to ignore null values
 
-                    Uploads = JsonConvert.DeserializeObject<List<UploadData>>(sJSONUploadData); // replace current List<UploadData> with new one
+                    Uploads = JsonConvert.DeserializeObject<List<UploadData>>(sJSONUploadData, settings); // replace current List<UploadData> with new one
 
                     for (int i = 0; i < Uploads.Count; i++)
                     {
@@ -529,7 +529,7 @@ namespace SSLInterface
                     JsonSerializerSettings settings = new JsonSerializerSettings(); // parse incoming JSON
                     settings.NullValueHandling = NullValueHandling.Ignore;      // change setting to ignore null values
 
-                    Bookmarks = JsonConvert.DeserializeObject<List<BookmarksData>>(sJSONBookmarksData); // replace current List<BookmarksData> with new one
+                    Bookmarks = JsonConvert.DeserializeObject<List<BookmarksData>>(sJSONBookmarksData, settings); // replace current List<BookmarksData> with new one
                     BookmarksCount = Convert.ToInt16(Bookmarks[0].BookmarksList.Count);
 
                     return BookmarksCount;
@@ -655,37 +655,37 @@ namespace SSLInterface
             public string netdrive9UploadStatus { get; set; }
 
             [JsonProperty("USBUploadProgress")]
-            public short USBUploadProgress { get; set; }
+            public short USBUploadProgress { get; set; } = -1;
             [JsonProperty("FTPUploadProgress")]
-            public short FTPUploadProgress { get; set; }
+            public short FTPUploadProgress { get; set; } = -1;
             [JsonProperty("dropboxUploadProgress")]
-            public short dropboxUploadProgress { get; set; }
+            public short dropboxUploadProgress { get; set; } = -1;
             [JsonProperty("gdriveUploadProgress")]
-            public short gdriveUploadProgress { get; set; }
+            public short gdriveUploadProgress { get; set; } = -1;
             [JsonProperty("boxUploadProgress")]
-            public short boxUploadProgress { get; set; }
+            public short boxUploadProgress { get; set; } = -1;
             [JsonProperty("jianguoyunUploadProgress")]
-            public short jianguoyunUploadProgress { get; set; }
+            public short jianguoyunUploadProgress { get; set; } = -1;
             [JsonProperty("netdrive0UploadProgress")]
-            public short netdrive0UploadProgress { get; set; }
+            public short netdrive0UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive1UploadProgress")]
-            public short netdrive1UploadProgress { get; set; }
+            public short netdrive1UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive2UploadProgress")]
-            public short netdrive2UploadProgress { get; set; }
+            public short netdrive2UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive3UploadProgress")]
-            public short netdrive3UploadProgress { get; set; }
+            public short netdrive3UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive4UploadProgress")]
-            public short netdrive4UploadProgress { get; set; }
+            public short netdrive4UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive5UploadProgress")]
-            public short netdrive5UploadProgress { get; set; }
+            public short netdrive5UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive6UploadProgress")]
-            public short netdrive6UploadProgress { get; set; }
+            public short netdrive6UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive7UploadProgress")]
-            public short netdrive7UploadProgress { get; set; }
+            public short netdrive7UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive8UploadProgress")]
-            public short netdrive8UploadProgress { get; set; }
+            public short netdrive8UploadProgress { get; set; } = -1;
             [JsonProperty("netdrive9UploadProgress")]
-            public short netdrive9UploadProgress { get; set; }
+            public short netdrive9UploadProgress { get; set; } = -1;
 
         }
 

@@ -810,10 +810,10 @@ private object PRESENTATION_MODE_PROTECTED_OnPush_8 ( Object __EventInfo__ )
 private void SAVEBOOKMARKS (  SplusExecutionContext __context__ ) 
     { 
     CrestronString SO;
-    SO  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+    SO  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 65526, this );
     
     CrestronString STEMP;
-    STEMP  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+    STEMP  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 65534, this );
     
     ushort NSIZE = 0;
     

@@ -35,6 +35,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     {
                     __context__.SourceCodeLine = 5928;
                     Functions.ProcessLogic(); 
+                    continue ; 
                     }
                 
                 __context__.SourceCodeLine = 5935;
@@ -289,15 +290,19 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         if ( Functions.TestForTrue  ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ))  ) 
                             {
                             __context__.SourceCodeLine = 6170;
-                            LN_LEN = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) + 5 ) ; 
+                            LN_LEN = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) + ( Byte( GSBUFFER , (int)( 4 ) ) << 8 ) + 5 ) ; 
                             __context__.SourceCodeLine = 6181;
                             LS_MESSAGE  .UpdateValue ( Functions.Remove ( (int)( LN_LEN ), GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 6182;
                             PROCESSSKYPEACCOUNTS (  __context__ , LS_MESSAGE) ; 
                             }
                         
-                        __context__.SourceCodeLine = 6216;
-                        Functions.ClearBuffer ( GSBUFFER ) ; 
+                        else 
+                            {
+                            __context__.SourceCodeLine = 6216;
+                            Functions.ClearBuffer ( GSBUFFER ) ; 
+                            }
+                        
                         break ; 
                         }
                     

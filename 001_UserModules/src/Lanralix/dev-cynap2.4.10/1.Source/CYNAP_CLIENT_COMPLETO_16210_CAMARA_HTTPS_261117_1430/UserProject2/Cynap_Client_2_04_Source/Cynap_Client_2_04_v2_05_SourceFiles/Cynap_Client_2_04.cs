@@ -43,6 +43,11 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         GSTRTEMPDRIVEPERMISSION  .UpdateValue ( CYNAP . MountPermissions  ) ; 
                         }
                     
+                    else 
+                        {
+                        GSTRTEMPDRIVEPERMISSION  .UpdateValue ( ""  ) ; 
+                        }
+                    
                     if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "Internal" ))  ) ) 
                         {
                         // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
