@@ -122,491 +122,491 @@ namespace UserModule_CYNAP_CLIENT_2_04
             }
             
             
-            HIDE_FIRMWARE_UPDATE = new DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, HIDE_FIRMWARE_UPDATE );
+            HIDE_FIRMWARE_UPDATE = new DigitalInput( HIDE_FIRMWARE_UPDATE__DigitalInput__, this );
+            m_DigitalInputList.Add( HIDE_FIRMWARE_UPDATE__DigitalInput__, HIDE_FIRMWARE_UPDATE );
             
-            POWER_ON = new DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, POWER_ON );
+            POWER_ON = new DigitalInput( POWER_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_ON__DigitalInput__, POWER_ON );
             
-            POWER_OFF = new DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, POWER_OFF );
+            POWER_OFF = new DigitalInput( POWER_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_OFF__DigitalInput__, POWER_OFF );
             
-            POWER_TOGGLE = new DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, POWER_TOGGLE );
+            POWER_TOGGLE = new DigitalInput( POWER_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER_TOGGLE__DigitalInput__, POWER_TOGGLE );
             
-            LOAD_USER_SETTINGS = new DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, LOAD_USER_SETTINGS );
+            LOAD_USER_SETTINGS = new DigitalInput( LOAD_USER_SETTINGS__DigitalInput__, this );
+            m_DigitalInputList.Add( LOAD_USER_SETTINGS__DigitalInput__, LOAD_USER_SETTINGS );
             
-            CANCEL_USER_SETTINGS = new DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, CANCEL_USER_SETTINGS );
+            CANCEL_USER_SETTINGS = new DigitalInput( CANCEL_USER_SETTINGS__DigitalInput__, this );
+            m_DigitalInputList.Add( CANCEL_USER_SETTINGS__DigitalInput__, CANCEL_USER_SETTINGS );
             
-            SAVE_USER_SETTINGS = new DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, SAVE_USER_SETTINGS );
+            SAVE_USER_SETTINGS = new DigitalInput( SAVE_USER_SETTINGS__DigitalInput__, this );
+            m_DigitalInputList.Add( SAVE_USER_SETTINGS__DigitalInput__, SAVE_USER_SETTINGS );
             
-            USER_SETTINGS_POLL_TYPE = new DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, USER_SETTINGS_POLL_TYPE );
+            USER_SETTINGS_POLL_TYPE = new DigitalInput( USER_SETTINGS_POLL_TYPE__DigitalInput__, this );
+            m_DigitalInputList.Add( USER_SETTINGS_POLL_TYPE__DigitalInput__, USER_SETTINGS_POLL_TYPE );
             
-            OFFICE365_SKYPE_USE_LOCAL_ACCOUNT = new DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, OFFICE365_SKYPE_USE_LOCAL_ACCOUNT );
+            OFFICE365_SKYPE_USE_LOCAL_ACCOUNT = new DigitalInput( OFFICE365_SKYPE_USE_LOCAL_ACCOUNT__DigitalInput__, this );
+            m_DigitalInputList.Add( OFFICE365_SKYPE_USE_LOCAL_ACCOUNT__DigitalInput__, OFFICE365_SKYPE_USE_LOCAL_ACCOUNT );
             
-            OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT = new DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT );
+            OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT = new DigitalInput( OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT__DigitalInput__, this );
+            m_DigitalInputList.Add( OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT__DigitalInput__, OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT );
             
-            OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT = new DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT );
+            OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT = new DigitalInput( OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT__DigitalInput__, this );
+            m_DigitalInputList.Add( OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT__DigitalInput__, OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT );
             
-            PRESENTATION_MODE_OPEN = new DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, PRESENTATION_MODE_OPEN );
+            PRESENTATION_MODE_OPEN = new DigitalInput( PRESENTATION_MODE_OPEN__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_MODE_OPEN__DigitalInput__, PRESENTATION_MODE_OPEN );
             
-            PRESENTATION_MODE_PROTECTED = new DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, PRESENTATION_MODE_PROTECTED );
+            PRESENTATION_MODE_PROTECTED = new DigitalInput( PRESENTATION_MODE_PROTECTED__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_MODE_PROTECTED__DigitalInput__, PRESENTATION_MODE_PROTECTED );
             
-            PRESENTATION_MODE_TOGGLE = new DigitalInput( 13, this );
-            m_DigitalInputList.Add( 13, PRESENTATION_MODE_TOGGLE );
+            PRESENTATION_MODE_TOGGLE = new DigitalInput( PRESENTATION_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_MODE_TOGGLE__DigitalInput__, PRESENTATION_MODE_TOGGLE );
             
-            PRESENTATION_SNAPSHOTS_TOGGLE = new DigitalInput( 14, this );
-            m_DigitalInputList.Add( 14, PRESENTATION_SNAPSHOTS_TOGGLE );
+            PRESENTATION_SNAPSHOTS_TOGGLE = new DigitalInput( PRESENTATION_SNAPSHOTS_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_SNAPSHOTS_TOGGLE__DigitalInput__, PRESENTATION_SNAPSHOTS_TOGGLE );
             
-            PRESENTATION_RECORDINGS_TOGGLE = new DigitalInput( 15, this );
-            m_DigitalInputList.Add( 15, PRESENTATION_RECORDINGS_TOGGLE );
+            PRESENTATION_RECORDINGS_TOGGLE = new DigitalInput( PRESENTATION_RECORDINGS_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_RECORDINGS_TOGGLE__DigitalInput__, PRESENTATION_RECORDINGS_TOGGLE );
             
-            PRESENTATION_NEW = new DigitalInput( 16, this );
-            m_DigitalInputList.Add( 16, PRESENTATION_NEW );
+            PRESENTATION_NEW = new DigitalInput( PRESENTATION_NEW__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_NEW__DigitalInput__, PRESENTATION_NEW );
             
-            PRESENTATION_END = new DigitalInput( 17, this );
-            m_DigitalInputList.Add( 17, PRESENTATION_END );
+            PRESENTATION_END = new DigitalInput( PRESENTATION_END__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESENTATION_END__DigitalInput__, PRESENTATION_END );
             
-            SOURCE_INPUT1 = new DigitalInput( 18, this );
-            m_DigitalInputList.Add( 18, SOURCE_INPUT1 );
+            SOURCE_INPUT1 = new DigitalInput( SOURCE_INPUT1__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_INPUT1__DigitalInput__, SOURCE_INPUT1 );
             
-            SOURCE_INPUT2 = new DigitalInput( 19, this );
-            m_DigitalInputList.Add( 19, SOURCE_INPUT2 );
+            SOURCE_INPUT2 = new DigitalInput( SOURCE_INPUT2__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_INPUT2__DigitalInput__, SOURCE_INPUT2 );
             
-            SOURCE_BROWSER = new DigitalInput( 20, this );
-            m_DigitalInputList.Add( 20, SOURCE_BROWSER );
+            SOURCE_BROWSER = new DigitalInput( SOURCE_BROWSER__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_BROWSER__DigitalInput__, SOURCE_BROWSER );
             
-            SOURCE_LOCALFILE = new DigitalInput( 21, this );
-            m_DigitalInputList.Add( 21, SOURCE_LOCALFILE );
+            SOURCE_LOCALFILE = new DigitalInput( SOURCE_LOCALFILE__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_LOCALFILE__DigitalInput__, SOURCE_LOCALFILE );
             
-            SOURCE_CLOUDFILE = new DigitalInput( 22, this );
-            m_DigitalInputList.Add( 22, SOURCE_CLOUDFILE );
+            SOURCE_CLOUDFILE = new DigitalInput( SOURCE_CLOUDFILE__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_CLOUDFILE__DigitalInput__, SOURCE_CLOUDFILE );
             
-            SOURCE_MIRROR = new DigitalInput( 23, this );
-            m_DigitalInputList.Add( 23, SOURCE_MIRROR );
+            SOURCE_MIRROR = new DigitalInput( SOURCE_MIRROR__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_MIRROR__DigitalInput__, SOURCE_MIRROR );
             
-            SOURCE_WHITEBOARD = new DigitalInput( 24, this );
-            m_DigitalInputList.Add( 24, SOURCE_WHITEBOARD );
+            SOURCE_WHITEBOARD = new DigitalInput( SOURCE_WHITEBOARD__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_WHITEBOARD__DigitalInput__, SOURCE_WHITEBOARD );
             
-            SOURCE_WEBRTC = new DigitalInput( 25, this );
-            m_DigitalInputList.Add( 25, SOURCE_WEBRTC );
+            SOURCE_WEBRTC = new DigitalInput( SOURCE_WEBRTC__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_WEBRTC__DigitalInput__, SOURCE_WEBRTC );
             
-            SOURCE_STREAM1 = new DigitalInput( 26, this );
-            m_DigitalInputList.Add( 26, SOURCE_STREAM1 );
+            SOURCE_STREAM1 = new DigitalInput( SOURCE_STREAM1__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM1__DigitalInput__, SOURCE_STREAM1 );
             
-            SOURCE_STREAM2 = new DigitalInput( 27, this );
-            m_DigitalInputList.Add( 27, SOURCE_STREAM2 );
+            SOURCE_STREAM2 = new DigitalInput( SOURCE_STREAM2__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM2__DigitalInput__, SOURCE_STREAM2 );
             
-            SOURCE_STREAM3 = new DigitalInput( 28, this );
-            m_DigitalInputList.Add( 28, SOURCE_STREAM3 );
+            SOURCE_STREAM3 = new DigitalInput( SOURCE_STREAM3__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM3__DigitalInput__, SOURCE_STREAM3 );
             
-            SOURCE_STREAM4 = new DigitalInput( 29, this );
-            m_DigitalInputList.Add( 29, SOURCE_STREAM4 );
+            SOURCE_STREAM4 = new DigitalInput( SOURCE_STREAM4__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_STREAM4__DigitalInput__, SOURCE_STREAM4 );
             
-            SOURCE_WEBCAM1 = new DigitalInput( 30, this );
-            m_DigitalInputList.Add( 30, SOURCE_WEBCAM1 );
+            SOURCE_WEBCAM1 = new DigitalInput( SOURCE_WEBCAM1__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_WEBCAM1__DigitalInput__, SOURCE_WEBCAM1 );
             
-            SOURCE_WEBCAM2 = new DigitalInput( 31, this );
-            m_DigitalInputList.Add( 31, SOURCE_WEBCAM2 );
+            SOURCE_WEBCAM2 = new DigitalInput( SOURCE_WEBCAM2__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_WEBCAM2__DigitalInput__, SOURCE_WEBCAM2 );
             
-            SOURCE_OFFICE365 = new DigitalInput( 32, this );
-            m_DigitalInputList.Add( 32, SOURCE_OFFICE365 );
+            SOURCE_OFFICE365 = new DigitalInput( SOURCE_OFFICE365__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_OFFICE365__DigitalInput__, SOURCE_OFFICE365 );
             
-            SOURCE_OFFICE365_OUTLOOK = new DigitalInput( 33, this );
-            m_DigitalInputList.Add( 33, SOURCE_OFFICE365_OUTLOOK );
+            SOURCE_OFFICE365_OUTLOOK = new DigitalInput( SOURCE_OFFICE365_OUTLOOK__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_OFFICE365_OUTLOOK__DigitalInput__, SOURCE_OFFICE365_OUTLOOK );
             
-            SOURCE_OFFICE365_WORD = new DigitalInput( 34, this );
-            m_DigitalInputList.Add( 34, SOURCE_OFFICE365_WORD );
+            SOURCE_OFFICE365_WORD = new DigitalInput( SOURCE_OFFICE365_WORD__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_OFFICE365_WORD__DigitalInput__, SOURCE_OFFICE365_WORD );
             
-            SOURCE_OFFICE365_EXCEL = new DigitalInput( 35, this );
-            m_DigitalInputList.Add( 35, SOURCE_OFFICE365_EXCEL );
+            SOURCE_OFFICE365_EXCEL = new DigitalInput( SOURCE_OFFICE365_EXCEL__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_OFFICE365_EXCEL__DigitalInput__, SOURCE_OFFICE365_EXCEL );
             
-            SOURCE_OFFICE365_POWERPOINT = new DigitalInput( 36, this );
-            m_DigitalInputList.Add( 36, SOURCE_OFFICE365_POWERPOINT );
+            SOURCE_OFFICE365_POWERPOINT = new DigitalInput( SOURCE_OFFICE365_POWERPOINT__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_OFFICE365_POWERPOINT__DigitalInput__, SOURCE_OFFICE365_POWERPOINT );
             
-            SOURCE_OFFICE365_ONENOTE = new DigitalInput( 37, this );
-            m_DigitalInputList.Add( 37, SOURCE_OFFICE365_ONENOTE );
+            SOURCE_OFFICE365_ONENOTE = new DigitalInput( SOURCE_OFFICE365_ONENOTE__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_OFFICE365_ONENOTE__DigitalInput__, SOURCE_OFFICE365_ONENOTE );
             
-            SOURCE_OFFICE365_SKYPE = new DigitalInput( 38, this );
-            m_DigitalInputList.Add( 38, SOURCE_OFFICE365_SKYPE );
+            SOURCE_OFFICE365_SKYPE = new DigitalInput( SOURCE_OFFICE365_SKYPE__DigitalInput__, this );
+            m_DigitalInputList.Add( SOURCE_OFFICE365_SKYPE__DigitalInput__, SOURCE_OFFICE365_SKYPE );
             
-            DISCONNECTCLOUDDRIVE = new DigitalInput( 39, this );
-            m_DigitalInputList.Add( 39, DISCONNECTCLOUDDRIVE );
+            DISCONNECTCLOUDDRIVE = new DigitalInput( DISCONNECTCLOUDDRIVE__DigitalInput__, this );
+            m_DigitalInputList.Add( DISCONNECTCLOUDDRIVE__DigitalInput__, DISCONNECTCLOUDDRIVE );
             
-            BACK_BUTTON = new DigitalInput( 40, this );
-            m_DigitalInputList.Add( 40, BACK_BUTTON );
+            BACK_BUTTON = new DigitalInput( BACK_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( BACK_BUTTON__DigitalInput__, BACK_BUTTON );
             
-            RECORDING_ON = new DigitalInput( 41, this );
-            m_DigitalInputList.Add( 41, RECORDING_ON );
+            RECORDING_ON = new DigitalInput( RECORDING_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( RECORDING_ON__DigitalInput__, RECORDING_ON );
             
-            RECORDING_PAUSE = new DigitalInput( 42, this );
-            m_DigitalInputList.Add( 42, RECORDING_PAUSE );
+            RECORDING_PAUSE = new DigitalInput( RECORDING_PAUSE__DigitalInput__, this );
+            m_DigitalInputList.Add( RECORDING_PAUSE__DigitalInput__, RECORDING_PAUSE );
             
-            RECORDING_OFF = new DigitalInput( 43, this );
-            m_DigitalInputList.Add( 43, RECORDING_OFF );
+            RECORDING_OFF = new DigitalInput( RECORDING_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( RECORDING_OFF__DigitalInput__, RECORDING_OFF );
             
-            STREAMING_ON = new DigitalInput( 44, this );
-            m_DigitalInputList.Add( 44, STREAMING_ON );
+            STREAMING_ON = new DigitalInput( STREAMING_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( STREAMING_ON__DigitalInput__, STREAMING_ON );
             
-            STREAMING_OFF = new DigitalInput( 45, this );
-            m_DigitalInputList.Add( 45, STREAMING_OFF );
+            STREAMING_OFF = new DigitalInput( STREAMING_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( STREAMING_OFF__DigitalInput__, STREAMING_OFF );
             
-            STREAMING_TOGGLE = new DigitalInput( 46, this );
-            m_DigitalInputList.Add( 46, STREAMING_TOGGLE );
+            STREAMING_TOGGLE = new DigitalInput( STREAMING_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( STREAMING_TOGGLE__DigitalInput__, STREAMING_TOGGLE );
             
-            QR_CODE_ON = new DigitalInput( 47, this );
-            m_DigitalInputList.Add( 47, QR_CODE_ON );
+            QR_CODE_ON = new DigitalInput( QR_CODE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( QR_CODE_ON__DigitalInput__, QR_CODE_ON );
             
-            QR_CODE_OFF = new DigitalInput( 48, this );
-            m_DigitalInputList.Add( 48, QR_CODE_OFF );
+            QR_CODE_OFF = new DigitalInput( QR_CODE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( QR_CODE_OFF__DigitalInput__, QR_CODE_OFF );
             
-            QR_CODE_TOGGLE = new DigitalInput( 49, this );
-            m_DigitalInputList.Add( 49, QR_CODE_TOGGLE );
+            QR_CODE_TOGGLE = new DigitalInput( QR_CODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( QR_CODE_TOGGLE__DigitalInput__, QR_CODE_TOGGLE );
             
-            APP_RECORD_ON = new DigitalInput( 50, this );
-            m_DigitalInputList.Add( 50, APP_RECORD_ON );
+            APP_RECORD_ON = new DigitalInput( APP_RECORD_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( APP_RECORD_ON__DigitalInput__, APP_RECORD_ON );
             
-            APP_RECORD_OFF = new DigitalInput( 51, this );
-            m_DigitalInputList.Add( 51, APP_RECORD_OFF );
+            APP_RECORD_OFF = new DigitalInput( APP_RECORD_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( APP_RECORD_OFF__DigitalInput__, APP_RECORD_OFF );
             
-            APP_RECORD_TOGGLE = new DigitalInput( 52, this );
-            m_DigitalInputList.Add( 52, APP_RECORD_TOGGLE );
+            APP_RECORD_TOGGLE = new DigitalInput( APP_RECORD_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( APP_RECORD_TOGGLE__DigitalInput__, APP_RECORD_TOGGLE );
             
-            WEBCAST_ON = new DigitalInput( 53, this );
-            m_DigitalInputList.Add( 53, WEBCAST_ON );
+            WEBCAST_ON = new DigitalInput( WEBCAST_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( WEBCAST_ON__DigitalInput__, WEBCAST_ON );
             
-            WEBCAST_OFF = new DigitalInput( 54, this );
-            m_DigitalInputList.Add( 54, WEBCAST_OFF );
+            WEBCAST_OFF = new DigitalInput( WEBCAST_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( WEBCAST_OFF__DigitalInput__, WEBCAST_OFF );
             
-            WEBCAST_TOGGLE = new DigitalInput( 55, this );
-            m_DigitalInputList.Add( 55, WEBCAST_TOGGLE );
+            WEBCAST_TOGGLE = new DigitalInput( WEBCAST_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( WEBCAST_TOGGLE__DigitalInput__, WEBCAST_TOGGLE );
             
-            TAKE_SNAPSHOT = new DigitalInput( 56, this );
-            m_DigitalInputList.Add( 56, TAKE_SNAPSHOT );
+            TAKE_SNAPSHOT = new DigitalInput( TAKE_SNAPSHOT__DigitalInput__, this );
+            m_DigitalInputList.Add( TAKE_SNAPSHOT__DigitalInput__, TAKE_SNAPSHOT );
             
-            CLOSE_ALL_WINDOWS = new DigitalInput( 57, this );
-            m_DigitalInputList.Add( 57, CLOSE_ALL_WINDOWS );
+            CLOSE_ALL_WINDOWS = new DigitalInput( CLOSE_ALL_WINDOWS__DigitalInput__, this );
+            m_DigitalInputList.Add( CLOSE_ALL_WINDOWS__DigitalInput__, CLOSE_ALL_WINDOWS );
             
-            GET_DOWNLOADS = new DigitalInput( 58, this );
-            m_DigitalInputList.Add( 58, GET_DOWNLOADS );
+            GET_DOWNLOADS = new DigitalInput( GET_DOWNLOADS__DigitalInput__, this );
+            m_DigitalInputList.Add( GET_DOWNLOADS__DigitalInput__, GET_DOWNLOADS );
             
-            GET_UPLOADS = new DigitalInput( 59, this );
-            m_DigitalInputList.Add( 59, GET_UPLOADS );
+            GET_UPLOADS = new DigitalInput( GET_UPLOADS__DigitalInput__, this );
+            m_DigitalInputList.Add( GET_UPLOADS__DigitalInput__, GET_UPLOADS );
             
-            MAIN_FREEZE_ON = new DigitalInput( 60, this );
-            m_DigitalInputList.Add( 60, MAIN_FREEZE_ON );
+            MAIN_FREEZE_ON = new DigitalInput( MAIN_FREEZE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MAIN_FREEZE_ON__DigitalInput__, MAIN_FREEZE_ON );
             
-            MAIN_FREEZE_OFF = new DigitalInput( 61, this );
-            m_DigitalInputList.Add( 61, MAIN_FREEZE_OFF );
+            MAIN_FREEZE_OFF = new DigitalInput( MAIN_FREEZE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MAIN_FREEZE_OFF__DigitalInput__, MAIN_FREEZE_OFF );
             
-            MAIN_FREEZE_TOGGLE = new DigitalInput( 62, this );
-            m_DigitalInputList.Add( 62, MAIN_FREEZE_TOGGLE );
+            MAIN_FREEZE_TOGGLE = new DigitalInput( MAIN_FREEZE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MAIN_FREEZE_TOGGLE__DigitalInput__, MAIN_FREEZE_TOGGLE );
             
-            MASTER_MUTE_ON = new DigitalInput( 63, this );
-            m_DigitalInputList.Add( 63, MASTER_MUTE_ON );
+            MASTER_MUTE_ON = new DigitalInput( MASTER_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MASTER_MUTE_ON__DigitalInput__, MASTER_MUTE_ON );
             
-            MASTER_MUTE_OFF = new DigitalInput( 64, this );
-            m_DigitalInputList.Add( 64, MASTER_MUTE_OFF );
+            MASTER_MUTE_OFF = new DigitalInput( MASTER_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MASTER_MUTE_OFF__DigitalInput__, MASTER_MUTE_OFF );
             
-            MASTER_MUTE_TOGGLE = new DigitalInput( 65, this );
-            m_DigitalInputList.Add( 65, MASTER_MUTE_TOGGLE );
+            MASTER_MUTE_TOGGLE = new DigitalInput( MASTER_MUTE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MASTER_MUTE_TOGGLE__DigitalInput__, MASTER_MUTE_TOGGLE );
             
-            MIC_MUTE_ON = new DigitalInput( 66, this );
-            m_DigitalInputList.Add( 66, MIC_MUTE_ON );
+            MIC_MUTE_ON = new DigitalInput( MIC_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MIC_MUTE_ON__DigitalInput__, MIC_MUTE_ON );
             
-            MIC_MUTE_OFF = new DigitalInput( 67, this );
-            m_DigitalInputList.Add( 67, MIC_MUTE_OFF );
+            MIC_MUTE_OFF = new DigitalInput( MIC_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MIC_MUTE_OFF__DigitalInput__, MIC_MUTE_OFF );
             
-            MIC_MUTE_TOGGLE = new DigitalInput( 68, this );
-            m_DigitalInputList.Add( 68, MIC_MUTE_TOGGLE );
+            MIC_MUTE_TOGGLE = new DigitalInput( MIC_MUTE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MIC_MUTE_TOGGLE__DigitalInput__, MIC_MUTE_TOGGLE );
             
-            MIRRORING_MODE_ON = new DigitalInput( 69, this );
-            m_DigitalInputList.Add( 69, MIRRORING_MODE_ON );
+            MIRRORING_MODE_ON = new DigitalInput( MIRRORING_MODE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( MIRRORING_MODE_ON__DigitalInput__, MIRRORING_MODE_ON );
             
-            MIRRORING_MODE_OFF = new DigitalInput( 70, this );
-            m_DigitalInputList.Add( 70, MIRRORING_MODE_OFF );
+            MIRRORING_MODE_OFF = new DigitalInput( MIRRORING_MODE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( MIRRORING_MODE_OFF__DigitalInput__, MIRRORING_MODE_OFF );
             
-            MIRRORING_MODE_TOGGLE = new DigitalInput( 71, this );
-            m_DigitalInputList.Add( 71, MIRRORING_MODE_TOGGLE );
+            MIRRORING_MODE_TOGGLE = new DigitalInput( MIRRORING_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( MIRRORING_MODE_TOGGLE__DigitalInput__, MIRRORING_MODE_TOGGLE );
             
-            ACTIVE_WINDOW_CLOSE = new DigitalInput( 72, this );
-            m_DigitalInputList.Add( 72, ACTIVE_WINDOW_CLOSE );
+            ACTIVE_WINDOW_CLOSE = new DigitalInput( ACTIVE_WINDOW_CLOSE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_CLOSE__DigitalInput__, ACTIVE_WINDOW_CLOSE );
             
-            ACTIVE_WINDOW_MODE_FULLSCREEN = new DigitalInput( 73, this );
-            m_DigitalInputList.Add( 73, ACTIVE_WINDOW_MODE_FULLSCREEN );
+            ACTIVE_WINDOW_MODE_FULLSCREEN = new DigitalInput( ACTIVE_WINDOW_MODE_FULLSCREEN__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MODE_FULLSCREEN__DigitalInput__, ACTIVE_WINDOW_MODE_FULLSCREEN );
             
-            ACTIVE_WINDOW_MODE_NORMAL = new DigitalInput( 74, this );
-            m_DigitalInputList.Add( 74, ACTIVE_WINDOW_MODE_NORMAL );
+            ACTIVE_WINDOW_MODE_NORMAL = new DigitalInput( ACTIVE_WINDOW_MODE_NORMAL__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MODE_NORMAL__DigitalInput__, ACTIVE_WINDOW_MODE_NORMAL );
             
-            ACTIVE_WINDOW_MODE_TOGGLE = new DigitalInput( 75, this );
-            m_DigitalInputList.Add( 75, ACTIVE_WINDOW_MODE_TOGGLE );
+            ACTIVE_WINDOW_MODE_TOGGLE = new DigitalInput( ACTIVE_WINDOW_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MODE_TOGGLE__DigitalInput__, ACTIVE_WINDOW_MODE_TOGGLE );
             
-            ACTIVE_WINDOW_VOLUME_BUTTON = new DigitalInput( 76, this );
-            m_DigitalInputList.Add( 76, ACTIVE_WINDOW_VOLUME_BUTTON );
+            ACTIVE_WINDOW_VOLUME_BUTTON = new DigitalInput( ACTIVE_WINDOW_VOLUME_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_VOLUME_BUTTON__DigitalInput__, ACTIVE_WINDOW_VOLUME_BUTTON );
             
-            ACTIVE_WINDOW_MUTE_ON = new DigitalInput( 77, this );
-            m_DigitalInputList.Add( 77, ACTIVE_WINDOW_MUTE_ON );
+            ACTIVE_WINDOW_MUTE_ON = new DigitalInput( ACTIVE_WINDOW_MUTE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MUTE_ON__DigitalInput__, ACTIVE_WINDOW_MUTE_ON );
             
-            ACTIVE_WINDOW_MUTE_OFF = new DigitalInput( 78, this );
-            m_DigitalInputList.Add( 78, ACTIVE_WINDOW_MUTE_OFF );
+            ACTIVE_WINDOW_MUTE_OFF = new DigitalInput( ACTIVE_WINDOW_MUTE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MUTE_OFF__DigitalInput__, ACTIVE_WINDOW_MUTE_OFF );
             
-            ACTIVE_WINDOW_MUTE_TOGGLE = new DigitalInput( 79, this );
-            m_DigitalInputList.Add( 79, ACTIVE_WINDOW_MUTE_TOGGLE );
+            ACTIVE_WINDOW_MUTE_TOGGLE = new DigitalInput( ACTIVE_WINDOW_MUTE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_MUTE_TOGGLE__DigitalInput__, ACTIVE_WINDOW_MUTE_TOGGLE );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_ON = new DigitalInput( 80, this );
-            m_DigitalInputList.Add( 80, ACTIVE_WINDOW_DUALSCREEN_MODE_ON );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_ON = new DigitalInput( ACTIVE_WINDOW_DUALSCREEN_MODE_ON__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_ON__DigitalInput__, ACTIVE_WINDOW_DUALSCREEN_MODE_ON );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF = new DigitalInput( 81, this );
-            m_DigitalInputList.Add( 81, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF = new DigitalInput( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF__DigitalInput__, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE = new DigitalInput( 82, this );
-            m_DigitalInputList.Add( 82, ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE = new DigitalInput( ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE__DigitalInput__, ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE );
             
-            HOME = new DigitalInput( 83, this );
-            m_DigitalInputList.Add( 83, HOME );
+            HOME = new DigitalInput( HOME__DigitalInput__, this );
+            m_DigitalInputList.Add( HOME__DigitalInput__, HOME );
             
-            BOOKMARKS = new DigitalInput( 84, this );
-            m_DigitalInputList.Add( 84, BOOKMARKS );
+            BOOKMARKS = new DigitalInput( BOOKMARKS__DigitalInput__, this );
+            m_DigitalInputList.Add( BOOKMARKS__DigitalInput__, BOOKMARKS );
             
-            POWER = new DigitalInput( 85, this );
-            m_DigitalInputList.Add( 85, POWER );
+            POWER = new DigitalInput( POWER__DigitalInput__, this );
+            m_DigitalInputList.Add( POWER__DigitalInput__, POWER );
             
-            LIGHT = new DigitalInput( 86, this );
-            m_DigitalInputList.Add( 86, LIGHT );
+            LIGHT = new DigitalInput( LIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( LIGHT__DigitalInput__, LIGHT );
             
-            ZOOM_OUT = new DigitalInput( 87, this );
-            m_DigitalInputList.Add( 87, ZOOM_OUT );
+            ZOOM_OUT = new DigitalInput( ZOOM_OUT__DigitalInput__, this );
+            m_DigitalInputList.Add( ZOOM_OUT__DigitalInput__, ZOOM_OUT );
             
-            ZOOM_IN = new DigitalInput( 88, this );
-            m_DigitalInputList.Add( 88, ZOOM_IN );
+            ZOOM_IN = new DigitalInput( ZOOM_IN__DigitalInput__, this );
+            m_DigitalInputList.Add( ZOOM_IN__DigitalInput__, ZOOM_IN );
             
-            BACK = new DigitalInput( 89, this );
-            m_DigitalInputList.Add( 89, BACK );
+            BACK = new DigitalInput( BACK__DigitalInput__, this );
+            m_DigitalInputList.Add( BACK__DigitalInput__, BACK );
             
-            FORWARD = new DigitalInput( 90, this );
-            m_DigitalInputList.Add( 90, FORWARD );
+            FORWARD = new DigitalInput( FORWARD__DigitalInput__, this );
+            m_DigitalInputList.Add( FORWARD__DigitalInput__, FORWARD );
             
-            FULLPAGE = new DigitalInput( 91, this );
-            m_DigitalInputList.Add( 91, FULLPAGE );
+            FULLPAGE = new DigitalInput( FULLPAGE__DigitalInput__, this );
+            m_DigitalInputList.Add( FULLPAGE__DigitalInput__, FULLPAGE );
             
-            FULLWIDTH = new DigitalInput( 92, this );
-            m_DigitalInputList.Add( 92, FULLWIDTH );
+            FULLWIDTH = new DigitalInput( FULLWIDTH__DigitalInput__, this );
+            m_DigitalInputList.Add( FULLWIDTH__DigitalInput__, FULLWIDTH );
             
-            FULLHEIGHT = new DigitalInput( 93, this );
-            m_DigitalInputList.Add( 93, FULLHEIGHT );
+            FULLHEIGHT = new DigitalInput( FULLHEIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( FULLHEIGHT__DigitalInput__, FULLHEIGHT );
             
-            ARROWDOWN = new DigitalInput( 94, this );
-            m_DigitalInputList.Add( 94, ARROWDOWN );
+            ARROWDOWN = new DigitalInput( ARROWDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWDOWN__DigitalInput__, ARROWDOWN );
             
-            ARROWUP = new DigitalInput( 95, this );
-            m_DigitalInputList.Add( 95, ARROWUP );
+            ARROWUP = new DigitalInput( ARROWUP__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWUP__DigitalInput__, ARROWUP );
             
-            ARROWLEFT = new DigitalInput( 96, this );
-            m_DigitalInputList.Add( 96, ARROWLEFT );
+            ARROWLEFT = new DigitalInput( ARROWLEFT__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWLEFT__DigitalInput__, ARROWLEFT );
             
-            ARROWRIGHT = new DigitalInput( 97, this );
-            m_DigitalInputList.Add( 97, ARROWRIGHT );
+            ARROWRIGHT = new DigitalInput( ARROWRIGHT__DigitalInput__, this );
+            m_DigitalInputList.Add( ARROWRIGHT__DigitalInput__, ARROWRIGHT );
             
-            PREVIOUS = new DigitalInput( 98, this );
-            m_DigitalInputList.Add( 98, PREVIOUS );
+            PREVIOUS = new DigitalInput( PREVIOUS__DigitalInput__, this );
+            m_DigitalInputList.Add( PREVIOUS__DigitalInput__, PREVIOUS );
             
-            REWIND = new DigitalInput( 99, this );
-            m_DigitalInputList.Add( 99, REWIND );
+            REWIND = new DigitalInput( REWIND__DigitalInput__, this );
+            m_DigitalInputList.Add( REWIND__DigitalInput__, REWIND );
             
-            STEPBACK = new DigitalInput( 100, this );
-            m_DigitalInputList.Add( 100, STEPBACK );
+            STEPBACK = new DigitalInput( STEPBACK__DigitalInput__, this );
+            m_DigitalInputList.Add( STEPBACK__DigitalInput__, STEPBACK );
             
-            STOP = new DigitalInput( 101, this );
-            m_DigitalInputList.Add( 101, STOP );
+            STOP = new DigitalInput( STOP__DigitalInput__, this );
+            m_DigitalInputList.Add( STOP__DigitalInput__, STOP );
             
-            PLAY = new DigitalInput( 102, this );
-            m_DigitalInputList.Add( 102, PLAY );
+            PLAY = new DigitalInput( PLAY__DigitalInput__, this );
+            m_DigitalInputList.Add( PLAY__DigitalInput__, PLAY );
             
-            PAUSE = new DigitalInput( 103, this );
-            m_DigitalInputList.Add( 103, PAUSE );
+            PAUSE = new DigitalInput( PAUSE__DigitalInput__, this );
+            m_DigitalInputList.Add( PAUSE__DigitalInput__, PAUSE );
             
-            STEPFORWARD = new DigitalInput( 104, this );
-            m_DigitalInputList.Add( 104, STEPFORWARD );
+            STEPFORWARD = new DigitalInput( STEPFORWARD__DigitalInput__, this );
+            m_DigitalInputList.Add( STEPFORWARD__DigitalInput__, STEPFORWARD );
             
-            FASTFORWARD = new DigitalInput( 105, this );
-            m_DigitalInputList.Add( 105, FASTFORWARD );
+            FASTFORWARD = new DigitalInput( FASTFORWARD__DigitalInput__, this );
+            m_DigitalInputList.Add( FASTFORWARD__DigitalInput__, FASTFORWARD );
             
-            NEXT = new DigitalInput( 106, this );
-            m_DigitalInputList.Add( 106, NEXT );
+            NEXT = new DigitalInput( NEXT__DigitalInput__, this );
+            m_DigitalInputList.Add( NEXT__DigitalInput__, NEXT );
             
-            RELOAD = new DigitalInput( 107, this );
-            m_DigitalInputList.Add( 107, RELOAD );
+            RELOAD = new DigitalInput( RELOAD__DigitalInput__, this );
+            m_DigitalInputList.Add( RELOAD__DigitalInput__, RELOAD );
             
-            WWW = new DigitalInput( 108, this );
-            m_DigitalInputList.Add( 108, WWW );
+            WWW = new DigitalInput( WWW__DigitalInput__, this );
+            m_DigitalInputList.Add( WWW__DigitalInput__, WWW );
             
-            FOCUS_NEAR = new DigitalInput( 109, this );
-            m_DigitalInputList.Add( 109, FOCUS_NEAR );
+            FOCUS_NEAR = new DigitalInput( FOCUS_NEAR__DigitalInput__, this );
+            m_DigitalInputList.Add( FOCUS_NEAR__DigitalInput__, FOCUS_NEAR );
             
-            FOCUS_FAR = new DigitalInput( 110, this );
-            m_DigitalInputList.Add( 110, FOCUS_FAR );
+            FOCUS_FAR = new DigitalInput( FOCUS_FAR__DigitalInput__, this );
+            m_DigitalInputList.Add( FOCUS_FAR__DigitalInput__, FOCUS_FAR );
             
-            AUTO_FOCUS = new DigitalInput( 111, this );
-            m_DigitalInputList.Add( 111, AUTO_FOCUS );
+            AUTO_FOCUS = new DigitalInput( AUTO_FOCUS__DigitalInput__, this );
+            m_DigitalInputList.Add( AUTO_FOCUS__DigitalInput__, AUTO_FOCUS );
             
-            FREEZE = new DigitalInput( 112, this );
-            m_DigitalInputList.Add( 112, FREEZE );
+            FREEZE = new DigitalInput( FREEZE__DigitalInput__, this );
+            m_DigitalInputList.Add( FREEZE__DigitalInput__, FREEZE );
             
-            PRESET_RECALL = new DigitalInput( 113, this );
-            m_DigitalInputList.Add( 113, PRESET_RECALL );
+            PRESET_RECALL = new DigitalInput( PRESET_RECALL__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESET_RECALL__DigitalInput__, PRESET_RECALL );
             
-            PRESET_SAVE = new DigitalInput( 114, this );
-            m_DigitalInputList.Add( 114, PRESET_SAVE );
+            PRESET_SAVE = new DigitalInput( PRESET_SAVE__DigitalInput__, this );
+            m_DigitalInputList.Add( PRESET_SAVE__DigitalInput__, PRESET_SAVE );
             
-            LOOP = new DigitalInput( 115, this );
-            m_DigitalInputList.Add( 115, LOOP );
+            LOOP = new DigitalInput( LOOP__DigitalInput__, this );
+            m_DigitalInputList.Add( LOOP__DigitalInput__, LOOP );
             
-            CAPTURE = new DigitalInput( 116, this );
-            m_DigitalInputList.Add( 116, CAPTURE );
+            CAPTURE = new DigitalInput( CAPTURE__DigitalInput__, this );
+            m_DigitalInputList.Add( CAPTURE__DigitalInput__, CAPTURE );
             
-            BROWSERURLENTER = new DigitalInput( 117, this );
-            m_DigitalInputList.Add( 117, BROWSERURLENTER );
+            BROWSERURLENTER = new DigitalInput( BROWSERURLENTER__DigitalInput__, this );
+            m_DigitalInputList.Add( BROWSERURLENTER__DigitalInput__, BROWSERURLENTER );
             
-            BROWSERKEYBOARDCLOSE = new DigitalInput( 118, this );
-            m_DigitalInputList.Add( 118, BROWSERKEYBOARDCLOSE );
+            BROWSERKEYBOARDCLOSE = new DigitalInput( BROWSERKEYBOARDCLOSE__DigitalInput__, this );
+            m_DigitalInputList.Add( BROWSERKEYBOARDCLOSE__DigitalInput__, BROWSERKEYBOARDCLOSE );
             
-            CLOSE_MIRRORING = new DigitalInput( 119, this );
-            m_DigitalInputList.Add( 119, CLOSE_MIRRORING );
+            CLOSE_MIRRORING = new DigitalInput( CLOSE_MIRRORING__DigitalInput__, this );
+            m_DigitalInputList.Add( CLOSE_MIRRORING__DigitalInput__, CLOSE_MIRRORING );
             
-            BROWSE_CLOSE_WINDOWS = new DigitalInput( 120, this );
-            m_DigitalInputList.Add( 120, BROWSE_CLOSE_WINDOWS );
+            BROWSE_CLOSE_WINDOWS = new DigitalInput( BROWSE_CLOSE_WINDOWS__DigitalInput__, this );
+            m_DigitalInputList.Add( BROWSE_CLOSE_WINDOWS__DigitalInput__, BROWSE_CLOSE_WINDOWS );
             
-            DOWNLOAD_FILE_BUTTON = new DigitalInput( 121, this );
-            m_DigitalInputList.Add( 121, DOWNLOAD_FILE_BUTTON );
+            DOWNLOAD_FILE_BUTTON = new DigitalInput( DOWNLOAD_FILE_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( DOWNLOAD_FILE_BUTTON__DigitalInput__, DOWNLOAD_FILE_BUTTON );
             
-            OPEN_FILE_BUTTON = new DigitalInput( 122, this );
-            m_DigitalInputList.Add( 122, OPEN_FILE_BUTTON );
+            OPEN_FILE_BUTTON = new DigitalInput( OPEN_FILE_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( OPEN_FILE_BUTTON__DigitalInput__, OPEN_FILE_BUTTON );
             
-            UPLOAD_DELETE_BUTTON = new DigitalInput( 123, this );
-            m_DigitalInputList.Add( 123, UPLOAD_DELETE_BUTTON );
+            UPLOAD_DELETE_BUTTON = new DigitalInput( UPLOAD_DELETE_BUTTON__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_DELETE_BUTTON__DigitalInput__, UPLOAD_DELETE_BUTTON );
             
-            DRIVE_INTERNAL_SELECT = new DigitalInput( 124, this );
-            m_DigitalInputList.Add( 124, DRIVE_INTERNAL_SELECT );
+            DRIVE_INTERNAL_SELECT = new DigitalInput( DRIVE_INTERNAL_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_INTERNAL_SELECT__DigitalInput__, DRIVE_INTERNAL_SELECT );
             
-            DRIVE_SYSTEM_SELECT = new DigitalInput( 125, this );
-            m_DigitalInputList.Add( 125, DRIVE_SYSTEM_SELECT );
+            DRIVE_SYSTEM_SELECT = new DigitalInput( DRIVE_SYSTEM_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_SYSTEM_SELECT__DigitalInput__, DRIVE_SYSTEM_SELECT );
             
-            DRIVE_DROPBOX_SELECT = new DigitalInput( 126, this );
-            m_DigitalInputList.Add( 126, DRIVE_DROPBOX_SELECT );
+            DRIVE_DROPBOX_SELECT = new DigitalInput( DRIVE_DROPBOX_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_DROPBOX_SELECT__DigitalInput__, DRIVE_DROPBOX_SELECT );
             
-            DRIVE_GOOGLEDRIVE_SELECT = new DigitalInput( 127, this );
-            m_DigitalInputList.Add( 127, DRIVE_GOOGLEDRIVE_SELECT );
+            DRIVE_GOOGLEDRIVE_SELECT = new DigitalInput( DRIVE_GOOGLEDRIVE_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_GOOGLEDRIVE_SELECT__DigitalInput__, DRIVE_GOOGLEDRIVE_SELECT );
             
-            DRIVE_BOX_SELECT = new DigitalInput( 128, this );
-            m_DigitalInputList.Add( 128, DRIVE_BOX_SELECT );
+            DRIVE_BOX_SELECT = new DigitalInput( DRIVE_BOX_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_BOX_SELECT__DigitalInput__, DRIVE_BOX_SELECT );
             
-            DRIVE_JIANGUOYUN_SELECT = new DigitalInput( 129, this );
-            m_DigitalInputList.Add( 129, DRIVE_JIANGUOYUN_SELECT );
+            DRIVE_JIANGUOYUN_SELECT = new DigitalInput( DRIVE_JIANGUOYUN_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_JIANGUOYUN_SELECT__DigitalInput__, DRIVE_JIANGUOYUN_SELECT );
             
-            DRIVE_USB_SELECT = new DigitalInput( 130, this );
-            m_DigitalInputList.Add( 130, DRIVE_USB_SELECT );
+            DRIVE_USB_SELECT = new DigitalInput( DRIVE_USB_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_USB_SELECT__DigitalInput__, DRIVE_USB_SELECT );
             
-            DRIVE_FTP_SELECT = new DigitalInput( 131, this );
-            m_DigitalInputList.Add( 131, DRIVE_FTP_SELECT );
+            DRIVE_FTP_SELECT = new DigitalInput( DRIVE_FTP_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_FTP_SELECT__DigitalInput__, DRIVE_FTP_SELECT );
             
-            DRIVE_NETDRIVE0_SELECT = new DigitalInput( 132, this );
-            m_DigitalInputList.Add( 132, DRIVE_NETDRIVE0_SELECT );
+            DRIVE_NETDRIVE0_SELECT = new DigitalInput( DRIVE_NETDRIVE0_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE0_SELECT__DigitalInput__, DRIVE_NETDRIVE0_SELECT );
             
-            DRIVE_NETDRIVE1_SELECT = new DigitalInput( 133, this );
-            m_DigitalInputList.Add( 133, DRIVE_NETDRIVE1_SELECT );
+            DRIVE_NETDRIVE1_SELECT = new DigitalInput( DRIVE_NETDRIVE1_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE1_SELECT__DigitalInput__, DRIVE_NETDRIVE1_SELECT );
             
-            DRIVE_NETDRIVE2_SELECT = new DigitalInput( 134, this );
-            m_DigitalInputList.Add( 134, DRIVE_NETDRIVE2_SELECT );
+            DRIVE_NETDRIVE2_SELECT = new DigitalInput( DRIVE_NETDRIVE2_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE2_SELECT__DigitalInput__, DRIVE_NETDRIVE2_SELECT );
             
-            DRIVE_NETDRIVE3_SELECT = new DigitalInput( 135, this );
-            m_DigitalInputList.Add( 135, DRIVE_NETDRIVE3_SELECT );
+            DRIVE_NETDRIVE3_SELECT = new DigitalInput( DRIVE_NETDRIVE3_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE3_SELECT__DigitalInput__, DRIVE_NETDRIVE3_SELECT );
             
-            DRIVE_NETDRIVE4_SELECT = new DigitalInput( 136, this );
-            m_DigitalInputList.Add( 136, DRIVE_NETDRIVE4_SELECT );
+            DRIVE_NETDRIVE4_SELECT = new DigitalInput( DRIVE_NETDRIVE4_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE4_SELECT__DigitalInput__, DRIVE_NETDRIVE4_SELECT );
             
-            DRIVE_NETDRIVE5_SELECT = new DigitalInput( 137, this );
-            m_DigitalInputList.Add( 137, DRIVE_NETDRIVE5_SELECT );
+            DRIVE_NETDRIVE5_SELECT = new DigitalInput( DRIVE_NETDRIVE5_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE5_SELECT__DigitalInput__, DRIVE_NETDRIVE5_SELECT );
             
-            DRIVE_NETDRIVE6_SELECT = new DigitalInput( 138, this );
-            m_DigitalInputList.Add( 138, DRIVE_NETDRIVE6_SELECT );
+            DRIVE_NETDRIVE6_SELECT = new DigitalInput( DRIVE_NETDRIVE6_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE6_SELECT__DigitalInput__, DRIVE_NETDRIVE6_SELECT );
             
-            DRIVE_NETDRIVE7_SELECT = new DigitalInput( 139, this );
-            m_DigitalInputList.Add( 139, DRIVE_NETDRIVE7_SELECT );
+            DRIVE_NETDRIVE7_SELECT = new DigitalInput( DRIVE_NETDRIVE7_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE7_SELECT__DigitalInput__, DRIVE_NETDRIVE7_SELECT );
             
-            DRIVE_NETDRIVE8_SELECT = new DigitalInput( 140, this );
-            m_DigitalInputList.Add( 140, DRIVE_NETDRIVE8_SELECT );
+            DRIVE_NETDRIVE8_SELECT = new DigitalInput( DRIVE_NETDRIVE8_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE8_SELECT__DigitalInput__, DRIVE_NETDRIVE8_SELECT );
             
-            DRIVE_NETDRIVE9_SELECT = new DigitalInput( 141, this );
-            m_DigitalInputList.Add( 141, DRIVE_NETDRIVE9_SELECT );
+            DRIVE_NETDRIVE9_SELECT = new DigitalInput( DRIVE_NETDRIVE9_SELECT__DigitalInput__, this );
+            m_DigitalInputList.Add( DRIVE_NETDRIVE9_SELECT__DigitalInput__, DRIVE_NETDRIVE9_SELECT );
             
-            UPLOAD_TO_DROPBOX = new DigitalInput( 142, this );
-            m_DigitalInputList.Add( 142, UPLOAD_TO_DROPBOX );
+            UPLOAD_TO_DROPBOX = new DigitalInput( UPLOAD_TO_DROPBOX__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_DROPBOX__DigitalInput__, UPLOAD_TO_DROPBOX );
             
-            UPLOAD_TO_GOOGLEDRIVE = new DigitalInput( 143, this );
-            m_DigitalInputList.Add( 143, UPLOAD_TO_GOOGLEDRIVE );
+            UPLOAD_TO_GOOGLEDRIVE = new DigitalInput( UPLOAD_TO_GOOGLEDRIVE__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_GOOGLEDRIVE__DigitalInput__, UPLOAD_TO_GOOGLEDRIVE );
             
-            UPLOAD_TO_BOX = new DigitalInput( 144, this );
-            m_DigitalInputList.Add( 144, UPLOAD_TO_BOX );
+            UPLOAD_TO_BOX = new DigitalInput( UPLOAD_TO_BOX__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_BOX__DigitalInput__, UPLOAD_TO_BOX );
             
-            UPLOAD_TO_JIANGUOYUN = new DigitalInput( 145, this );
-            m_DigitalInputList.Add( 145, UPLOAD_TO_JIANGUOYUN );
+            UPLOAD_TO_JIANGUOYUN = new DigitalInput( UPLOAD_TO_JIANGUOYUN__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_JIANGUOYUN__DigitalInput__, UPLOAD_TO_JIANGUOYUN );
             
-            UPLOAD_TO_USB = new DigitalInput( 146, this );
-            m_DigitalInputList.Add( 146, UPLOAD_TO_USB );
+            UPLOAD_TO_USB = new DigitalInput( UPLOAD_TO_USB__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_USB__DigitalInput__, UPLOAD_TO_USB );
             
-            UPLOAD_TO_FTP = new DigitalInput( 147, this );
-            m_DigitalInputList.Add( 147, UPLOAD_TO_FTP );
+            UPLOAD_TO_FTP = new DigitalInput( UPLOAD_TO_FTP__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_FTP__DigitalInput__, UPLOAD_TO_FTP );
             
-            UPLOAD_TO_NETDRIVE0 = new DigitalInput( 148, this );
-            m_DigitalInputList.Add( 148, UPLOAD_TO_NETDRIVE0 );
+            UPLOAD_TO_NETDRIVE0 = new DigitalInput( UPLOAD_TO_NETDRIVE0__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE0__DigitalInput__, UPLOAD_TO_NETDRIVE0 );
             
-            UPLOAD_TO_NETDRIVE1 = new DigitalInput( 149, this );
-            m_DigitalInputList.Add( 149, UPLOAD_TO_NETDRIVE1 );
+            UPLOAD_TO_NETDRIVE1 = new DigitalInput( UPLOAD_TO_NETDRIVE1__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE1__DigitalInput__, UPLOAD_TO_NETDRIVE1 );
             
-            UPLOAD_TO_NETDRIVE2 = new DigitalInput( 150, this );
-            m_DigitalInputList.Add( 150, UPLOAD_TO_NETDRIVE2 );
+            UPLOAD_TO_NETDRIVE2 = new DigitalInput( UPLOAD_TO_NETDRIVE2__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE2__DigitalInput__, UPLOAD_TO_NETDRIVE2 );
             
-            UPLOAD_TO_NETDRIVE3 = new DigitalInput( 151, this );
-            m_DigitalInputList.Add( 151, UPLOAD_TO_NETDRIVE3 );
+            UPLOAD_TO_NETDRIVE3 = new DigitalInput( UPLOAD_TO_NETDRIVE3__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE3__DigitalInput__, UPLOAD_TO_NETDRIVE3 );
             
-            UPLOAD_TO_NETDRIVE4 = new DigitalInput( 152, this );
-            m_DigitalInputList.Add( 152, UPLOAD_TO_NETDRIVE4 );
+            UPLOAD_TO_NETDRIVE4 = new DigitalInput( UPLOAD_TO_NETDRIVE4__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE4__DigitalInput__, UPLOAD_TO_NETDRIVE4 );
             
-            UPLOAD_TO_NETDRIVE5 = new DigitalInput( 153, this );
-            m_DigitalInputList.Add( 153, UPLOAD_TO_NETDRIVE5 );
+            UPLOAD_TO_NETDRIVE5 = new DigitalInput( UPLOAD_TO_NETDRIVE5__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE5__DigitalInput__, UPLOAD_TO_NETDRIVE5 );
             
-            UPLOAD_TO_NETDRIVE6 = new DigitalInput( 154, this );
-            m_DigitalInputList.Add( 154, UPLOAD_TO_NETDRIVE6 );
+            UPLOAD_TO_NETDRIVE6 = new DigitalInput( UPLOAD_TO_NETDRIVE6__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE6__DigitalInput__, UPLOAD_TO_NETDRIVE6 );
             
-            UPLOAD_TO_NETDRIVE7 = new DigitalInput( 155, this );
-            m_DigitalInputList.Add( 155, UPLOAD_TO_NETDRIVE7 );
+            UPLOAD_TO_NETDRIVE7 = new DigitalInput( UPLOAD_TO_NETDRIVE7__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE7__DigitalInput__, UPLOAD_TO_NETDRIVE7 );
             
-            UPLOAD_TO_NETDRIVE8 = new DigitalInput( 156, this );
-            m_DigitalInputList.Add( 156, UPLOAD_TO_NETDRIVE8 );
+            UPLOAD_TO_NETDRIVE8 = new DigitalInput( UPLOAD_TO_NETDRIVE8__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE8__DigitalInput__, UPLOAD_TO_NETDRIVE8 );
             
-            UPLOAD_TO_NETDRIVE9 = new DigitalInput( 157, this );
-            m_DigitalInputList.Add( 157, UPLOAD_TO_NETDRIVE9 );
+            UPLOAD_TO_NETDRIVE9 = new DigitalInput( UPLOAD_TO_NETDRIVE9__DigitalInput__, this );
+            m_DigitalInputList.Add( UPLOAD_TO_NETDRIVE9__DigitalInput__, UPLOAD_TO_NETDRIVE9 );
             
-            BOX_CANCEL = new DigitalInput( 158, this );
-            m_DigitalInputList.Add( 158, BOX_CANCEL );
+            BOX_CANCEL = new DigitalInput( BOX_CANCEL__DigitalInput__, this );
+            m_DigitalInputList.Add( BOX_CANCEL__DigitalInput__, BOX_CANCEL );
             
-            BOX_LOGIN = new DigitalInput( 159, this );
-            m_DigitalInputList.Add( 159, BOX_LOGIN );
+            BOX_LOGIN = new DigitalInput( BOX_LOGIN__DigitalInput__, this );
+            m_DigitalInputList.Add( BOX_LOGIN__DigitalInput__, BOX_LOGIN );
             
-            JIANGUOYUN_CANCEL = new DigitalInput( 160, this );
-            m_DigitalInputList.Add( 160, JIANGUOYUN_CANCEL );
+            JIANGUOYUN_CANCEL = new DigitalInput( JIANGUOYUN_CANCEL__DigitalInput__, this );
+            m_DigitalInputList.Add( JIANGUOYUN_CANCEL__DigitalInput__, JIANGUOYUN_CANCEL );
             
-            JIANGUOYUN_LOGIN = new DigitalInput( 161, this );
-            m_DigitalInputList.Add( 161, JIANGUOYUN_LOGIN );
+            JIANGUOYUN_LOGIN = new DigitalInput( JIANGUOYUN_LOGIN__DigitalInput__, this );
+            m_DigitalInputList.Add( JIANGUOYUN_LOGIN__DigitalInput__, JIANGUOYUN_LOGIN );
             
             BOOKMARK_ADD = new DigitalInput( BOOKMARK_ADD__DigitalInput__, this );
             m_DigitalInputList.Add( BOOKMARK_ADD__DigitalInput__, BOOKMARK_ADD );
@@ -724,494 +724,494 @@ namespace UserModule_CYNAP_CLIENT_2_04
             }
             
             
-            LINK_ESTABLISHED_FB = new DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, LINK_ESTABLISHED_FB );
+            LINK_ESTABLISHED_FB = new DigitalOutput( LINK_ESTABLISHED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LINK_ESTABLISHED_FB__DigitalOutput__, LINK_ESTABLISHED_FB );
             
-            VALID_LOGIN = new DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, VALID_LOGIN );
+            VALID_LOGIN = new DigitalOutput( VALID_LOGIN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( VALID_LOGIN__DigitalOutput__, VALID_LOGIN );
             
-            SHOW_PIN_CODE = new DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, SHOW_PIN_CODE );
+            SHOW_PIN_CODE = new DigitalOutput( SHOW_PIN_CODE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_PIN_CODE__DigitalOutput__, SHOW_PIN_CODE );
             
-            SHOW_PIN_AIRPLAY = new DigitalOutput( 3, this );
-            m_DigitalOutputList.Add( 3, SHOW_PIN_AIRPLAY );
+            SHOW_PIN_AIRPLAY = new DigitalOutput( SHOW_PIN_AIRPLAY__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_PIN_AIRPLAY__DigitalOutput__, SHOW_PIN_AIRPLAY );
             
-            SHOW_FIRMWARE_UPDATE = new DigitalOutput( 4, this );
-            m_DigitalOutputList.Add( 4, SHOW_FIRMWARE_UPDATE );
+            SHOW_FIRMWARE_UPDATE = new DigitalOutput( SHOW_FIRMWARE_UPDATE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_FIRMWARE_UPDATE__DigitalOutput__, SHOW_FIRMWARE_UPDATE );
             
-            POWER_ON_FB = new DigitalOutput( 5, this );
-            m_DigitalOutputList.Add( 5, POWER_ON_FB );
+            POWER_ON_FB = new DigitalOutput( POWER_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_ON_FB__DigitalOutput__, POWER_ON_FB );
             
-            POWER_OFF_FB = new DigitalOutput( 6, this );
-            m_DigitalOutputList.Add( 6, POWER_OFF_FB );
+            POWER_OFF_FB = new DigitalOutput( POWER_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_OFF_FB__DigitalOutput__, POWER_OFF_FB );
             
-            SHOW_USER_SETTINGS_FB = new DigitalOutput( 7, this );
-            m_DigitalOutputList.Add( 7, SHOW_USER_SETTINGS_FB );
+            SHOW_USER_SETTINGS_FB = new DigitalOutput( SHOW_USER_SETTINGS_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_USER_SETTINGS_FB__DigitalOutput__, SHOW_USER_SETTINGS_FB );
             
-            DROPBOXUSERDATAPRESENT = new DigitalOutput( 8, this );
-            m_DigitalOutputList.Add( 8, DROPBOXUSERDATAPRESENT );
+            DROPBOXUSERDATAPRESENT = new DigitalOutput( DROPBOXUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DROPBOXUSERDATAPRESENT__DigitalOutput__, DROPBOXUSERDATAPRESENT );
             
-            GOOGLEDRIVEUSERDATAPRESENT = new DigitalOutput( 9, this );
-            m_DigitalOutputList.Add( 9, GOOGLEDRIVEUSERDATAPRESENT );
+            GOOGLEDRIVEUSERDATAPRESENT = new DigitalOutput( GOOGLEDRIVEUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( GOOGLEDRIVEUSERDATAPRESENT__DigitalOutput__, GOOGLEDRIVEUSERDATAPRESENT );
             
-            BOXUSERDATAPRESENT = new DigitalOutput( 10, this );
-            m_DigitalOutputList.Add( 10, BOXUSERDATAPRESENT );
+            BOXUSERDATAPRESENT = new DigitalOutput( BOXUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BOXUSERDATAPRESENT__DigitalOutput__, BOXUSERDATAPRESENT );
             
-            JIANGUOYUNUSERDATAPRESENT = new DigitalOutput( 11, this );
-            m_DigitalOutputList.Add( 11, JIANGUOYUNUSERDATAPRESENT );
+            JIANGUOYUNUSERDATAPRESENT = new DigitalOutput( JIANGUOYUNUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( JIANGUOYUNUSERDATAPRESENT__DigitalOutput__, JIANGUOYUNUSERDATAPRESENT );
             
-            BOOKMARKSUSERDATAPRESENT = new DigitalOutput( 12, this );
-            m_DigitalOutputList.Add( 12, BOOKMARKSUSERDATAPRESENT );
+            BOOKMARKSUSERDATAPRESENT = new DigitalOutput( BOOKMARKSUSERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BOOKMARKSUSERDATAPRESENT__DigitalOutput__, BOOKMARKSUSERDATAPRESENT );
             
-            OFFICE365USERDATAPRESENT = new DigitalOutput( 13, this );
-            m_DigitalOutputList.Add( 13, OFFICE365USERDATAPRESENT );
+            OFFICE365USERDATAPRESENT = new DigitalOutput( OFFICE365USERDATAPRESENT__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OFFICE365USERDATAPRESENT__DigitalOutput__, OFFICE365USERDATAPRESENT );
             
-            OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING = new DigitalOutput( 14, this );
-            m_DigitalOutputList.Add( 14, OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING );
+            OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING = new DigitalOutput( OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING__DigitalOutput__, OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING );
             
-            OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB = new DigitalOutput( 15, this );
-            m_DigitalOutputList.Add( 15, OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB );
+            OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB = new DigitalOutput( OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB__DigitalOutput__, OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_FB );
             
-            OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB = new DigitalOutput( 16, this );
-            m_DigitalOutputList.Add( 16, OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB );
+            OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB = new DigitalOutput( OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB__DigitalOutput__, OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_FB );
             
-            PRESENTATION_MODE_OPEN_FB = new DigitalOutput( 17, this );
-            m_DigitalOutputList.Add( 17, PRESENTATION_MODE_OPEN_FB );
+            PRESENTATION_MODE_OPEN_FB = new DigitalOutput( PRESENTATION_MODE_OPEN_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_MODE_OPEN_FB__DigitalOutput__, PRESENTATION_MODE_OPEN_FB );
             
-            PRESENTATION_MODE_PROTECTED_FB = new DigitalOutput( 18, this );
-            m_DigitalOutputList.Add( 18, PRESENTATION_MODE_PROTECTED_FB );
+            PRESENTATION_MODE_PROTECTED_FB = new DigitalOutput( PRESENTATION_MODE_PROTECTED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_MODE_PROTECTED_FB__DigitalOutput__, PRESENTATION_MODE_PROTECTED_FB );
             
-            PRESENTATION_SNAPSHOTS_FB = new DigitalOutput( 19, this );
-            m_DigitalOutputList.Add( 19, PRESENTATION_SNAPSHOTS_FB );
+            PRESENTATION_SNAPSHOTS_FB = new DigitalOutput( PRESENTATION_SNAPSHOTS_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_SNAPSHOTS_FB__DigitalOutput__, PRESENTATION_SNAPSHOTS_FB );
             
-            PRESENTATION_RECORDINGS_FB = new DigitalOutput( 20, this );
-            m_DigitalOutputList.Add( 20, PRESENTATION_RECORDINGS_FB );
+            PRESENTATION_RECORDINGS_FB = new DigitalOutput( PRESENTATION_RECORDINGS_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESENTATION_RECORDINGS_FB__DigitalOutput__, PRESENTATION_RECORDINGS_FB );
             
-            SHOW_BUSY_SUBPAGE = new DigitalOutput( 21, this );
-            m_DigitalOutputList.Add( 21, SHOW_BUSY_SUBPAGE );
+            SHOW_BUSY_SUBPAGE = new DigitalOutput( SHOW_BUSY_SUBPAGE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_BUSY_SUBPAGE__DigitalOutput__, SHOW_BUSY_SUBPAGE );
             
-            SHOW_BOX_LOGIN = new DigitalOutput( 22, this );
-            m_DigitalOutputList.Add( 22, SHOW_BOX_LOGIN );
+            SHOW_BOX_LOGIN = new DigitalOutput( SHOW_BOX_LOGIN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_BOX_LOGIN__DigitalOutput__, SHOW_BOX_LOGIN );
             
-            SHOW_JIANGUOYUN_LOGIN = new DigitalOutput( 23, this );
-            m_DigitalOutputList.Add( 23, SHOW_JIANGUOYUN_LOGIN );
+            SHOW_JIANGUOYUN_LOGIN = new DigitalOutput( SHOW_JIANGUOYUN_LOGIN__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_JIANGUOYUN_LOGIN__DigitalOutput__, SHOW_JIANGUOYUN_LOGIN );
             
-            INPUT1_ENABLED = new DigitalOutput( 24, this );
-            m_DigitalOutputList.Add( 24, INPUT1_ENABLED );
+            INPUT1_ENABLED = new DigitalOutput( INPUT1_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( INPUT1_ENABLED__DigitalOutput__, INPUT1_ENABLED );
             
-            INPUT2_ENABLED = new DigitalOutput( 25, this );
-            m_DigitalOutputList.Add( 25, INPUT2_ENABLED );
+            INPUT2_ENABLED = new DigitalOutput( INPUT2_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( INPUT2_ENABLED__DigitalOutput__, INPUT2_ENABLED );
             
-            SOURCE_MIRROR_WAITING = new DigitalOutput( 26, this );
-            m_DigitalOutputList.Add( 26, SOURCE_MIRROR_WAITING );
+            SOURCE_MIRROR_WAITING = new DigitalOutput( SOURCE_MIRROR_WAITING__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_MIRROR_WAITING__DigitalOutput__, SOURCE_MIRROR_WAITING );
             
-            SOURCE_WEBRTC_ENABLED = new DigitalOutput( 27, this );
-            m_DigitalOutputList.Add( 27, SOURCE_WEBRTC_ENABLED );
+            SOURCE_WEBRTC_ENABLED = new DigitalOutput( SOURCE_WEBRTC_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_WEBRTC_ENABLED__DigitalOutput__, SOURCE_WEBRTC_ENABLED );
             
-            SOURCE_STREAM1_ENABLED = new DigitalOutput( 28, this );
-            m_DigitalOutputList.Add( 28, SOURCE_STREAM1_ENABLED );
+            SOURCE_STREAM1_ENABLED = new DigitalOutput( SOURCE_STREAM1_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM1_ENABLED__DigitalOutput__, SOURCE_STREAM1_ENABLED );
             
-            SOURCE_STREAM2_ENABLED = new DigitalOutput( 29, this );
-            m_DigitalOutputList.Add( 29, SOURCE_STREAM2_ENABLED );
+            SOURCE_STREAM2_ENABLED = new DigitalOutput( SOURCE_STREAM2_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM2_ENABLED__DigitalOutput__, SOURCE_STREAM2_ENABLED );
             
-            SOURCE_STREAM3_ENABLED = new DigitalOutput( 30, this );
-            m_DigitalOutputList.Add( 30, SOURCE_STREAM3_ENABLED );
+            SOURCE_STREAM3_ENABLED = new DigitalOutput( SOURCE_STREAM3_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM3_ENABLED__DigitalOutput__, SOURCE_STREAM3_ENABLED );
             
-            SOURCE_STREAM4_ENABLED = new DigitalOutput( 31, this );
-            m_DigitalOutputList.Add( 31, SOURCE_STREAM4_ENABLED );
+            SOURCE_STREAM4_ENABLED = new DigitalOutput( SOURCE_STREAM4_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_STREAM4_ENABLED__DigitalOutput__, SOURCE_STREAM4_ENABLED );
             
-            SOURCE_WEBCAM1_ENABLED = new DigitalOutput( 32, this );
-            m_DigitalOutputList.Add( 32, SOURCE_WEBCAM1_ENABLED );
+            SOURCE_WEBCAM1_ENABLED = new DigitalOutput( SOURCE_WEBCAM1_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_WEBCAM1_ENABLED__DigitalOutput__, SOURCE_WEBCAM1_ENABLED );
             
-            SOURCE_WEBCAM2_ENABLED = new DigitalOutput( 33, this );
-            m_DigitalOutputList.Add( 33, SOURCE_WEBCAM2_ENABLED );
+            SOURCE_WEBCAM2_ENABLED = new DigitalOutput( SOURCE_WEBCAM2_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_WEBCAM2_ENABLED__DigitalOutput__, SOURCE_WEBCAM2_ENABLED );
             
-            SOURCE_OFFICE365_ENABLED = new DigitalOutput( 34, this );
-            m_DigitalOutputList.Add( 34, SOURCE_OFFICE365_ENABLED );
+            SOURCE_OFFICE365_ENABLED = new DigitalOutput( SOURCE_OFFICE365_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_OFFICE365_ENABLED__DigitalOutput__, SOURCE_OFFICE365_ENABLED );
             
-            SOURCE_OFFICE365_SKYPE_ENABLED = new DigitalOutput( 35, this );
-            m_DigitalOutputList.Add( 35, SOURCE_OFFICE365_SKYPE_ENABLED );
+            SOURCE_OFFICE365_SKYPE_ENABLED = new DigitalOutput( SOURCE_OFFICE365_SKYPE_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SOURCE_OFFICE365_SKYPE_ENABLED__DigitalOutput__, SOURCE_OFFICE365_SKYPE_ENABLED );
             
-            SHOW_DROPBOX_ENABLED = new DigitalOutput( 36, this );
-            m_DigitalOutputList.Add( 36, SHOW_DROPBOX_ENABLED );
+            SHOW_DROPBOX_ENABLED = new DigitalOutput( SHOW_DROPBOX_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_DROPBOX_ENABLED__DigitalOutput__, SHOW_DROPBOX_ENABLED );
             
-            SHOW_GOOGLEDRIVE_ENABLED = new DigitalOutput( 37, this );
-            m_DigitalOutputList.Add( 37, SHOW_GOOGLEDRIVE_ENABLED );
+            SHOW_GOOGLEDRIVE_ENABLED = new DigitalOutput( SHOW_GOOGLEDRIVE_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_GOOGLEDRIVE_ENABLED__DigitalOutput__, SHOW_GOOGLEDRIVE_ENABLED );
             
-            SHOW_BOX_ENABLED = new DigitalOutput( 38, this );
-            m_DigitalOutputList.Add( 38, SHOW_BOX_ENABLED );
+            SHOW_BOX_ENABLED = new DigitalOutput( SHOW_BOX_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_BOX_ENABLED__DigitalOutput__, SHOW_BOX_ENABLED );
             
-            SHOW_JIANGUOYUN_ENABLED = new DigitalOutput( 39, this );
-            m_DigitalOutputList.Add( 39, SHOW_JIANGUOYUN_ENABLED );
+            SHOW_JIANGUOYUN_ENABLED = new DigitalOutput( SHOW_JIANGUOYUN_ENABLED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_JIANGUOYUN_ENABLED__DigitalOutput__, SHOW_JIANGUOYUN_ENABLED );
             
-            SHOW_DISCONNECT_BUTTON = new DigitalOutput( 40, this );
-            m_DigitalOutputList.Add( 40, SHOW_DISCONNECT_BUTTON );
+            SHOW_DISCONNECT_BUTTON = new DigitalOutput( SHOW_DISCONNECT_BUTTON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_DISCONNECT_BUTTON__DigitalOutput__, SHOW_DISCONNECT_BUTTON );
             
-            SHOW_SOURCE_CLOUDFILE = new DigitalOutput( 41, this );
-            m_DigitalOutputList.Add( 41, SHOW_SOURCE_CLOUDFILE );
+            SHOW_SOURCE_CLOUDFILE = new DigitalOutput( SHOW_SOURCE_CLOUDFILE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SHOW_SOURCE_CLOUDFILE__DigitalOutput__, SHOW_SOURCE_CLOUDFILE );
             
-            RECORDING_ENABLED_FB = new DigitalOutput( 42, this );
-            m_DigitalOutputList.Add( 42, RECORDING_ENABLED_FB );
+            RECORDING_ENABLED_FB = new DigitalOutput( RECORDING_ENABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_ENABLED_FB__DigitalOutput__, RECORDING_ENABLED_FB );
             
-            RECORDING_DISABLED_FB = new DigitalOutput( 43, this );
-            m_DigitalOutputList.Add( 43, RECORDING_DISABLED_FB );
+            RECORDING_DISABLED_FB = new DigitalOutput( RECORDING_DISABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_DISABLED_FB__DigitalOutput__, RECORDING_DISABLED_FB );
             
-            RECORDING_ON_FB = new DigitalOutput( 44, this );
-            m_DigitalOutputList.Add( 44, RECORDING_ON_FB );
+            RECORDING_ON_FB = new DigitalOutput( RECORDING_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_ON_FB__DigitalOutput__, RECORDING_ON_FB );
             
-            RECORDING_PAUSE_FB = new DigitalOutput( 45, this );
-            m_DigitalOutputList.Add( 45, RECORDING_PAUSE_FB );
+            RECORDING_PAUSE_FB = new DigitalOutput( RECORDING_PAUSE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_PAUSE_FB__DigitalOutput__, RECORDING_PAUSE_FB );
             
-            RECORDING_OFF_FB = new DigitalOutput( 46, this );
-            m_DigitalOutputList.Add( 46, RECORDING_OFF_FB );
+            RECORDING_OFF_FB = new DigitalOutput( RECORDING_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RECORDING_OFF_FB__DigitalOutput__, RECORDING_OFF_FB );
             
-            STREAMING_ENABLED_FB = new DigitalOutput( 47, this );
-            m_DigitalOutputList.Add( 47, STREAMING_ENABLED_FB );
+            STREAMING_ENABLED_FB = new DigitalOutput( STREAMING_ENABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_ENABLED_FB__DigitalOutput__, STREAMING_ENABLED_FB );
             
-            STREAMING_DISABLED_FB = new DigitalOutput( 48, this );
-            m_DigitalOutputList.Add( 48, STREAMING_DISABLED_FB );
+            STREAMING_DISABLED_FB = new DigitalOutput( STREAMING_DISABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_DISABLED_FB__DigitalOutput__, STREAMING_DISABLED_FB );
             
-            STREAMING_ON_FB = new DigitalOutput( 49, this );
-            m_DigitalOutputList.Add( 49, STREAMING_ON_FB );
+            STREAMING_ON_FB = new DigitalOutput( STREAMING_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_ON_FB__DigitalOutput__, STREAMING_ON_FB );
             
-            STREAMING_OFF_FB = new DigitalOutput( 50, this );
-            m_DigitalOutputList.Add( 50, STREAMING_OFF_FB );
+            STREAMING_OFF_FB = new DigitalOutput( STREAMING_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STREAMING_OFF_FB__DigitalOutput__, STREAMING_OFF_FB );
             
-            QR_CODE_ON_FB = new DigitalOutput( 51, this );
-            m_DigitalOutputList.Add( 51, QR_CODE_ON_FB );
+            QR_CODE_ON_FB = new DigitalOutput( QR_CODE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( QR_CODE_ON_FB__DigitalOutput__, QR_CODE_ON_FB );
             
-            QR_CODE_OFF_FB = new DigitalOutput( 52, this );
-            m_DigitalOutputList.Add( 52, QR_CODE_OFF_FB );
+            QR_CODE_OFF_FB = new DigitalOutput( QR_CODE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( QR_CODE_OFF_FB__DigitalOutput__, QR_CODE_OFF_FB );
             
-            APP_RECORD_ON_FB = new DigitalOutput( 53, this );
-            m_DigitalOutputList.Add( 53, APP_RECORD_ON_FB );
+            APP_RECORD_ON_FB = new DigitalOutput( APP_RECORD_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( APP_RECORD_ON_FB__DigitalOutput__, APP_RECORD_ON_FB );
             
-            APP_RECORD_OFF_FB = new DigitalOutput( 54, this );
-            m_DigitalOutputList.Add( 54, APP_RECORD_OFF_FB );
+            APP_RECORD_OFF_FB = new DigitalOutput( APP_RECORD_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( APP_RECORD_OFF_FB__DigitalOutput__, APP_RECORD_OFF_FB );
             
-            WEBCAST_ENABLED_FB = new DigitalOutput( 55, this );
-            m_DigitalOutputList.Add( 55, WEBCAST_ENABLED_FB );
+            WEBCAST_ENABLED_FB = new DigitalOutput( WEBCAST_ENABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( WEBCAST_ENABLED_FB__DigitalOutput__, WEBCAST_ENABLED_FB );
             
-            WEBCAST_DISABLED_FB = new DigitalOutput( 56, this );
-            m_DigitalOutputList.Add( 56, WEBCAST_DISABLED_FB );
+            WEBCAST_DISABLED_FB = new DigitalOutput( WEBCAST_DISABLED_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( WEBCAST_DISABLED_FB__DigitalOutput__, WEBCAST_DISABLED_FB );
             
-            GET_DOWNLOADS_AVAILABLE = new DigitalOutput( 57, this );
-            m_DigitalOutputList.Add( 57, GET_DOWNLOADS_AVAILABLE );
+            GET_DOWNLOADS_AVAILABLE = new DigitalOutput( GET_DOWNLOADS_AVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( GET_DOWNLOADS_AVAILABLE__DigitalOutput__, GET_DOWNLOADS_AVAILABLE );
             
-            GET_UPLOADS_AVAILABLE = new DigitalOutput( 58, this );
-            m_DigitalOutputList.Add( 58, GET_UPLOADS_AVAILABLE );
+            GET_UPLOADS_AVAILABLE = new DigitalOutput( GET_UPLOADS_AVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( GET_UPLOADS_AVAILABLE__DigitalOutput__, GET_UPLOADS_AVAILABLE );
             
-            MAIN_FREEZE_ON_FB = new DigitalOutput( 59, this );
-            m_DigitalOutputList.Add( 59, MAIN_FREEZE_ON_FB );
+            MAIN_FREEZE_ON_FB = new DigitalOutput( MAIN_FREEZE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MAIN_FREEZE_ON_FB__DigitalOutput__, MAIN_FREEZE_ON_FB );
             
-            MAIN_FREEZE_OFF_FB = new DigitalOutput( 60, this );
-            m_DigitalOutputList.Add( 60, MAIN_FREEZE_OFF_FB );
+            MAIN_FREEZE_OFF_FB = new DigitalOutput( MAIN_FREEZE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MAIN_FREEZE_OFF_FB__DigitalOutput__, MAIN_FREEZE_OFF_FB );
             
-            MASTER_MUTE_ON_FB = new DigitalOutput( 61, this );
-            m_DigitalOutputList.Add( 61, MASTER_MUTE_ON_FB );
+            MASTER_MUTE_ON_FB = new DigitalOutput( MASTER_MUTE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MASTER_MUTE_ON_FB__DigitalOutput__, MASTER_MUTE_ON_FB );
             
-            MASTER_MUTE_OFF_FB = new DigitalOutput( 62, this );
-            m_DigitalOutputList.Add( 62, MASTER_MUTE_OFF_FB );
+            MASTER_MUTE_OFF_FB = new DigitalOutput( MASTER_MUTE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MASTER_MUTE_OFF_FB__DigitalOutput__, MASTER_MUTE_OFF_FB );
             
-            MIC_MUTE_ON_FB = new DigitalOutput( 63, this );
-            m_DigitalOutputList.Add( 63, MIC_MUTE_ON_FB );
+            MIC_MUTE_ON_FB = new DigitalOutput( MIC_MUTE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIC_MUTE_ON_FB__DigitalOutput__, MIC_MUTE_ON_FB );
             
-            MIC_MUTE_OFF_FB = new DigitalOutput( 64, this );
-            m_DigitalOutputList.Add( 64, MIC_MUTE_OFF_FB );
+            MIC_MUTE_OFF_FB = new DigitalOutput( MIC_MUTE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIC_MUTE_OFF_FB__DigitalOutput__, MIC_MUTE_OFF_FB );
             
-            MIRRORING_MODE_BUTTON_SHOW = new DigitalOutput( 65, this );
-            m_DigitalOutputList.Add( 65, MIRRORING_MODE_BUTTON_SHOW );
+            MIRRORING_MODE_BUTTON_SHOW = new DigitalOutput( MIRRORING_MODE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIRRORING_MODE_BUTTON_SHOW__DigitalOutput__, MIRRORING_MODE_BUTTON_SHOW );
             
-            MIRRORING_MODE_ON_FB = new DigitalOutput( 66, this );
-            m_DigitalOutputList.Add( 66, MIRRORING_MODE_ON_FB );
+            MIRRORING_MODE_ON_FB = new DigitalOutput( MIRRORING_MODE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIRRORING_MODE_ON_FB__DigitalOutput__, MIRRORING_MODE_ON_FB );
             
-            MIRRORING_MODE_OFF_FB = new DigitalOutput( 67, this );
-            m_DigitalOutputList.Add( 67, MIRRORING_MODE_OFF_FB );
+            MIRRORING_MODE_OFF_FB = new DigitalOutput( MIRRORING_MODE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MIRRORING_MODE_OFF_FB__DigitalOutput__, MIRRORING_MODE_OFF_FB );
             
-            NEW_WINDOW_IS_AVAILABLE = new DigitalOutput( 68, this );
-            m_DigitalOutputList.Add( 68, NEW_WINDOW_IS_AVAILABLE );
+            NEW_WINDOW_IS_AVAILABLE = new DigitalOutput( NEW_WINDOW_IS_AVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( NEW_WINDOW_IS_AVAILABLE__DigitalOutput__, NEW_WINDOW_IS_AVAILABLE );
             
-            ACTIVE_WINDOW_MODE_FULLSCREEN_FB = new DigitalOutput( 69, this );
-            m_DigitalOutputList.Add( 69, ACTIVE_WINDOW_MODE_FULLSCREEN_FB );
+            ACTIVE_WINDOW_MODE_FULLSCREEN_FB = new DigitalOutput( ACTIVE_WINDOW_MODE_FULLSCREEN_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MODE_FULLSCREEN_FB__DigitalOutput__, ACTIVE_WINDOW_MODE_FULLSCREEN_FB );
             
-            ACTIVE_WINDOW_MODE_NORMAL_FB = new DigitalOutput( 70, this );
-            m_DigitalOutputList.Add( 70, ACTIVE_WINDOW_MODE_NORMAL_FB );
+            ACTIVE_WINDOW_MODE_NORMAL_FB = new DigitalOutput( ACTIVE_WINDOW_MODE_NORMAL_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MODE_NORMAL_FB__DigitalOutput__, ACTIVE_WINDOW_MODE_NORMAL_FB );
             
-            ACTIVE_WINDOW_VOLUME_SUBPAGE = new DigitalOutput( 71, this );
-            m_DigitalOutputList.Add( 71, ACTIVE_WINDOW_VOLUME_SUBPAGE );
+            ACTIVE_WINDOW_VOLUME_SUBPAGE = new DigitalOutput( ACTIVE_WINDOW_VOLUME_SUBPAGE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_VOLUME_SUBPAGE__DigitalOutput__, ACTIVE_WINDOW_VOLUME_SUBPAGE );
             
-            ACTIVE_WINDOW_VOLUME_BUTTON_SHOW = new DigitalOutput( 72, this );
-            m_DigitalOutputList.Add( 72, ACTIVE_WINDOW_VOLUME_BUTTON_SHOW );
+            ACTIVE_WINDOW_VOLUME_BUTTON_SHOW = new DigitalOutput( ACTIVE_WINDOW_VOLUME_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_VOLUME_BUTTON_SHOW__DigitalOutput__, ACTIVE_WINDOW_VOLUME_BUTTON_SHOW );
             
-            ACTIVE_WINDOW_MUTE_BUTTON_SHOW = new DigitalOutput( 73, this );
-            m_DigitalOutputList.Add( 73, ACTIVE_WINDOW_MUTE_BUTTON_SHOW );
+            ACTIVE_WINDOW_MUTE_BUTTON_SHOW = new DigitalOutput( ACTIVE_WINDOW_MUTE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MUTE_BUTTON_SHOW__DigitalOutput__, ACTIVE_WINDOW_MUTE_BUTTON_SHOW );
             
-            ACTIVE_WINDOW_MUTE_ON_FB = new DigitalOutput( 74, this );
-            m_DigitalOutputList.Add( 74, ACTIVE_WINDOW_MUTE_ON_FB );
+            ACTIVE_WINDOW_MUTE_ON_FB = new DigitalOutput( ACTIVE_WINDOW_MUTE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MUTE_ON_FB__DigitalOutput__, ACTIVE_WINDOW_MUTE_ON_FB );
             
-            ACTIVE_WINDOW_MUTE_OFF_FB = new DigitalOutput( 75, this );
-            m_DigitalOutputList.Add( 75, ACTIVE_WINDOW_MUTE_OFF_FB );
+            ACTIVE_WINDOW_MUTE_OFF_FB = new DigitalOutput( ACTIVE_WINDOW_MUTE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_MUTE_OFF_FB__DigitalOutput__, ACTIVE_WINDOW_MUTE_OFF_FB );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW = new DigitalOutput( 76, this );
-            m_DigitalOutputList.Add( 76, ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW = new DigitalOutput( ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW__DigitalOutput__, ACTIVE_WINDOW_DUALSCREEN_MODE_BUTTON_SHOW );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB = new DigitalOutput( 77, this );
-            m_DigitalOutputList.Add( 77, ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB = new DigitalOutput( ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB__DigitalOutput__, ACTIVE_WINDOW_DUALSCREEN_MODE_ON_FB );
             
-            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB = new DigitalOutput( 78, this );
-            m_DigitalOutputList.Add( 78, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB );
+            ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB = new DigitalOutput( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB__DigitalOutput__, ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_FB );
             
-            EDITBAR_ACTIVE = new DigitalOutput( 79, this );
-            m_DigitalOutputList.Add( 79, EDITBAR_ACTIVE );
+            EDITBAR_ACTIVE = new DigitalOutput( EDITBAR_ACTIVE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( EDITBAR_ACTIVE__DigitalOutput__, EDITBAR_ACTIVE );
             
-            HOME_SHOW = new DigitalOutput( 80, this );
-            m_DigitalOutputList.Add( 80, HOME_SHOW );
+            HOME_SHOW = new DigitalOutput( HOME_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( HOME_SHOW__DigitalOutput__, HOME_SHOW );
             
-            BOOKMARKS_SHOW = new DigitalOutput( 81, this );
-            m_DigitalOutputList.Add( 81, BOOKMARKS_SHOW );
+            BOOKMARKS_SHOW = new DigitalOutput( BOOKMARKS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BOOKMARKS_SHOW__DigitalOutput__, BOOKMARKS_SHOW );
             
-            POWER_SHOW = new DigitalOutput( 82, this );
-            m_DigitalOutputList.Add( 82, POWER_SHOW );
+            POWER_SHOW = new DigitalOutput( POWER_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWER_SHOW__DigitalOutput__, POWER_SHOW );
             
-            LIGHT_SHOW = new DigitalOutput( 83, this );
-            m_DigitalOutputList.Add( 83, LIGHT_SHOW );
+            LIGHT_SHOW = new DigitalOutput( LIGHT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LIGHT_SHOW__DigitalOutput__, LIGHT_SHOW );
             
-            ZOOM_OUT_SHOW = new DigitalOutput( 84, this );
-            m_DigitalOutputList.Add( 84, ZOOM_OUT_SHOW );
+            ZOOM_OUT_SHOW = new DigitalOutput( ZOOM_OUT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZOOM_OUT_SHOW__DigitalOutput__, ZOOM_OUT_SHOW );
             
-            ZOOM_IN_SHOW = new DigitalOutput( 85, this );
-            m_DigitalOutputList.Add( 85, ZOOM_IN_SHOW );
+            ZOOM_IN_SHOW = new DigitalOutput( ZOOM_IN_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZOOM_IN_SHOW__DigitalOutput__, ZOOM_IN_SHOW );
             
-            BACK_SHOW = new DigitalOutput( 86, this );
-            m_DigitalOutputList.Add( 86, BACK_SHOW );
+            BACK_SHOW = new DigitalOutput( BACK_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BACK_SHOW__DigitalOutput__, BACK_SHOW );
             
-            FORWARD_SHOW = new DigitalOutput( 87, this );
-            m_DigitalOutputList.Add( 87, FORWARD_SHOW );
+            FORWARD_SHOW = new DigitalOutput( FORWARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FORWARD_SHOW__DigitalOutput__, FORWARD_SHOW );
             
-            FULLPAGE_SHOW = new DigitalOutput( 88, this );
-            m_DigitalOutputList.Add( 88, FULLPAGE_SHOW );
+            FULLPAGE_SHOW = new DigitalOutput( FULLPAGE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FULLPAGE_SHOW__DigitalOutput__, FULLPAGE_SHOW );
             
-            FULLWIDTH_SHOW = new DigitalOutput( 89, this );
-            m_DigitalOutputList.Add( 89, FULLWIDTH_SHOW );
+            FULLWIDTH_SHOW = new DigitalOutput( FULLWIDTH_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FULLWIDTH_SHOW__DigitalOutput__, FULLWIDTH_SHOW );
             
-            FULLHEIGHT_SHOW = new DigitalOutput( 90, this );
-            m_DigitalOutputList.Add( 90, FULLHEIGHT_SHOW );
+            FULLHEIGHT_SHOW = new DigitalOutput( FULLHEIGHT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FULLHEIGHT_SHOW__DigitalOutput__, FULLHEIGHT_SHOW );
             
-            ARROWDOWN_SHOW = new DigitalOutput( 91, this );
-            m_DigitalOutputList.Add( 91, ARROWDOWN_SHOW );
+            ARROWDOWN_SHOW = new DigitalOutput( ARROWDOWN_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWDOWN_SHOW__DigitalOutput__, ARROWDOWN_SHOW );
             
-            ARROWUP_SHOW = new DigitalOutput( 92, this );
-            m_DigitalOutputList.Add( 92, ARROWUP_SHOW );
+            ARROWUP_SHOW = new DigitalOutput( ARROWUP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWUP_SHOW__DigitalOutput__, ARROWUP_SHOW );
             
-            ARROWLEFT_SHOW = new DigitalOutput( 93, this );
-            m_DigitalOutputList.Add( 93, ARROWLEFT_SHOW );
+            ARROWLEFT_SHOW = new DigitalOutput( ARROWLEFT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWLEFT_SHOW__DigitalOutput__, ARROWLEFT_SHOW );
             
-            ARROWRIGHT_SHOW = new DigitalOutput( 94, this );
-            m_DigitalOutputList.Add( 94, ARROWRIGHT_SHOW );
+            ARROWRIGHT_SHOW = new DigitalOutput( ARROWRIGHT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ARROWRIGHT_SHOW__DigitalOutput__, ARROWRIGHT_SHOW );
             
-            PREVIOUS_SHOW = new DigitalOutput( 95, this );
-            m_DigitalOutputList.Add( 95, PREVIOUS_SHOW );
+            PREVIOUS_SHOW = new DigitalOutput( PREVIOUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PREVIOUS_SHOW__DigitalOutput__, PREVIOUS_SHOW );
             
-            REWIND_SHOW = new DigitalOutput( 96, this );
-            m_DigitalOutputList.Add( 96, REWIND_SHOW );
+            REWIND_SHOW = new DigitalOutput( REWIND_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( REWIND_SHOW__DigitalOutput__, REWIND_SHOW );
             
-            STEPBACK_SHOW = new DigitalOutput( 97, this );
-            m_DigitalOutputList.Add( 97, STEPBACK_SHOW );
+            STEPBACK_SHOW = new DigitalOutput( STEPBACK_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STEPBACK_SHOW__DigitalOutput__, STEPBACK_SHOW );
             
-            STOP_SHOW = new DigitalOutput( 98, this );
-            m_DigitalOutputList.Add( 98, STOP_SHOW );
+            STOP_SHOW = new DigitalOutput( STOP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STOP_SHOW__DigitalOutput__, STOP_SHOW );
             
-            PLAY_SHOW = new DigitalOutput( 99, this );
-            m_DigitalOutputList.Add( 99, PLAY_SHOW );
+            PLAY_SHOW = new DigitalOutput( PLAY_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PLAY_SHOW__DigitalOutput__, PLAY_SHOW );
             
-            PAUSE_SHOW = new DigitalOutput( 100, this );
-            m_DigitalOutputList.Add( 100, PAUSE_SHOW );
+            PAUSE_SHOW = new DigitalOutput( PAUSE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PAUSE_SHOW__DigitalOutput__, PAUSE_SHOW );
             
-            STEPFORWARD_SHOW = new DigitalOutput( 101, this );
-            m_DigitalOutputList.Add( 101, STEPFORWARD_SHOW );
+            STEPFORWARD_SHOW = new DigitalOutput( STEPFORWARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( STEPFORWARD_SHOW__DigitalOutput__, STEPFORWARD_SHOW );
             
-            FASTFORWARD_SHOW = new DigitalOutput( 102, this );
-            m_DigitalOutputList.Add( 102, FASTFORWARD_SHOW );
+            FASTFORWARD_SHOW = new DigitalOutput( FASTFORWARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FASTFORWARD_SHOW__DigitalOutput__, FASTFORWARD_SHOW );
             
-            NEXT_SHOW = new DigitalOutput( 103, this );
-            m_DigitalOutputList.Add( 103, NEXT_SHOW );
+            NEXT_SHOW = new DigitalOutput( NEXT_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( NEXT_SHOW__DigitalOutput__, NEXT_SHOW );
             
-            RELOAD_SHOW = new DigitalOutput( 104, this );
-            m_DigitalOutputList.Add( 104, RELOAD_SHOW );
+            RELOAD_SHOW = new DigitalOutput( RELOAD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( RELOAD_SHOW__DigitalOutput__, RELOAD_SHOW );
             
-            WWW_SHOW = new DigitalOutput( 105, this );
-            m_DigitalOutputList.Add( 105, WWW_SHOW );
+            WWW_SHOW = new DigitalOutput( WWW_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( WWW_SHOW__DigitalOutput__, WWW_SHOW );
             
-            FOCUS_NEAR_SHOW = new DigitalOutput( 106, this );
-            m_DigitalOutputList.Add( 106, FOCUS_NEAR_SHOW );
+            FOCUS_NEAR_SHOW = new DigitalOutput( FOCUS_NEAR_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FOCUS_NEAR_SHOW__DigitalOutput__, FOCUS_NEAR_SHOW );
             
-            FOCUS_FAR_SHOW = new DigitalOutput( 107, this );
-            m_DigitalOutputList.Add( 107, FOCUS_FAR_SHOW );
+            FOCUS_FAR_SHOW = new DigitalOutput( FOCUS_FAR_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FOCUS_FAR_SHOW__DigitalOutput__, FOCUS_FAR_SHOW );
             
-            AUTO_FOCUS_SHOW = new DigitalOutput( 108, this );
-            m_DigitalOutputList.Add( 108, AUTO_FOCUS_SHOW );
+            AUTO_FOCUS_SHOW = new DigitalOutput( AUTO_FOCUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( AUTO_FOCUS_SHOW__DigitalOutput__, AUTO_FOCUS_SHOW );
             
-            FREEZE_SHOW = new DigitalOutput( 109, this );
-            m_DigitalOutputList.Add( 109, FREEZE_SHOW );
+            FREEZE_SHOW = new DigitalOutput( FREEZE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( FREEZE_SHOW__DigitalOutput__, FREEZE_SHOW );
             
-            PRESET_RECALL_SHOW = new DigitalOutput( 110, this );
-            m_DigitalOutputList.Add( 110, PRESET_RECALL_SHOW );
+            PRESET_RECALL_SHOW = new DigitalOutput( PRESET_RECALL_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESET_RECALL_SHOW__DigitalOutput__, PRESET_RECALL_SHOW );
             
-            PRESET_SAVE_SHOW = new DigitalOutput( 111, this );
-            m_DigitalOutputList.Add( 111, PRESET_SAVE_SHOW );
+            PRESET_SAVE_SHOW = new DigitalOutput( PRESET_SAVE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESET_SAVE_SHOW__DigitalOutput__, PRESET_SAVE_SHOW );
             
-            LOOP_SHOW = new DigitalOutput( 112, this );
-            m_DigitalOutputList.Add( 112, LOOP_SHOW );
+            LOOP_SHOW = new DigitalOutput( LOOP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LOOP_SHOW__DigitalOutput__, LOOP_SHOW );
             
-            CAPTURE_SHOW = new DigitalOutput( 113, this );
-            m_DigitalOutputList.Add( 113, CAPTURE_SHOW );
+            CAPTURE_SHOW = new DigitalOutput( CAPTURE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( CAPTURE_SHOW__DigitalOutput__, CAPTURE_SHOW );
             
-            BROWSER_KEYBOARD_SHOW = new DigitalOutput( 114, this );
-            m_DigitalOutputList.Add( 114, BROWSER_KEYBOARD_SHOW );
+            BROWSER_KEYBOARD_SHOW = new DigitalOutput( BROWSER_KEYBOARD_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSER_KEYBOARD_SHOW__DigitalOutput__, BROWSER_KEYBOARD_SHOW );
             
-            WINDOW_DATA_SHOW = new DigitalOutput( 115, this );
-            m_DigitalOutputList.Add( 115, WINDOW_DATA_SHOW );
+            WINDOW_DATA_SHOW = new DigitalOutput( WINDOW_DATA_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( WINDOW_DATA_SHOW__DigitalOutput__, WINDOW_DATA_SHOW );
             
-            BOOKMARK_ACTIVE_FB = new DigitalOutput( 116, this );
-            m_DigitalOutputList.Add( 116, BOOKMARK_ACTIVE_FB );
+            BOOKMARK_ACTIVE_FB = new DigitalOutput( BOOKMARK_ACTIVE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BOOKMARK_ACTIVE_FB__DigitalOutput__, BOOKMARK_ACTIVE_FB );
             
-            BROWSE_LOCAL_DRIVES_SUBPAGE_FB = new DigitalOutput( 117, this );
-            m_DigitalOutputList.Add( 117, BROWSE_LOCAL_DRIVES_SUBPAGE_FB );
+            BROWSE_LOCAL_DRIVES_SUBPAGE_FB = new DigitalOutput( BROWSE_LOCAL_DRIVES_SUBPAGE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSE_LOCAL_DRIVES_SUBPAGE_FB__DigitalOutput__, BROWSE_LOCAL_DRIVES_SUBPAGE_FB );
             
-            BROWSE_CLOUD_DRIVES_SUBPAGE_FB = new DigitalOutput( 118, this );
-            m_DigitalOutputList.Add( 118, BROWSE_CLOUD_DRIVES_SUBPAGE_FB );
+            BROWSE_CLOUD_DRIVES_SUBPAGE_FB = new DigitalOutput( BROWSE_CLOUD_DRIVES_SUBPAGE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSE_CLOUD_DRIVES_SUBPAGE_FB__DigitalOutput__, BROWSE_CLOUD_DRIVES_SUBPAGE_FB );
             
-            BROWSE_FILES_SUBPAGE_FB = new DigitalOutput( 119, this );
-            m_DigitalOutputList.Add( 119, BROWSE_FILES_SUBPAGE_FB );
+            BROWSE_FILES_SUBPAGE_FB = new DigitalOutput( BROWSE_FILES_SUBPAGE_FB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BROWSE_FILES_SUBPAGE_FB__DigitalOutput__, BROWSE_FILES_SUBPAGE_FB );
             
-            DOWNLOAD_OPTIONS_SHOW = new DigitalOutput( 120, this );
-            m_DigitalOutputList.Add( 120, DOWNLOAD_OPTIONS_SHOW );
+            DOWNLOAD_OPTIONS_SHOW = new DigitalOutput( DOWNLOAD_OPTIONS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DOWNLOAD_OPTIONS_SHOW__DigitalOutput__, DOWNLOAD_OPTIONS_SHOW );
             
-            DOWNLOAD_FILE_BUTTON_SHOW = new DigitalOutput( 121, this );
-            m_DigitalOutputList.Add( 121, DOWNLOAD_FILE_BUTTON_SHOW );
+            DOWNLOAD_FILE_BUTTON_SHOW = new DigitalOutput( DOWNLOAD_FILE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DOWNLOAD_FILE_BUTTON_SHOW__DigitalOutput__, DOWNLOAD_FILE_BUTTON_SHOW );
             
-            OPEN_FILE_BUTTON_SHOW = new DigitalOutput( 122, this );
-            m_DigitalOutputList.Add( 122, OPEN_FILE_BUTTON_SHOW );
+            OPEN_FILE_BUTTON_SHOW = new DigitalOutput( OPEN_FILE_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( OPEN_FILE_BUTTON_SHOW__DigitalOutput__, OPEN_FILE_BUTTON_SHOW );
             
-            UPLOAD_OPTIONS_SHOW = new DigitalOutput( 123, this );
-            m_DigitalOutputList.Add( 123, UPLOAD_OPTIONS_SHOW );
+            UPLOAD_OPTIONS_SHOW = new DigitalOutput( UPLOAD_OPTIONS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_OPTIONS_SHOW__DigitalOutput__, UPLOAD_OPTIONS_SHOW );
             
-            UPLOAD_STATUS_SHOW = new DigitalOutput( 124, this );
-            m_DigitalOutputList.Add( 124, UPLOAD_STATUS_SHOW );
+            UPLOAD_STATUS_SHOW = new DigitalOutput( UPLOAD_STATUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_STATUS_SHOW__DigitalOutput__, UPLOAD_STATUS_SHOW );
             
-            DOWNLOAD_STATUS_SHOW = new DigitalOutput( 125, this );
-            m_DigitalOutputList.Add( 125, DOWNLOAD_STATUS_SHOW );
+            DOWNLOAD_STATUS_SHOW = new DigitalOutput( DOWNLOAD_STATUS_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DOWNLOAD_STATUS_SHOW__DigitalOutput__, DOWNLOAD_STATUS_SHOW );
             
-            BACK_BUTTON_SHOW = new DigitalOutput( 126, this );
-            m_DigitalOutputList.Add( 126, BACK_BUTTON_SHOW );
+            BACK_BUTTON_SHOW = new DigitalOutput( BACK_BUTTON_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( BACK_BUTTON_SHOW__DigitalOutput__, BACK_BUTTON_SHOW );
             
-            DRIVE_INTERNAL_MOUNTED = new DigitalOutput( 127, this );
-            m_DigitalOutputList.Add( 127, DRIVE_INTERNAL_MOUNTED );
+            DRIVE_INTERNAL_MOUNTED = new DigitalOutput( DRIVE_INTERNAL_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_INTERNAL_MOUNTED__DigitalOutput__, DRIVE_INTERNAL_MOUNTED );
             
-            DRIVE_SYSTEM_MOUNTED = new DigitalOutput( 128, this );
-            m_DigitalOutputList.Add( 128, DRIVE_SYSTEM_MOUNTED );
+            DRIVE_SYSTEM_MOUNTED = new DigitalOutput( DRIVE_SYSTEM_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_SYSTEM_MOUNTED__DigitalOutput__, DRIVE_SYSTEM_MOUNTED );
             
-            DRIVE_DROPBOX_MOUNTED = new DigitalOutput( 129, this );
-            m_DigitalOutputList.Add( 129, DRIVE_DROPBOX_MOUNTED );
+            DRIVE_DROPBOX_MOUNTED = new DigitalOutput( DRIVE_DROPBOX_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_DROPBOX_MOUNTED__DigitalOutput__, DRIVE_DROPBOX_MOUNTED );
             
-            DRIVE_GOOGLEDRIVE_MOUNTED = new DigitalOutput( 130, this );
-            m_DigitalOutputList.Add( 130, DRIVE_GOOGLEDRIVE_MOUNTED );
+            DRIVE_GOOGLEDRIVE_MOUNTED = new DigitalOutput( DRIVE_GOOGLEDRIVE_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_GOOGLEDRIVE_MOUNTED__DigitalOutput__, DRIVE_GOOGLEDRIVE_MOUNTED );
             
-            DRIVE_BOX_MOUNTED = new DigitalOutput( 131, this );
-            m_DigitalOutputList.Add( 131, DRIVE_BOX_MOUNTED );
+            DRIVE_BOX_MOUNTED = new DigitalOutput( DRIVE_BOX_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_BOX_MOUNTED__DigitalOutput__, DRIVE_BOX_MOUNTED );
             
-            DRIVE_JIANGUOYUN_MOUNTED = new DigitalOutput( 132, this );
-            m_DigitalOutputList.Add( 132, DRIVE_JIANGUOYUN_MOUNTED );
+            DRIVE_JIANGUOYUN_MOUNTED = new DigitalOutput( DRIVE_JIANGUOYUN_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_JIANGUOYUN_MOUNTED__DigitalOutput__, DRIVE_JIANGUOYUN_MOUNTED );
             
-            DRIVE_USB_MOUNTED = new DigitalOutput( 133, this );
-            m_DigitalOutputList.Add( 133, DRIVE_USB_MOUNTED );
+            DRIVE_USB_MOUNTED = new DigitalOutput( DRIVE_USB_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_USB_MOUNTED__DigitalOutput__, DRIVE_USB_MOUNTED );
             
-            DRIVE_FTP_MOUNTED = new DigitalOutput( 134, this );
-            m_DigitalOutputList.Add( 134, DRIVE_FTP_MOUNTED );
+            DRIVE_FTP_MOUNTED = new DigitalOutput( DRIVE_FTP_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_FTP_MOUNTED__DigitalOutput__, DRIVE_FTP_MOUNTED );
             
-            DRIVE_NETDRIVE0_MOUNTED = new DigitalOutput( 135, this );
-            m_DigitalOutputList.Add( 135, DRIVE_NETDRIVE0_MOUNTED );
+            DRIVE_NETDRIVE0_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE0_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE0_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE0_MOUNTED );
             
-            DRIVE_NETDRIVE1_MOUNTED = new DigitalOutput( 136, this );
-            m_DigitalOutputList.Add( 136, DRIVE_NETDRIVE1_MOUNTED );
+            DRIVE_NETDRIVE1_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE1_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE1_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE1_MOUNTED );
             
-            DRIVE_NETDRIVE2_MOUNTED = new DigitalOutput( 137, this );
-            m_DigitalOutputList.Add( 137, DRIVE_NETDRIVE2_MOUNTED );
+            DRIVE_NETDRIVE2_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE2_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE2_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE2_MOUNTED );
             
-            DRIVE_NETDRIVE3_MOUNTED = new DigitalOutput( 138, this );
-            m_DigitalOutputList.Add( 138, DRIVE_NETDRIVE3_MOUNTED );
+            DRIVE_NETDRIVE3_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE3_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE3_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE3_MOUNTED );
             
-            DRIVE_NETDRIVE4_MOUNTED = new DigitalOutput( 139, this );
-            m_DigitalOutputList.Add( 139, DRIVE_NETDRIVE4_MOUNTED );
+            DRIVE_NETDRIVE4_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE4_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE4_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE4_MOUNTED );
             
-            DRIVE_NETDRIVE5_MOUNTED = new DigitalOutput( 140, this );
-            m_DigitalOutputList.Add( 140, DRIVE_NETDRIVE5_MOUNTED );
+            DRIVE_NETDRIVE5_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE5_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE5_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE5_MOUNTED );
             
-            DRIVE_NETDRIVE6_MOUNTED = new DigitalOutput( 141, this );
-            m_DigitalOutputList.Add( 141, DRIVE_NETDRIVE6_MOUNTED );
+            DRIVE_NETDRIVE6_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE6_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE6_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE6_MOUNTED );
             
-            DRIVE_NETDRIVE7_MOUNTED = new DigitalOutput( 142, this );
-            m_DigitalOutputList.Add( 142, DRIVE_NETDRIVE7_MOUNTED );
+            DRIVE_NETDRIVE7_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE7_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE7_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE7_MOUNTED );
             
-            DRIVE_NETDRIVE8_MOUNTED = new DigitalOutput( 143, this );
-            m_DigitalOutputList.Add( 143, DRIVE_NETDRIVE8_MOUNTED );
+            DRIVE_NETDRIVE8_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE8_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE8_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE8_MOUNTED );
             
-            DRIVE_NETDRIVE9_MOUNTED = new DigitalOutput( 144, this );
-            m_DigitalOutputList.Add( 144, DRIVE_NETDRIVE9_MOUNTED );
+            DRIVE_NETDRIVE9_MOUNTED = new DigitalOutput( DRIVE_NETDRIVE9_MOUNTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRIVE_NETDRIVE9_MOUNTED__DigitalOutput__, DRIVE_NETDRIVE9_MOUNTED );
             
-            UPLOAD_TO_DROPBOX_SHOW = new DigitalOutput( 145, this );
-            m_DigitalOutputList.Add( 145, UPLOAD_TO_DROPBOX_SHOW );
+            UPLOAD_TO_DROPBOX_SHOW = new DigitalOutput( UPLOAD_TO_DROPBOX_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_DROPBOX_SHOW__DigitalOutput__, UPLOAD_TO_DROPBOX_SHOW );
             
-            UPLOAD_TO_GOOGLEDRIVE_SHOW = new DigitalOutput( 146, this );
-            m_DigitalOutputList.Add( 146, UPLOAD_TO_GOOGLEDRIVE_SHOW );
+            UPLOAD_TO_GOOGLEDRIVE_SHOW = new DigitalOutput( UPLOAD_TO_GOOGLEDRIVE_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_GOOGLEDRIVE_SHOW__DigitalOutput__, UPLOAD_TO_GOOGLEDRIVE_SHOW );
             
-            UPLOAD_TO_BOX_SHOW = new DigitalOutput( 147, this );
-            m_DigitalOutputList.Add( 147, UPLOAD_TO_BOX_SHOW );
+            UPLOAD_TO_BOX_SHOW = new DigitalOutput( UPLOAD_TO_BOX_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_BOX_SHOW__DigitalOutput__, UPLOAD_TO_BOX_SHOW );
             
-            UPLOAD_TO_JIANGUOYUN_SHOW = new DigitalOutput( 148, this );
-            m_DigitalOutputList.Add( 148, UPLOAD_TO_JIANGUOYUN_SHOW );
+            UPLOAD_TO_JIANGUOYUN_SHOW = new DigitalOutput( UPLOAD_TO_JIANGUOYUN_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_JIANGUOYUN_SHOW__DigitalOutput__, UPLOAD_TO_JIANGUOYUN_SHOW );
             
-            UPLOAD_TO_USB_SHOW = new DigitalOutput( 149, this );
-            m_DigitalOutputList.Add( 149, UPLOAD_TO_USB_SHOW );
+            UPLOAD_TO_USB_SHOW = new DigitalOutput( UPLOAD_TO_USB_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_USB_SHOW__DigitalOutput__, UPLOAD_TO_USB_SHOW );
             
-            UPLOAD_TO_FTP_SHOW = new DigitalOutput( 150, this );
-            m_DigitalOutputList.Add( 150, UPLOAD_TO_FTP_SHOW );
+            UPLOAD_TO_FTP_SHOW = new DigitalOutput( UPLOAD_TO_FTP_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_FTP_SHOW__DigitalOutput__, UPLOAD_TO_FTP_SHOW );
             
-            UPLOAD_TO_NETDRIVE0_SHOW = new DigitalOutput( 151, this );
-            m_DigitalOutputList.Add( 151, UPLOAD_TO_NETDRIVE0_SHOW );
+            UPLOAD_TO_NETDRIVE0_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE0_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE0_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE0_SHOW );
             
-            UPLOAD_TO_NETDRIVE1_SHOW = new DigitalOutput( 152, this );
-            m_DigitalOutputList.Add( 152, UPLOAD_TO_NETDRIVE1_SHOW );
+            UPLOAD_TO_NETDRIVE1_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE1_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE1_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE1_SHOW );
             
-            UPLOAD_TO_NETDRIVE2_SHOW = new DigitalOutput( 153, this );
-            m_DigitalOutputList.Add( 153, UPLOAD_TO_NETDRIVE2_SHOW );
+            UPLOAD_TO_NETDRIVE2_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE2_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE2_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE2_SHOW );
             
-            UPLOAD_TO_NETDRIVE3_SHOW = new DigitalOutput( 154, this );
-            m_DigitalOutputList.Add( 154, UPLOAD_TO_NETDRIVE3_SHOW );
+            UPLOAD_TO_NETDRIVE3_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE3_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE3_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE3_SHOW );
             
-            UPLOAD_TO_NETDRIVE4_SHOW = new DigitalOutput( 155, this );
-            m_DigitalOutputList.Add( 155, UPLOAD_TO_NETDRIVE4_SHOW );
+            UPLOAD_TO_NETDRIVE4_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE4_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE4_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE4_SHOW );
             
-            UPLOAD_TO_NETDRIVE5_SHOW = new DigitalOutput( 156, this );
-            m_DigitalOutputList.Add( 156, UPLOAD_TO_NETDRIVE5_SHOW );
+            UPLOAD_TO_NETDRIVE5_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE5_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE5_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE5_SHOW );
             
-            UPLOAD_TO_NETDRIVE6_SHOW = new DigitalOutput( 157, this );
-            m_DigitalOutputList.Add( 157, UPLOAD_TO_NETDRIVE6_SHOW );
+            UPLOAD_TO_NETDRIVE6_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE6_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE6_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE6_SHOW );
             
-            UPLOAD_TO_NETDRIVE7_SHOW = new DigitalOutput( 158, this );
-            m_DigitalOutputList.Add( 158, UPLOAD_TO_NETDRIVE7_SHOW );
+            UPLOAD_TO_NETDRIVE7_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE7_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE7_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE7_SHOW );
             
-            UPLOAD_TO_NETDRIVE8_SHOW = new DigitalOutput( 159, this );
-            m_DigitalOutputList.Add( 159, UPLOAD_TO_NETDRIVE8_SHOW );
+            UPLOAD_TO_NETDRIVE8_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE8_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE8_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE8_SHOW );
             
-            UPLOAD_TO_NETDRIVE9_SHOW = new DigitalOutput( 160, this );
-            m_DigitalOutputList.Add( 160, UPLOAD_TO_NETDRIVE9_SHOW );
+            UPLOAD_TO_NETDRIVE9_SHOW = new DigitalOutput( UPLOAD_TO_NETDRIVE9_SHOW__DigitalOutput__, this );
+            m_DigitalOutputList.Add( UPLOAD_TO_NETDRIVE9_SHOW__DigitalOutput__, UPLOAD_TO_NETDRIVE9_SHOW );
             
             WINDOW_SELECTED_FB = new InOutArray<DigitalOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_SELECTED_FB[i+1] = new DigitalOutput( 161 + i, this );
-                m_DigitalOutputList.Add( 161 + i, WINDOW_SELECTED_FB[i+1] );
+                WINDOW_SELECTED_FB[i+1] = new DigitalOutput( WINDOW_SELECTED_FB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( WINDOW_SELECTED_FB__DigitalOutput__ + i, WINDOW_SELECTED_FB[i+1] );
             }
             
             WINDOW_VISIBLE_FB = new InOutArray<DigitalOutput>( 4, this );
@@ -1284,326 +1284,326 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 m_DigitalOutputList.Add( PATH_FAILED__DigitalOutput__ + i, PATH_FAILED[i+1] );
             }
             
-            ACTIVE_WINDOW_VOLUME_IN = new AnalogInput( 0, this );
-            m_AnalogInputList.Add( 0, ACTIVE_WINDOW_VOLUME_IN );
+            ACTIVE_WINDOW_VOLUME_IN = new AnalogInput( ACTIVE_WINDOW_VOLUME_IN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( ACTIVE_WINDOW_VOLUME_IN__AnalogSerialInput__, ACTIVE_WINDOW_VOLUME_IN );
             
-            MASTER_VOLUME_IN = new AnalogInput( 1, this );
-            m_AnalogInputList.Add( 1, MASTER_VOLUME_IN );
+            MASTER_VOLUME_IN = new AnalogInput( MASTER_VOLUME_IN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( MASTER_VOLUME_IN__AnalogSerialInput__, MASTER_VOLUME_IN );
             
-            NUMBER_OF_FILE_LINES = new AnalogInput( 2, this );
-            m_AnalogInputList.Add( 2, NUMBER_OF_FILE_LINES );
+            NUMBER_OF_FILE_LINES = new AnalogInput( NUMBER_OF_FILE_LINES__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( NUMBER_OF_FILE_LINES__AnalogSerialInput__, NUMBER_OF_FILE_LINES );
             
-            LIST_LEVEL_IN = new AnalogInput( 3, this );
-            m_AnalogInputList.Add( 3, LIST_LEVEL_IN );
+            LIST_LEVEL_IN = new AnalogInput( LIST_LEVEL_IN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( LIST_LEVEL_IN__AnalogSerialInput__, LIST_LEVEL_IN );
             
-            SELECT_PATH = new AnalogInput( 4, this );
-            m_AnalogInputList.Add( 4, SELECT_PATH );
+            SELECT_PATH = new AnalogInput( SELECT_PATH__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( SELECT_PATH__AnalogSerialInput__, SELECT_PATH );
             
-            SELECT_DOWNLOAD_PATH = new AnalogInput( 5, this );
-            m_AnalogInputList.Add( 5, SELECT_DOWNLOAD_PATH );
+            SELECT_DOWNLOAD_PATH = new AnalogInput( SELECT_DOWNLOAD_PATH__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( SELECT_DOWNLOAD_PATH__AnalogSerialInput__, SELECT_DOWNLOAD_PATH );
             
-            NUMBER_OF_BOOKMARK_LINES = new AnalogInput( 6, this );
-            m_AnalogInputList.Add( 6, NUMBER_OF_BOOKMARK_LINES );
+            NUMBER_OF_BOOKMARK_LINES = new AnalogInput( NUMBER_OF_BOOKMARK_LINES__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( NUMBER_OF_BOOKMARK_LINES__AnalogSerialInput__, NUMBER_OF_BOOKMARK_LINES );
             
-            BOOKMARK_SCROLL_LEVEL_IN = new AnalogInput( 7, this );
-            m_AnalogInputList.Add( 7, BOOKMARK_SCROLL_LEVEL_IN );
+            BOOKMARK_SCROLL_LEVEL_IN = new AnalogInput( BOOKMARK_SCROLL_LEVEL_IN__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( BOOKMARK_SCROLL_LEVEL_IN__AnalogSerialInput__, BOOKMARK_SCROLL_LEVEL_IN );
             
             WINDOW_VOLUME_IN = new InOutArray<AnalogInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_VOLUME_IN[i+1] = new AnalogInput( 16 + i, 16, this );
-                m_AnalogInputList.Add( 16 + i, WINDOW_VOLUME_IN[i+1] );
+                WINDOW_VOLUME_IN[i+1] = new AnalogInput( WINDOW_VOLUME_IN__AnalogSerialInput__ + i, WINDOW_VOLUME_IN__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( WINDOW_VOLUME_IN__AnalogSerialInput__ + i, WINDOW_VOLUME_IN[i+1] );
             }
             
-            LINK_STATUS = new AnalogOutput( 3, this );
-            m_AnalogOutputList.Add( 3, LINK_STATUS );
+            LINK_STATUS = new AnalogOutput( LINK_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( LINK_STATUS__AnalogSerialOutput__, LINK_STATUS );
             
-            INPUT1_TYPE = new AnalogOutput( 6, this );
-            m_AnalogOutputList.Add( 6, INPUT1_TYPE );
+            INPUT1_TYPE = new AnalogOutput( INPUT1_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT1_TYPE__AnalogSerialOutput__, INPUT1_TYPE );
             
-            INPUT2_TYPE = new AnalogOutput( 8, this );
-            m_AnalogOutputList.Add( 8, INPUT2_TYPE );
+            INPUT2_TYPE = new AnalogOutput( INPUT2_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT2_TYPE__AnalogSerialOutput__, INPUT2_TYPE );
             
-            INPUT_STREAM1_TYPE = new AnalogOutput( 10, this );
-            m_AnalogOutputList.Add( 10, INPUT_STREAM1_TYPE );
+            INPUT_STREAM1_TYPE = new AnalogOutput( INPUT_STREAM1_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT_STREAM1_TYPE__AnalogSerialOutput__, INPUT_STREAM1_TYPE );
             
-            INPUT_STREAM2_TYPE = new AnalogOutput( 11, this );
-            m_AnalogOutputList.Add( 11, INPUT_STREAM2_TYPE );
+            INPUT_STREAM2_TYPE = new AnalogOutput( INPUT_STREAM2_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT_STREAM2_TYPE__AnalogSerialOutput__, INPUT_STREAM2_TYPE );
             
-            INPUT_STREAM3_TYPE = new AnalogOutput( 12, this );
-            m_AnalogOutputList.Add( 12, INPUT_STREAM3_TYPE );
+            INPUT_STREAM3_TYPE = new AnalogOutput( INPUT_STREAM3_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT_STREAM3_TYPE__AnalogSerialOutput__, INPUT_STREAM3_TYPE );
             
-            INPUT_STREAM4_TYPE = new AnalogOutput( 13, this );
-            m_AnalogOutputList.Add( 13, INPUT_STREAM4_TYPE );
+            INPUT_STREAM4_TYPE = new AnalogOutput( INPUT_STREAM4_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT_STREAM4_TYPE__AnalogSerialOutput__, INPUT_STREAM4_TYPE );
             
-            INPUT_WEBCAM1_TYPE = new AnalogOutput( 14, this );
-            m_AnalogOutputList.Add( 14, INPUT_WEBCAM1_TYPE );
+            INPUT_WEBCAM1_TYPE = new AnalogOutput( INPUT_WEBCAM1_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT_WEBCAM1_TYPE__AnalogSerialOutput__, INPUT_WEBCAM1_TYPE );
             
-            INPUT_WEBCAM2_TYPE = new AnalogOutput( 15, this );
-            m_AnalogOutputList.Add( 15, INPUT_WEBCAM2_TYPE );
+            INPUT_WEBCAM2_TYPE = new AnalogOutput( INPUT_WEBCAM2_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUT_WEBCAM2_TYPE__AnalogSerialOutput__, INPUT_WEBCAM2_TYPE );
             
-            SKYPESTATUS = new AnalogOutput( 22, this );
-            m_AnalogOutputList.Add( 22, SKYPESTATUS );
+            SKYPESTATUS = new AnalogOutput( SKYPESTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( SKYPESTATUS__AnalogSerialOutput__, SKYPESTATUS );
             
-            DROPBOXSTATUS = new AnalogOutput( 23, this );
-            m_AnalogOutputList.Add( 23, DROPBOXSTATUS );
+            DROPBOXSTATUS = new AnalogOutput( DROPBOXSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( DROPBOXSTATUS__AnalogSerialOutput__, DROPBOXSTATUS );
             
-            GOOGLEDRIVESTATUS = new AnalogOutput( 24, this );
-            m_AnalogOutputList.Add( 24, GOOGLEDRIVESTATUS );
+            GOOGLEDRIVESTATUS = new AnalogOutput( GOOGLEDRIVESTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( GOOGLEDRIVESTATUS__AnalogSerialOutput__, GOOGLEDRIVESTATUS );
             
-            BOXSTATUS = new AnalogOutput( 25, this );
-            m_AnalogOutputList.Add( 25, BOXSTATUS );
+            BOXSTATUS = new AnalogOutput( BOXSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( BOXSTATUS__AnalogSerialOutput__, BOXSTATUS );
             
-            JIANGUOYUNSTATUS = new AnalogOutput( 26, this );
-            m_AnalogOutputList.Add( 26, JIANGUOYUNSTATUS );
+            JIANGUOYUNSTATUS = new AnalogOutput( JIANGUOYUNSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( JIANGUOYUNSTATUS__AnalogSerialOutput__, JIANGUOYUNSTATUS );
             
-            BROWSE_LIST_DRIVE_TYPE = new AnalogOutput( 27, this );
-            m_AnalogOutputList.Add( 27, BROWSE_LIST_DRIVE_TYPE );
+            BROWSE_LIST_DRIVE_TYPE = new AnalogOutput( BROWSE_LIST_DRIVE_TYPE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( BROWSE_LIST_DRIVE_TYPE__AnalogSerialOutput__, BROWSE_LIST_DRIVE_TYPE );
             
-            LIST_LEVEL_OUT = new AnalogOutput( 30, this );
-            m_AnalogOutputList.Add( 30, LIST_LEVEL_OUT );
+            LIST_LEVEL_OUT = new AnalogOutput( LIST_LEVEL_OUT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( LIST_LEVEL_OUT__AnalogSerialOutput__, LIST_LEVEL_OUT );
             
-            NUMBER_OF_PATHS = new AnalogOutput( 31, this );
-            m_AnalogOutputList.Add( 31, NUMBER_OF_PATHS );
+            NUMBER_OF_PATHS = new AnalogOutput( NUMBER_OF_PATHS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBER_OF_PATHS__AnalogSerialOutput__, NUMBER_OF_PATHS );
             
-            NUMBER_OF_BOOKMARKS = new AnalogOutput( 32, this );
-            m_AnalogOutputList.Add( 32, NUMBER_OF_BOOKMARKS );
+            NUMBER_OF_BOOKMARKS = new AnalogOutput( NUMBER_OF_BOOKMARKS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBER_OF_BOOKMARKS__AnalogSerialOutput__, NUMBER_OF_BOOKMARKS );
             
-            BOOKMARK_SCROLL_LEVEL_OUT = new AnalogOutput( 33, this );
-            m_AnalogOutputList.Add( 33, BOOKMARK_SCROLL_LEVEL_OUT );
+            BOOKMARK_SCROLL_LEVEL_OUT = new AnalogOutput( BOOKMARK_SCROLL_LEVEL_OUT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( BOOKMARK_SCROLL_LEVEL_OUT__AnalogSerialOutput__, BOOKMARK_SCROLL_LEVEL_OUT );
             
-            NUMBER_OF_ACTIVE_WINDOWS = new AnalogOutput( 37, this );
-            m_AnalogOutputList.Add( 37, NUMBER_OF_ACTIVE_WINDOWS );
+            NUMBER_OF_ACTIVE_WINDOWS = new AnalogOutput( NUMBER_OF_ACTIVE_WINDOWS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( NUMBER_OF_ACTIVE_WINDOWS__AnalogSerialOutput__, NUMBER_OF_ACTIVE_WINDOWS );
             
-            ACTIVE_WINDOW = new AnalogOutput( 38, this );
-            m_AnalogOutputList.Add( 38, ACTIVE_WINDOW );
+            ACTIVE_WINDOW = new AnalogOutput( ACTIVE_WINDOW__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( ACTIVE_WINDOW__AnalogSerialOutput__, ACTIVE_WINDOW );
             
-            ACTIVE_WINDOW_VOLUME_OUT = new AnalogOutput( 39, this );
-            m_AnalogOutputList.Add( 39, ACTIVE_WINDOW_VOLUME_OUT );
+            ACTIVE_WINDOW_VOLUME_OUT = new AnalogOutput( ACTIVE_WINDOW_VOLUME_OUT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( ACTIVE_WINDOW_VOLUME_OUT__AnalogSerialOutput__, ACTIVE_WINDOW_VOLUME_OUT );
             
-            MASTER_VOLUME_OUT = new AnalogOutput( 40, this );
-            m_AnalogOutputList.Add( 40, MASTER_VOLUME_OUT );
+            MASTER_VOLUME_OUT = new AnalogOutput( MASTER_VOLUME_OUT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( MASTER_VOLUME_OUT__AnalogSerialOutput__, MASTER_VOLUME_OUT );
             
-            MIC_STATUS_LEVEL = new AnalogOutput( 41, this );
-            m_AnalogOutputList.Add( 41, MIC_STATUS_LEVEL );
+            MIC_STATUS_LEVEL = new AnalogOutput( MIC_STATUS_LEVEL__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( MIC_STATUS_LEVEL__AnalogSerialOutput__, MIC_STATUS_LEVEL );
             
-            LOOP_STATUS = new AnalogOutput( 42, this );
-            m_AnalogOutputList.Add( 42, LOOP_STATUS );
+            LOOP_STATUS = new AnalogOutput( LOOP_STATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( LOOP_STATUS__AnalogSerialOutput__, LOOP_STATUS );
             
-            MIRRORING_MODE = new AnalogOutput( 43, this );
-            m_AnalogOutputList.Add( 43, MIRRORING_MODE );
+            MIRRORING_MODE = new AnalogOutput( MIRRORING_MODE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( MIRRORING_MODE__AnalogSerialOutput__, MIRRORING_MODE );
             
-            WEBCAST_STATE_LEVEL = new AnalogOutput( 44, this );
-            m_AnalogOutputList.Add( 44, WEBCAST_STATE_LEVEL );
+            WEBCAST_STATE_LEVEL = new AnalogOutput( WEBCAST_STATE_LEVEL__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( WEBCAST_STATE_LEVEL__AnalogSerialOutput__, WEBCAST_STATE_LEVEL );
             
-            WEBCAST_MODE_LEVEL = new AnalogOutput( 45, this );
-            m_AnalogOutputList.Add( 45, WEBCAST_MODE_LEVEL );
+            WEBCAST_MODE_LEVEL = new AnalogOutput( WEBCAST_MODE_LEVEL__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( WEBCAST_MODE_LEVEL__AnalogSerialOutput__, WEBCAST_MODE_LEVEL );
             
-            WEBCAST_USTREAM_STATE_LEVEL = new AnalogOutput( 46, this );
-            m_AnalogOutputList.Add( 46, WEBCAST_USTREAM_STATE_LEVEL );
+            WEBCAST_USTREAM_STATE_LEVEL = new AnalogOutput( WEBCAST_USTREAM_STATE_LEVEL__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( WEBCAST_USTREAM_STATE_LEVEL__AnalogSerialOutput__, WEBCAST_USTREAM_STATE_LEVEL );
             
-            RTPSTREAMINGMODE = new AnalogOutput( 47, this );
-            m_AnalogOutputList.Add( 47, RTPSTREAMINGMODE );
+            RTPSTREAMINGMODE = new AnalogOutput( RTPSTREAMINGMODE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( RTPSTREAMINGMODE__AnalogSerialOutput__, RTPSTREAMINGMODE );
             
-            RTSPSTREAMINGMODE = new AnalogOutput( 48, this );
-            m_AnalogOutputList.Add( 48, RTSPSTREAMINGMODE );
+            RTSPSTREAMINGMODE = new AnalogOutput( RTSPSTREAMINGMODE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( RTSPSTREAMINGMODE__AnalogSerialOutput__, RTSPSTREAMINGMODE );
             
             WINDOW_SOURCE_TYPE = new InOutArray<AnalogOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_SOURCE_TYPE[i+1] = new AnalogOutput( 71 + i, this );
-                m_AnalogOutputList.Add( 71 + i, WINDOW_SOURCE_TYPE[i+1] );
+                WINDOW_SOURCE_TYPE[i+1] = new AnalogOutput( WINDOW_SOURCE_TYPE__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( WINDOW_SOURCE_TYPE__AnalogSerialOutput__ + i, WINDOW_SOURCE_TYPE[i+1] );
             }
             
             WINDOW_VOLUME_OUT = new InOutArray<AnalogOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_VOLUME_OUT[i+1] = new AnalogOutput( 75 + i, this );
-                m_AnalogOutputList.Add( 75 + i, WINDOW_VOLUME_OUT[i+1] );
+                WINDOW_VOLUME_OUT[i+1] = new AnalogOutput( WINDOW_VOLUME_OUT__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( WINDOW_VOLUME_OUT__AnalogSerialOutput__ + i, WINDOW_VOLUME_OUT[i+1] );
             }
             
             PATH_TYPE = new InOutArray<AnalogOutput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
-                PATH_TYPE[i+1] = new AnalogOutput( 91 + i, this );
-                m_AnalogOutputList.Add( 91 + i, PATH_TYPE[i+1] );
+                PATH_TYPE[i+1] = new AnalogOutput( PATH_TYPE__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( PATH_TYPE__AnalogSerialOutput__ + i, PATH_TYPE[i+1] );
             }
             
             PATH_STATUS = new InOutArray<AnalogOutput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
-                PATH_STATUS[i+1] = new AnalogOutput( 103 + i, this );
-                m_AnalogOutputList.Add( 103 + i, PATH_STATUS[i+1] );
+                PATH_STATUS[i+1] = new AnalogOutput( PATH_STATUS__AnalogSerialOutput__ + i, this );
+                m_AnalogOutputList.Add( PATH_STATUS__AnalogSerialOutput__ + i, PATH_STATUS[i+1] );
             }
             
-            BROWSERURL = new StringInput( 8, 1024, this );
-            m_StringInputList.Add( 8, BROWSERURL );
+            BROWSERURL = new StringInput( BROWSERURL__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( BROWSERURL__AnalogSerialInput__, BROWSERURL );
             
-            BOXUSER = new StringInput( 9, 1024, this );
-            m_StringInputList.Add( 9, BOXUSER );
+            BOXUSER = new StringInput( BOXUSER__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( BOXUSER__AnalogSerialInput__, BOXUSER );
             
-            BOXPASSWORD = new StringInput( 10, 1024, this );
-            m_StringInputList.Add( 10, BOXPASSWORD );
+            BOXPASSWORD = new StringInput( BOXPASSWORD__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( BOXPASSWORD__AnalogSerialInput__, BOXPASSWORD );
             
-            JIANGUOYUNUSER = new StringInput( 11, 1024, this );
-            m_StringInputList.Add( 11, JIANGUOYUNUSER );
+            JIANGUOYUNUSER = new StringInput( JIANGUOYUNUSER__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( JIANGUOYUNUSER__AnalogSerialInput__, JIANGUOYUNUSER );
             
-            JIANGUOYUNPASSWORD = new StringInput( 12, 1024, this );
-            m_StringInputList.Add( 12, JIANGUOYUNPASSWORD );
+            JIANGUOYUNPASSWORD = new StringInput( JIANGUOYUNPASSWORD__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( JIANGUOYUNPASSWORD__AnalogSerialInput__, JIANGUOYUNPASSWORD );
             
-            ADDBOOKMARKNAME = new StringInput( 13, 1024, this );
-            m_StringInputList.Add( 13, ADDBOOKMARKNAME );
+            ADDBOOKMARKNAME = new StringInput( ADDBOOKMARKNAME__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( ADDBOOKMARKNAME__AnalogSerialInput__, ADDBOOKMARKNAME );
             
-            ADDBOOKMARKURL = new StringInput( 14, 1024, this );
-            m_StringInputList.Add( 14, ADDBOOKMARKURL );
+            ADDBOOKMARKURL = new StringInput( ADDBOOKMARKURL__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( ADDBOOKMARKURL__AnalogSerialInput__, ADDBOOKMARKURL );
             
-            SENDCOMMAND = new StringInput( 15, 1024, this );
-            m_StringInputList.Add( 15, SENDCOMMAND );
+            SENDCOMMAND = new StringInput( SENDCOMMAND__AnalogSerialInput__, 1024, this );
+            m_StringInputList.Add( SENDCOMMAND__AnalogSerialInput__, SENDCOMMAND );
             
-            BOX_NAME = new StringOutput( 0, this );
-            m_StringOutputList.Add( 0, BOX_NAME );
+            BOX_NAME = new StringOutput( BOX_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( BOX_NAME__AnalogSerialOutput__, BOX_NAME );
             
-            PIN_CODE = new StringOutput( 1, this );
-            m_StringOutputList.Add( 1, PIN_CODE );
+            PIN_CODE = new StringOutput( PIN_CODE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PIN_CODE__AnalogSerialOutput__, PIN_CODE );
             
-            AIRPLAY_PIN = new StringOutput( 2, this );
-            m_StringOutputList.Add( 2, AIRPLAY_PIN );
+            AIRPLAY_PIN = new StringOutput( AIRPLAY_PIN__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( AIRPLAY_PIN__AnalogSerialOutput__, AIRPLAY_PIN );
             
-            ERROR = new StringOutput( 4, this );
-            m_StringOutputList.Add( 4, ERROR );
+            ERROR = new StringOutput( ERROR__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( ERROR__AnalogSerialOutput__, ERROR );
             
-            DEBUG_OUT = new StringOutput( 5, this );
-            m_StringOutputList.Add( 5, DEBUG_OUT );
+            DEBUG_OUT = new StringOutput( DEBUG_OUT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DEBUG_OUT__AnalogSerialOutput__, DEBUG_OUT );
             
-            INPUT1_NAME = new StringOutput( 7, this );
-            m_StringOutputList.Add( 7, INPUT1_NAME );
+            INPUT1_NAME = new StringOutput( INPUT1_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT1_NAME__AnalogSerialOutput__, INPUT1_NAME );
             
-            INPUT2_NAME = new StringOutput( 9, this );
-            m_StringOutputList.Add( 9, INPUT2_NAME );
+            INPUT2_NAME = new StringOutput( INPUT2_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT2_NAME__AnalogSerialOutput__, INPUT2_NAME );
             
-            INPUT_STREAM1_NAME = new StringOutput( 16, this );
-            m_StringOutputList.Add( 16, INPUT_STREAM1_NAME );
+            INPUT_STREAM1_NAME = new StringOutput( INPUT_STREAM1_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT_STREAM1_NAME__AnalogSerialOutput__, INPUT_STREAM1_NAME );
             
-            INPUT_STREAM2_NAME = new StringOutput( 17, this );
-            m_StringOutputList.Add( 17, INPUT_STREAM2_NAME );
+            INPUT_STREAM2_NAME = new StringOutput( INPUT_STREAM2_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT_STREAM2_NAME__AnalogSerialOutput__, INPUT_STREAM2_NAME );
             
-            INPUT_STREAM3_NAME = new StringOutput( 18, this );
-            m_StringOutputList.Add( 18, INPUT_STREAM3_NAME );
+            INPUT_STREAM3_NAME = new StringOutput( INPUT_STREAM3_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT_STREAM3_NAME__AnalogSerialOutput__, INPUT_STREAM3_NAME );
             
-            INPUT_STREAM4_NAME = new StringOutput( 19, this );
-            m_StringOutputList.Add( 19, INPUT_STREAM4_NAME );
+            INPUT_STREAM4_NAME = new StringOutput( INPUT_STREAM4_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT_STREAM4_NAME__AnalogSerialOutput__, INPUT_STREAM4_NAME );
             
-            INPUT_WEBCAM1_NAME = new StringOutput( 20, this );
-            m_StringOutputList.Add( 20, INPUT_WEBCAM1_NAME );
+            INPUT_WEBCAM1_NAME = new StringOutput( INPUT_WEBCAM1_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT_WEBCAM1_NAME__AnalogSerialOutput__, INPUT_WEBCAM1_NAME );
             
-            INPUT_WEBCAM2_NAME = new StringOutput( 21, this );
-            m_StringOutputList.Add( 21, INPUT_WEBCAM2_NAME );
+            INPUT_WEBCAM2_NAME = new StringOutput( INPUT_WEBCAM2_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUT_WEBCAM2_NAME__AnalogSerialOutput__, INPUT_WEBCAM2_NAME );
             
-            BROWSE_LIST_HEADER_TEXT = new StringOutput( 28, this );
-            m_StringOutputList.Add( 28, BROWSE_LIST_HEADER_TEXT );
+            BROWSE_LIST_HEADER_TEXT = new StringOutput( BROWSE_LIST_HEADER_TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( BROWSE_LIST_HEADER_TEXT__AnalogSerialOutput__, BROWSE_LIST_HEADER_TEXT );
             
-            BACK_BUTTON_TEXT = new StringOutput( 29, this );
-            m_StringOutputList.Add( 29, BACK_BUTTON_TEXT );
+            BACK_BUTTON_TEXT = new StringOutput( BACK_BUTTON_TEXT__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( BACK_BUTTON_TEXT__AnalogSerialOutput__, BACK_BUTTON_TEXT );
             
-            WINDOW_DATA = new StringOutput( 34, this );
-            m_StringOutputList.Add( 34, WINDOW_DATA );
+            WINDOW_DATA = new StringOutput( WINDOW_DATA__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( WINDOW_DATA__AnalogSerialOutput__, WINDOW_DATA );
             
-            UPDATEBOOKMARKNAME = new StringOutput( 35, this );
-            m_StringOutputList.Add( 35, UPDATEBOOKMARKNAME );
+            UPDATEBOOKMARKNAME = new StringOutput( UPDATEBOOKMARKNAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( UPDATEBOOKMARKNAME__AnalogSerialOutput__, UPDATEBOOKMARKNAME );
             
-            UPDATEBOOKMARKURL = new StringOutput( 36, this );
-            m_StringOutputList.Add( 36, UPDATEBOOKMARKURL );
+            UPDATEBOOKMARKURL = new StringOutput( UPDATEBOOKMARKURL__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( UPDATEBOOKMARKURL__AnalogSerialOutput__, UPDATEBOOKMARKURL );
             
-            DRIVE_INTERNAL_NAME = new StringOutput( 49, this );
-            m_StringOutputList.Add( 49, DRIVE_INTERNAL_NAME );
+            DRIVE_INTERNAL_NAME = new StringOutput( DRIVE_INTERNAL_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_INTERNAL_NAME__AnalogSerialOutput__, DRIVE_INTERNAL_NAME );
             
-            DRIVE_SYSTEM_NAME = new StringOutput( 50, this );
-            m_StringOutputList.Add( 50, DRIVE_SYSTEM_NAME );
+            DRIVE_SYSTEM_NAME = new StringOutput( DRIVE_SYSTEM_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_SYSTEM_NAME__AnalogSerialOutput__, DRIVE_SYSTEM_NAME );
             
-            DRIVE_DROPBOX_NAME = new StringOutput( 51, this );
-            m_StringOutputList.Add( 51, DRIVE_DROPBOX_NAME );
+            DRIVE_DROPBOX_NAME = new StringOutput( DRIVE_DROPBOX_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_DROPBOX_NAME__AnalogSerialOutput__, DRIVE_DROPBOX_NAME );
             
-            DRIVE_GOOGLEDRIVE_NAME = new StringOutput( 52, this );
-            m_StringOutputList.Add( 52, DRIVE_GOOGLEDRIVE_NAME );
+            DRIVE_GOOGLEDRIVE_NAME = new StringOutput( DRIVE_GOOGLEDRIVE_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_GOOGLEDRIVE_NAME__AnalogSerialOutput__, DRIVE_GOOGLEDRIVE_NAME );
             
-            DRIVE_BOX_NAME = new StringOutput( 53, this );
-            m_StringOutputList.Add( 53, DRIVE_BOX_NAME );
+            DRIVE_BOX_NAME = new StringOutput( DRIVE_BOX_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_BOX_NAME__AnalogSerialOutput__, DRIVE_BOX_NAME );
             
-            DRIVE_JIANGUOYUN_NAME = new StringOutput( 54, this );
-            m_StringOutputList.Add( 54, DRIVE_JIANGUOYUN_NAME );
+            DRIVE_JIANGUOYUN_NAME = new StringOutput( DRIVE_JIANGUOYUN_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_JIANGUOYUN_NAME__AnalogSerialOutput__, DRIVE_JIANGUOYUN_NAME );
             
-            DRIVE_USB_NAME = new StringOutput( 55, this );
-            m_StringOutputList.Add( 55, DRIVE_USB_NAME );
+            DRIVE_USB_NAME = new StringOutput( DRIVE_USB_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_USB_NAME__AnalogSerialOutput__, DRIVE_USB_NAME );
             
-            DRIVE_FTP_NAME = new StringOutput( 56, this );
-            m_StringOutputList.Add( 56, DRIVE_FTP_NAME );
+            DRIVE_FTP_NAME = new StringOutput( DRIVE_FTP_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_FTP_NAME__AnalogSerialOutput__, DRIVE_FTP_NAME );
             
-            DRIVE_NETDRIVE0_NAME = new StringOutput( 57, this );
-            m_StringOutputList.Add( 57, DRIVE_NETDRIVE0_NAME );
+            DRIVE_NETDRIVE0_NAME = new StringOutput( DRIVE_NETDRIVE0_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE0_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE0_NAME );
             
-            DRIVE_NETDRIVE1_NAME = new StringOutput( 58, this );
-            m_StringOutputList.Add( 58, DRIVE_NETDRIVE1_NAME );
+            DRIVE_NETDRIVE1_NAME = new StringOutput( DRIVE_NETDRIVE1_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE1_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE1_NAME );
             
-            DRIVE_NETDRIVE2_NAME = new StringOutput( 59, this );
-            m_StringOutputList.Add( 59, DRIVE_NETDRIVE2_NAME );
+            DRIVE_NETDRIVE2_NAME = new StringOutput( DRIVE_NETDRIVE2_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE2_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE2_NAME );
             
-            DRIVE_NETDRIVE3_NAME = new StringOutput( 60, this );
-            m_StringOutputList.Add( 60, DRIVE_NETDRIVE3_NAME );
+            DRIVE_NETDRIVE3_NAME = new StringOutput( DRIVE_NETDRIVE3_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE3_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE3_NAME );
             
-            DRIVE_NETDRIVE4_NAME = new StringOutput( 61, this );
-            m_StringOutputList.Add( 61, DRIVE_NETDRIVE4_NAME );
+            DRIVE_NETDRIVE4_NAME = new StringOutput( DRIVE_NETDRIVE4_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE4_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE4_NAME );
             
-            DRIVE_NETDRIVE5_NAME = new StringOutput( 62, this );
-            m_StringOutputList.Add( 62, DRIVE_NETDRIVE5_NAME );
+            DRIVE_NETDRIVE5_NAME = new StringOutput( DRIVE_NETDRIVE5_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE5_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE5_NAME );
             
-            DRIVE_NETDRIVE6_NAME = new StringOutput( 63, this );
-            m_StringOutputList.Add( 63, DRIVE_NETDRIVE6_NAME );
+            DRIVE_NETDRIVE6_NAME = new StringOutput( DRIVE_NETDRIVE6_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE6_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE6_NAME );
             
-            DRIVE_NETDRIVE7_NAME = new StringOutput( 64, this );
-            m_StringOutputList.Add( 64, DRIVE_NETDRIVE7_NAME );
+            DRIVE_NETDRIVE7_NAME = new StringOutput( DRIVE_NETDRIVE7_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE7_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE7_NAME );
             
-            DRIVE_NETDRIVE8_NAME = new StringOutput( 65, this );
-            m_StringOutputList.Add( 65, DRIVE_NETDRIVE8_NAME );
+            DRIVE_NETDRIVE8_NAME = new StringOutput( DRIVE_NETDRIVE8_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE8_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE8_NAME );
             
-            DRIVE_NETDRIVE9_NAME = new StringOutput( 66, this );
-            m_StringOutputList.Add( 66, DRIVE_NETDRIVE9_NAME );
+            DRIVE_NETDRIVE9_NAME = new StringOutput( DRIVE_NETDRIVE9_NAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( DRIVE_NETDRIVE9_NAME__AnalogSerialOutput__, DRIVE_NETDRIVE9_NAME );
             
             WINDOW_SOURCE_TEXT = new InOutArray<StringOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                WINDOW_SOURCE_TEXT[i+1] = new StringOutput( 67 + i, this );
-                m_StringOutputList.Add( 67 + i, WINDOW_SOURCE_TEXT[i+1] );
+                WINDOW_SOURCE_TEXT[i+1] = new StringOutput( WINDOW_SOURCE_TEXT__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( WINDOW_SOURCE_TEXT__AnalogSerialOutput__ + i, WINDOW_SOURCE_TEXT[i+1] );
             }
             
             PATH_NAME = new InOutArray<StringOutput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
-                PATH_NAME[i+1] = new StringOutput( 79 + i, this );
-                m_StringOutputList.Add( 79 + i, PATH_NAME[i+1] );
+                PATH_NAME[i+1] = new StringOutput( PATH_NAME__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( PATH_NAME__AnalogSerialOutput__ + i, PATH_NAME[i+1] );
             }
             
             BOOKMARK_NAME = new InOutArray<StringOutput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
-                BOOKMARK_NAME[i+1] = new StringOutput( 115 + i, this );
-                m_StringOutputList.Add( 115 + i, BOOKMARK_NAME[i+1] );
+                BOOKMARK_NAME[i+1] = new StringOutput( BOOKMARK_NAME__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( BOOKMARK_NAME__AnalogSerialOutput__ + i, BOOKMARK_NAME[i+1] );
             }
             
             BOOKMARK_URL = new InOutArray<StringOutput>( 12, this );
             for( uint i = 0; i < 12; i++ )
             {
-                BOOKMARK_URL[i+1] = new StringOutput( 127 + i, this );
-                m_StringOutputList.Add( 127 + i, BOOKMARK_URL[i+1] );
+                BOOKMARK_URL[i+1] = new StringOutput( BOOKMARK_URL__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( BOOKMARK_URL__AnalogSerialOutput__ + i, BOOKMARK_URL[i+1] );
             }
             
-            SERVER_IP = new StringParameter( 10, this );
-            m_ParameterList.Add( 10, SERVER_IP );
+            SERVER_IP = new StringParameter( SERVER_IP__Parameter__, this );
+            m_ParameterList.Add( SERVER_IP__Parameter__, SERVER_IP );
             
-            CYNAP_RMS_PASSWORD = new StringParameter( 11, this );
-            m_ParameterList.Add( 11, CYNAP_RMS_PASSWORD );
+            CYNAP_RMS_PASSWORD = new StringParameter( CYNAP_RMS_PASSWORD__Parameter__, this );
+            m_ParameterList.Add( CYNAP_RMS_PASSWORD__Parameter__, CYNAP_RMS_PASSWORD );
             
-            MAC_ADDRESS = new StringParameter( 12, this );
-            m_ParameterList.Add( 12, MAC_ADDRESS );
+            MAC_ADDRESS = new StringParameter( MAC_ADDRESS__Parameter__, this );
+            m_ParameterList.Add( MAC_ADDRESS__Parameter__, MAC_ADDRESS );
             
             HEARTBEAT_Callback = new WaitFunction( HEARTBEAT_CallbackFn );
             __SPLS_TMPVAR__WAITLABEL_206___Callback = new WaitFunction( __SPLS_TMPVAR__WAITLABEL_206___CallbackFn );

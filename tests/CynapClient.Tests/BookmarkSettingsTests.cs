@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CynapClient.Tests
 {
-    // Jobs 10 (bookmarks), 11 (visualizer), 19 (user settings) and 20 (Office365 / Skype local account),
+    // Bookmarks, the visualizer, user settings and the Office365 / Skype local account,
     // through the module as SimplHost joins it. The bookmark list is polled (08 CC 66 00) about every 22 s.
     public class BookmarkSettingsTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CynapClient.Tests
 {
-    // Jobs 15-18 (file browsing, file actions, download/upload lists, cloud accounts), through the module as SimplHost joins it,
+    // File browsing, file actions, download/upload lists and cloud accounts, through the module as SimplHost joins it,
     // then the rules they rest on: the drives parse, list paging past 12 lines, upload status choice, the back path.
     public class FileTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CynapClient.Tests
 {
-    // Job 1 (link and login) and job 2 (power), through the module as SimplHost joins it.
+    // Link and login, and power, through the module as SimplHost joins it.
     public class LinkTests
     {
         [Fact]

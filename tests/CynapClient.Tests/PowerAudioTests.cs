@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CynapClient.Tests
 {
-    // Jobs 2 (power), 3 (firmware notice), 4 (raw command), 12 (audio), 13 (recording and streaming),
+    // Power, the firmware notice, a raw command, audio, recording and streaming,
     // then the branches they rest on: toggles choosing by the last status, an error frame from the device.
     public class PowerAudioTests
     {

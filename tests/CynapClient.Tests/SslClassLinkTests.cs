@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CynapClient.Tests
 {
-    // SSLClass's own link calls (job 21) against the device stand-in: connect, one reply per send, the paths shortcut, disconnect.
+    // SSLClass's own link calls against the device stand-in: connect, one reply per send, the paths shortcut, disconnect.
     public class SslClassLinkTests
     {
         private readonly SSLClass ssl = new SSLClass();

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace CynapClient.Tests
 {
-    // SSLClass JSON lists and their readers (job 21), called as the module calls them.
+    // SSLClass JSON lists and their readers, called as the module calls them.
     public class SslClassListTests
     {
         private readonly SSLClass ssl = new SSLClass();

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace CynapClient.Tests
 {
-    // Jobs 5 (presentation), 6 (sources), 7 (windows), 8 (window keys), 9 (browser address), 14 (mirroring),
+    // Presentation, sources, windows, window keys, the browser address and mirroring,
     // then the rules they rest on: the window list parse by window type, key tables by window type, toggles.
     public class WindowTests
     {
