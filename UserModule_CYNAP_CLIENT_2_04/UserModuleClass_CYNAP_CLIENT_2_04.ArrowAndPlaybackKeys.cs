@@ -13,7 +13,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             __context__.SourceCodeLine = 8773;
-            switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+            switch (WIN[ GNACTIVEWINDOW ].TYPE)
             { 
                 case ( 3 ) : 
                     {
@@ -89,7 +89,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
         PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         
         __context__.SourceCodeLine = 8800;
-        switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+        switch (WIN[ GNACTIVEWINDOW ].TYPE)
         {
             case ( 3 ) : 
                 {
@@ -164,7 +164,7 @@ object ARROWLEFT_OnPush_80(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 8827;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     {
         case ( 3 ) : 
             {
@@ -239,7 +239,7 @@ object ARROWRIGHT_OnPush_81(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 8854;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 3 ) : 
             {
@@ -313,7 +313,7 @@ object PREVIOUS_OnPush_82(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 8881;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 8 ) : 
             {
@@ -377,7 +377,7 @@ object REWIND_OnPush_83(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 8907;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 6 ) : 
             {
@@ -416,7 +416,7 @@ object STEPBACK_OnPush_84(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 8930;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 8 ) : 
             {
@@ -490,7 +490,7 @@ object STOP_OnPush_85(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 8957;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 6 ) : 
             {
@@ -529,7 +529,7 @@ object PLAY_OnPush_86(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 8980;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 6 ) : 
             {
@@ -568,7 +568,7 @@ object PAUSE_OnPush_87(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 9003;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 6 ) : 
             {
@@ -607,7 +607,7 @@ object STEPFORWARD_OnPush_88(Object __EventInfo__)
     PARAM  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
     
     __context__.SourceCodeLine = 9026;
-    switch ((int)WIN[ (int)( GNACTIVEWINDOW ) ].TYPE)
+    switch (WIN[ GNACTIVEWINDOW ].TYPE)
     { 
         case ( 8 ) : 
             {

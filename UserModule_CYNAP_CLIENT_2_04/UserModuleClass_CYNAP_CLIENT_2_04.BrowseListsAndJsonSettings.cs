@@ -211,7 +211,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             ushort LOOP = 0;
             ushort X = 0;
             Crestron.Logos.SplusObjects.CrestronString GSTEMP;
-            GSTEMP  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 24) , this );
+            GSTEMP  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 24, this );
             
             
             __context__.SourceCodeLine = 2502;
@@ -410,7 +410,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             ushort LEN = 0;
             
             Crestron.Logos.SplusObjects.CrestronString TOSEND;
-            TOSEND  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 1024) , this );
+            TOSEND  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             
             __context__.SourceCodeLine = 2623;
@@ -459,11 +459,11 @@ namespace UserModule_CYNAP_CLIENT_2_04
             ushort LEN3 = 0;
             
             Crestron.Logos.SplusObjects.CrestronString TOSEND;
-            TOSEND  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 1024) , this );
+            TOSEND  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             Crestron.Logos.SplusObjects.CrestronString GSPATH;
-            GSPATH  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 1024) , this );
+            GSPATH  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             Crestron.Logos.SplusObjects.CrestronString GSDRIVE;
-            GSDRIVE  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 1024) , this );
+            GSDRIVE  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             
             __context__.SourceCodeLine = 2667;
@@ -516,9 +516,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
         private void PROCESSUSERDATAJSONSETTINGS (  Crestron.Logos.SplusObjects.SplusExecutionContext __context__, Crestron.Logos.SplusObjects.CrestronString SPACKET )
             {
             Crestron.Logos.SplusObjects.CrestronString GSOBJECTNAME;
-            GSOBJECTNAME  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 1024) , this );
+            GSOBJECTNAME  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             Crestron.Logos.SplusObjects.CrestronString GSROOT;
-            GSROOT  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 4) , this );
+            GSROOT  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
             
             
             __context__.SourceCodeLine = 2704;
@@ -547,7 +547,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 2724;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                     __context__.SourceCodeLine = 2725;
-                    DROPBOXUSERDATAPRESENT.Value = (int) ( GNUSERDATADROPBOX ) ; 
+                    DROPBOXUSERDATAPRESENT.Value = (ushort) ( GNUSERDATADROPBOX ) ; 
                     } 
                 
                 else 
@@ -565,7 +565,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         __context__.SourceCodeLine = 2734;
                         GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                         __context__.SourceCodeLine = 2735;
-                        GOOGLEDRIVEUSERDATAPRESENT.Value = (int) ( GNUSERDATAGOOGLEDRIVE ) ; 
+                        GOOGLEDRIVEUSERDATAPRESENT.Value = (ushort) ( GNUSERDATAGOOGLEDRIVE ) ; 
                         } 
                     
                     else 
@@ -583,7 +583,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             __context__.SourceCodeLine = 2744;
                             GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                             __context__.SourceCodeLine = 2745;
-                            BOXUSERDATAPRESENT.Value = (int) ( GNUSERDATABOX ) ; 
+                            BOXUSERDATAPRESENT.Value = (ushort) ( GNUSERDATABOX ) ; 
                             } 
                         
                         else 
@@ -601,7 +601,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 2754;
                                 GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                                 __context__.SourceCodeLine = 2755;
-                                JIANGUOYUNUSERDATAPRESENT.Value = (int) ( GNUSERDATAJIANGUOYUN ) ; 
+                                JIANGUOYUNUSERDATAPRESENT.Value = (ushort) ( GNUSERDATAJIANGUOYUN ) ; 
                                 }
                 else if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"off"))  ) ) 
                     { 
@@ -615,7 +615,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 2763;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                     __context__.SourceCodeLine = 2764;
-                    OFFICE365USERDATAPRESENT.Value = (int) ( GNUSERDATAOFFICE365 ) ; 
+                    OFFICE365USERDATAPRESENT.Value = (ushort) ( GNUSERDATAOFFICE365 ) ; 
                     } 
                 
                 else if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"boo"))  ) ) 
@@ -630,7 +630,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 2772;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                     __context__.SourceCodeLine = 2773;
-                    BOOKMARKSUSERDATAPRESENT.Value = (int) ( GNUSERDATABOOKMARKS ) ; 
+                    BOOKMARKSUSERDATAPRESENT.Value = (ushort) ( GNUSERDATABOOKMARKS ) ; 
                     } 
                 
                 else 
@@ -658,11 +658,11 @@ namespace UserModule_CYNAP_CLIENT_2_04
             ushort NLEN = 0;
             
             Crestron.Logos.SplusObjects.CrestronString GSOBJECTNAME;
-            GSOBJECTNAME  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 1024) , this );
+            GSOBJECTNAME  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             Crestron.Logos.SplusObjects.CrestronString GSVALUE;
-            GSVALUE  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 1024) , this );
+            GSVALUE  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             Crestron.Logos.SplusObjects.CrestronString GSROOT;
-            GSROOT  = new Crestron.Logos.SplusObjects.CrestronString( (Crestron.Logos.SplusObjects.CrestronStringEncoding)( 1) , (int)( 4) , this );
+            GSROOT  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 4, this );
             
             
             __context__.SourceCodeLine = 2811;

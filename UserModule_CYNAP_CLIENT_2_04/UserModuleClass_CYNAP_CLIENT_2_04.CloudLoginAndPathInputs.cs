@@ -37,7 +37,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
 					__context__.SourceCodeLine = 10171;
 					GNDRIVELEVEL = (ushort) ( 2 ) ; 
 					__context__.SourceCodeLine = 10172;
-					SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+					SENDDATA (  __context__ , FULLMSG) ; 
 					__context__.SourceCodeLine = 10173;
 					BROWSESUBPAGES (  __context__ , (ushort)( 3 )) ; 
 					__context__.SourceCodeLine = 10174;
@@ -132,7 +132,7 @@ object BOX_LOGIN_OnPush_152(Object __EventInfo__)
 		__context__.SourceCodeLine = 10238;
 		MakeString ( FULLMSG , "{0}{1}{2}{3}{4}{5}{6}", Functions.Chr (13), Functions.Chr ( ((int)PACKETLENGTH >> 8) & 0xFF ), Functions.Chr ( (int)PACKETLENGTH ), Functions.Chr ( (int)USERLENGTH ), BOXUSER, Functions.Chr ( (int)PASSWORDLENGTH ), BOXPASSWORD) ; 
 		__context__.SourceCodeLine = 10239;
-		SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+		SENDDATA (  __context__ , FULLMSG) ; 
 		__context__.SourceCodeLine = 10241;
 		CreateWait ( "__SPLS_TMPVAR__WAITLABEL_259__" , 5 , __SPLS_TMPVAR__WAITLABEL_259___Callback ) ;
 		__context__.SourceCodeLine = 10243;
@@ -159,7 +159,7 @@ public void __SPLS_TMPVAR__WAITLABEL_259___CallbackFn( object stateInfo )
 		__LocalWait__.RemoveFromList();
 		
 			__context__.SourceCodeLine = 10241;
-			SENDDATA (  __context__ , ( CrestronString )"") ; 
+			SENDDATA (  __context__ , "") ; 
 		
 	}
 	catch(Exception e) { ObjectCatchHandler(e); }
@@ -198,7 +198,7 @@ object DRIVE_JIANGUOYUN_SELECT_OnPush_153(Object __EventInfo__)
 			__context__.SourceCodeLine = 10285;
 			GNDRIVELEVEL = (ushort) ( 2 ) ; 
 			__context__.SourceCodeLine = 10286;
-			SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+			SENDDATA (  __context__ , FULLMSG) ; 
 			__context__.SourceCodeLine = 10287;
 			BROWSESUBPAGES (  __context__ , (ushort)( 3 )) ; 
 			__context__.SourceCodeLine = 10288;
@@ -293,7 +293,7 @@ object JIANGUOYUN_LOGIN_OnPush_155(Object __EventInfo__)
 		__context__.SourceCodeLine = 10352;
 		MakeString ( FULLMSG , "{0}{1}{2}{3}{4}{5}{6}", Functions.Chr (13), Functions.Chr ( ((int)PACKETLENGTH >> 8) & 0xFF ), Functions.Chr ( (int)PACKETLENGTH ), Functions.Chr ( (int)USERLENGTH ), JIANGUOYUNUSER, Functions.Chr ( (int)PASSWORDLENGTH ), JIANGUOYUNPASSWORD) ; 
 		__context__.SourceCodeLine = 10353;
-		SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+		SENDDATA (  __context__ , FULLMSG) ; 
 		__context__.SourceCodeLine = 10355;
 		CreateWait ( "__SPLS_TMPVAR__WAITLABEL_260__" , 5 , __SPLS_TMPVAR__WAITLABEL_260___Callback ) ;
 		__context__.SourceCodeLine = 10357;
@@ -320,7 +320,7 @@ public void __SPLS_TMPVAR__WAITLABEL_260___CallbackFn( object stateInfo )
 		__LocalWait__.RemoveFromList();
 		
 			__context__.SourceCodeLine = 10355;
-			SENDDATA (  __context__ , ( CrestronString )"") ; 
+			SENDDATA (  __context__ , "") ; 
 		
 	}
 	catch(Exception e) { ObjectCatchHandler(e); }
@@ -373,7 +373,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 			__context__.SourceCodeLine = 10416;
 			MakeString ( FULLMSG , "{0}\u00CB\u003E{1}{2}{3}{4}", Functions.Chr (12), Functions.Chr ( ((int)LENGTH >> 8) & 0xFF ), Functions.Chr ( (int)LENGTH ), GSDRIVESELECTED, GSPATHSELECTED[ GNPATHLEVEL ]) ; 
 			__context__.SourceCodeLine = 10417;
-			SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+			SENDDATA (  __context__ , FULLMSG) ; 
 			__context__.SourceCodeLine = 10418;
 			LIST_LEVEL_OUT  .Value = (ushort) ( 1 ) ; 
 			} 
@@ -390,7 +390,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 				__context__.SourceCodeLine = 10424;
 				BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 				__context__.SourceCodeLine = 10425;
-				SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+				SENDDATA (  __context__ , FULLMSG) ; 
 				__context__.SourceCodeLine = 10426;
 				GNGETDOWNLOADS = (ushort) ( 0 ) ; 
 				__context__.SourceCodeLine = 10427;
@@ -410,7 +410,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 						__context__.SourceCodeLine = 10434;
 						MakeString ( FULLMSG , "{0}\u00CB\u00BF\x00\x05\x03{1}{2}{3}{4}", Functions.Chr (13), Functions.Chr ( ((int)UPLOADINDEX >> 24) & 0xFF ), Functions.Chr ( ((int)UPLOADINDEX >> 16) & 0xFF ), Functions.Chr ( ((int)UPLOADINDEX >> 8) & 0xFF ), Functions.Chr ( (int)UPLOADINDEX )) ; 
 						__context__.SourceCodeLine = 10435;
-						SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+						SENDDATA (  __context__ , FULLMSG) ; 
 						__context__.SourceCodeLine = 10436;
 						GNGETUPLOADS = (ushort) ( 0 ) ; 
 						__context__.SourceCodeLine = 10437;
@@ -438,7 +438,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 							__context__.SourceCodeLine = 10451;
 							BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 							__context__.SourceCodeLine = 10452;
-							SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+							SENDDATA (  __context__ , FULLMSG) ; 
 							} 
 						
 						else 
@@ -454,7 +454,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 							__context__.SourceCodeLine = 10460;
 							BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 							__context__.SourceCodeLine = 10461;
-							SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+							SENDDATA (  __context__ , FULLMSG) ; 
 							} 
 						
 						} 
@@ -472,7 +472,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 						__context__.SourceCodeLine = 10470;
 						BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
 						__context__.SourceCodeLine = 10471;
-						SENDDATA (  __context__ , ( CrestronString )FULLMSG) ; 
+						SENDDATA (  __context__ , FULLMSG) ; 
 						} 
 					
 					} 

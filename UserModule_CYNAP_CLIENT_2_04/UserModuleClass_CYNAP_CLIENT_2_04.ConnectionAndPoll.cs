@@ -160,7 +160,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             ushort __FN_FORSTEP_VAL__1 = (ushort) ( 1 ) ;
             ushort __FN_FORSTOP_VAL__1 = (ushort) ( 2000 ) ;
             int __FN_FORSTEP_VAL__2 = (int)1 ; 
-            NINDEX = (ushort) __FN_FORSTEP_VAL__1;
+            NINDEX = __FN_FORSTEP_VAL__1;
             while (((__FN_FORSTEP_VAL__2 > 0) && (NINDEX >= __FN_FORSTEP_VAL__1) && (NINDEX <= __FN_FORSTOP_VAL__1)) ||
                 ((__FN_FORSTEP_VAL__2 < 0) && (NINDEX <= __FN_FORSTEP_VAL__1) && (NINDEX >= __FN_FORSTOP_VAL__1)))
             { 
@@ -250,7 +250,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             ushort __FN_FORSTEP_VAL__1 = (ushort) ( 1 ) ;
             ushort __FN_FORSTOP_VAL__1 = (ushort) ( 2000 ) ;
             int __FN_FORSTEP_VAL__2 = (int)1 ; 
-            NINDEX = (ushort) __FN_FORSTEP_VAL__1;
+            NINDEX = __FN_FORSTEP_VAL__1;
             while (((__FN_FORSTEP_VAL__2 > 0) && (NINDEX >= __FN_FORSTEP_VAL__1) && (NINDEX <= __FN_FORSTOP_VAL__1)) ||
                 ((__FN_FORSTEP_VAL__2 < 0) && (NINDEX <= __FN_FORSTEP_VAL__1) && (NINDEX >= __FN_FORSTOP_VAL__1)))
             { 
@@ -820,7 +820,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             ushort __FN_FORSTEP_VAL__1 = (ushort) ( 1 ) ;
                             ushort __FN_FORSTOP_VAL__1 = (ushort) ( 3 ) ;
                             int __FN_FORSTEP_VAL__2 = (int)1 ; 
-                            NPRIORITYINDEX = (ushort) __FN_FORSTEP_VAL__1;
+                            NPRIORITYINDEX = __FN_FORSTEP_VAL__1;
                             while (((__FN_FORSTEP_VAL__2 > 0) && (NPRIORITYINDEX >= __FN_FORSTEP_VAL__1) && (NPRIORITYINDEX <= __FN_FORSTOP_VAL__1)) ||
                                 ((__FN_FORSTEP_VAL__2 < 0) && (NPRIORITYINDEX <= __FN_FORSTEP_VAL__1) && (NPRIORITYINDEX >= __FN_FORSTOP_VAL__1)))
                             { 
@@ -828,7 +828,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 ushort __FN_FORSTEP_VAL__3 = (ushort) ( 1 ) ;
                                 ushort __FN_FORSTOP_VAL__3 = (ushort) ( (NPRIORITYINDEX * 2) ) ;
                                 int __FN_FORSTEP_VAL__4 = (int)1 ; 
-                                NPOLLINDEX = (ushort) __FN_FORSTEP_VAL__3;
+                                NPOLLINDEX = __FN_FORSTEP_VAL__3;
                                 while (((__FN_FORSTEP_VAL__4 > 0) && (NPOLLINDEX >= __FN_FORSTEP_VAL__3) && (NPOLLINDEX <= __FN_FORSTOP_VAL__3)) ||
                                     ((__FN_FORSTEP_VAL__4 < 0) && (NPOLLINDEX <= __FN_FORSTEP_VAL__3) && (NPOLLINDEX >= __FN_FORSTOP_VAL__3)))
                                 { 

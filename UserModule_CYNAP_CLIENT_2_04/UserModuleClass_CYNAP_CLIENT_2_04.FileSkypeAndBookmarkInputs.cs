@@ -57,7 +57,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNUPDOWN_FLAG[ GNOPTIONSINDEX ] == 1))  ) ) 
                     {
                     __context__.SourceCodeLine = 10539;
-                    SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u003D\u0000")  ; 
+                    SENDDATA (  __context__ , "\u0008\u00CB\u003D\u0000")  ; 
                     __context__.SourceCodeLine = 10540;
                     UPLOAD_OPTIONS_SHOW  .Value = (ushort) ( 1 ) ; 
                     __context__.SourceCodeLine = 10541;
@@ -389,7 +389,7 @@ public void __SPLS_TMPVAR__WAITLABEL_265___CallbackFn( object stateInfo )
             
             
             __context__.SourceCodeLine = 10736;
-            SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u00BE\u0000")  ; 
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000")  ; 
             
             
         }
@@ -438,7 +438,7 @@ public void __SPLS_TMPVAR__WAITLABEL_266___CallbackFn( object stateInfo )
             
             
             __context__.SourceCodeLine = 10763;
-            SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u00BE\u0000")  ; 
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000")  ; 
             
             
         }
@@ -487,7 +487,7 @@ public void __SPLS_TMPVAR__WAITLABEL_267___CallbackFn( object stateInfo )
             
             
             __context__.SourceCodeLine = 10790;
-            SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u00BE\u0000")  ; 
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000")  ; 
             
             
         }
@@ -536,7 +536,7 @@ public void __SPLS_TMPVAR__WAITLABEL_268___CallbackFn( object stateInfo )
             
             
             __context__.SourceCodeLine = 10817;
-            SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u00BE\u0000")  ; 
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000")  ; 
             
             
         }
@@ -585,7 +585,7 @@ public void __SPLS_TMPVAR__WAITLABEL_269___CallbackFn( object stateInfo )
             
             
             __context__.SourceCodeLine = 10843;
-            SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u00BE\u0000")  ; 
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000")  ; 
             
             
         }
@@ -627,7 +627,7 @@ public void __SPLS_TMPVAR__WAITLABEL_270___CallbackFn( object stateInfo )
             __LocalWait__.RemoveFromList();
             
             
-            SENDDATA (  __context__ , (CrestronString)"\u0008\u00CB\u00BE\u0000")  ; 
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000")  ; 
             
             
         }
@@ -830,7 +830,7 @@ object CLOSE_MIRRORING_OnPush_179(Object __EventInfo__)
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
-            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CB\u003B\u0001\u0000")  ; 
+            SENDDATA (  __context__ , "\u0009\u00CB\u003B\u0001\u0000")  ; 
             
             
         }
@@ -891,7 +891,7 @@ public void __SPLS_TMPVAR__WAITLABEL_271___CallbackFn( object stateInfo )
             __LocalWait__.RemoveFromList();
             
             
-            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0000")  ; 
+            SENDDATA (  __context__ , "\u0009\u00CC\u0054\u0001\u0000")  ; 
             
             
         }
@@ -929,7 +929,7 @@ public void __SPLS_TMPVAR__WAITLABEL_272___CallbackFn( object stateInfo )
             __LocalWait__.RemoveFromList();
             
             
-            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0001")  ; 
+            SENDDATA (  __context__ , "\u0009\u00CC\u0054\u0001\u0001")  ; 
             
             
         }
@@ -975,7 +975,7 @@ public void __SPLS_TMPVAR__WAITLABEL_273___CallbackFn( object stateInfo )
             __LocalWait__.RemoveFromList();
             
             
-            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0000")  ; 
+            SENDDATA (  __context__ , "\u0009\u00CC\u0054\u0001\u0000")  ; 
             
             
         }
@@ -993,7 +993,7 @@ public void __SPLS_TMPVAR__WAITLABEL_274___CallbackFn( object stateInfo )
             __LocalWait__.RemoveFromList();
             
             
-            SENDDATA (  __context__ , (CrestronString)"\u0009\u00CC\u0054\u0001\u0001")  ; 
+            SENDDATA (  __context__ , "\u0009\u00CC\u0054\u0001\u0001")  ; 
             
             
         }

@@ -87,7 +87,7 @@ try
     
     
     __context__.SourceCodeLine = 9939;
-    SENDDATA ( __context__ , (CrestronString)"\t\u00CB\u00D8\u0001\u0000" ) ; 
+    SENDDATA ( __context__ , "\t\u00CB\u00D8\u0001\u0000" ) ; 
     __context__.SourceCodeLine = 9940;
     CreateWait ( "__SPLS_TMPVAR__WAITLABEL_255__" , 5 , __SPLS_TMPVAR__WAITLABEL_255___Callback ) ;
     
@@ -111,7 +111,7 @@ public void __SPLS_TMPVAR__WAITLABEL_255___CallbackFn( object stateInfo )
             
             
             __context__.SourceCodeLine = 9940;
-            SENDDATA ( __context__ , (CrestronString)"\b\u00CB\u00D8\u0000" ) ; 
+            SENDDATA ( __context__ , "\b\u00CB\u00D8\u0000" ) ; 
             
             
         }
@@ -129,7 +129,7 @@ object MIRRORING_MODE_OFF_OnPush_132 ( Object __EventInfo__ )
     
     
     __context__.SourceCodeLine = 9955;
-    SENDDATA ( __context__ , (CrestronString)"\t\u00CB\u00D8\u0001\u0001" ) ; 
+    SENDDATA ( __context__ , "\t\u00CB\u00D8\u0001\u0001" ) ; 
     __context__.SourceCodeLine = 9956;
     CreateWait ( "__SPLS_TMPVAR__WAITLABEL_256__" , 5 , __SPLS_TMPVAR__WAITLABEL_256___Callback ) ;
     
@@ -153,7 +153,7 @@ public void __SPLS_TMPVAR__WAITLABEL_256___CallbackFn( object stateInfo )
         
         
         __context__.SourceCodeLine = 9956;
-        SENDDATA ( __context__ , (CrestronString)"\b\u00CB\u00D8\u0000" ) ; 
+        SENDDATA ( __context__ , "\b\u00CB\u00D8\u0000" ) ; 
         
         
     }
@@ -174,13 +174,13 @@ object MIRRORING_MODE_TOGGLE_OnPush_133 ( Object __EventInfo__ )
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNAUXOVERRIDESTATUS == 0 ))  ) ) 
             {
             __context__.SourceCodeLine = 9971;
-            SENDDATA ( __context__ , (CrestronString)"\t\u00CB\u00D8\u0001\u0001" ) ; 
+            SENDDATA ( __context__ , "\t\u00CB\u00D8\u0001\u0001" ) ; 
             }
         
         else 
             {
             __context__.SourceCodeLine = 9972;
-            SENDDATA ( __context__ , (CrestronString)"\t\u00CB\u00D8\u0001\u0000" ) ; 
+            SENDDATA ( __context__ , "\t\u00CB\u00D8\u0001\u0000" ) ; 
             }
         
         __context__.SourceCodeLine = 9973;
@@ -208,7 +208,7 @@ public void __SPLS_TMPVAR__WAITLABEL_257___CallbackFn( object stateInfo )
         
         
         __context__.SourceCodeLine = 9973;
-        SENDDATA ( __context__ , (CrestronString)"\b\u00CB\u00D8\u0000" ) ; 
+        SENDDATA ( __context__ , "\b\u00CB\u00D8\u0000" ) ; 
         
         
     }
@@ -230,7 +230,7 @@ public void __SPLS_TMPVAR__WAITLABEL_258___CallbackFn( object stateInfo )
         
         
         __context__.SourceCodeLine = 9974;
-        SENDDATA ( __context__ , (CrestronString)"\b\u00CB[\u0000" ) ; 
+        SENDDATA ( __context__ , "\b\u00CB[\u0000" ) ; 
         
         
     }
@@ -628,7 +628,7 @@ object DRIVE_DROPBOX_SELECT_OnPush_148 ( Object __EventInfo__ )
             else 
                 {
                 __context__.SourceCodeLine = 10062;
-                SENDDATA ( __context__ , (CrestronString)"\t\u00CBE\u0002\u0000\u0001" ) ; 
+                SENDDATA ( __context__ , "\t\u00CBE\u0002\u0000\u0001" ) ; 
                 }
             
             }
@@ -711,7 +711,7 @@ object DRIVE_GOOGLEDRIVE_SELECT_OnPush_149 ( Object __EventInfo__ )
             else 
                 {
                 __context__.SourceCodeLine = 10127;
-                SENDDATA ( __context__ , (CrestronString)"" ) ; 
+                SENDDATA ( __context__ , "" ) ; 
                 }
             
             }

@@ -412,7 +412,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GNPATHINDEX  >  (ushort)( ( GNNUMBEROFPATHS - NUMBER_OF_FILE_LINES  .UshortValue ) ) ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 7332;
-                        GNPATHINDEX = (ushort) ( (ushort)( ( GNNUMBEROFPATHS - NUMBER_OF_FILE_LINES  .UshortValue ) + 1 ) ) ; 
+                        GNPATHINDEX = (ushort) ( ( GNNUMBEROFPATHS - NUMBER_OF_FILE_LINES  .UshortValue ) + 1 ) ; 
                         } 
                     
                     else 
@@ -554,7 +554,7 @@ private object BOOKMARK_SCROLL_LEVEL_IN_OnChange_1 ( Object __EventInfo__ )
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GNBOOKMARKINDEX  >  (ushort)( ( GNNUMBEROFBOOKMARKS - NUMBER_OF_BOOKMARK_LINES  .UshortValue ) ) ))  ) ) 
                     { 
                     __context__.SourceCodeLine = 7402;
-                    GNBOOKMARKINDEX = (ushort) ( (ushort)( ( GNNUMBEROFBOOKMARKS - NUMBER_OF_BOOKMARK_LINES  .UshortValue ) ) ) ; 
+                    GNBOOKMARKINDEX = (ushort) ( ( GNNUMBEROFBOOKMARKS - NUMBER_OF_BOOKMARK_LINES  .UshortValue ) ) ; 
                     } 
                 
                 else 

@@ -315,7 +315,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             Byte( SPACKET , 4 ) ; 
             Byte( SPACKET , 3 ) ; 
             __context__.SourceCodeLine = 4322;
-            DUMMY  .UpdateValue ( Functions.Remove ( (int)( (int)( 4 ) ) , SPACKET )  ) ; 
+            DUMMY  .UpdateValue ( Functions.Remove ( (int)( 4 ) , SPACKET )  ) ; 
             
             __context__.SourceCodeLine = 4324;
             NCOUNT = (ushort) ( 1 ) ; 
@@ -330,13 +330,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 NDATASIZE = (ushort) ( Byte( SPACKET , 1 ) ) ; 
                 
                 __context__.SourceCodeLine = 4333;
-                DUMMY  .UpdateValue ( Functions.Remove ( (int)( (int)( 1 ) ) , SPACKET )  ) ; 
+                DUMMY  .UpdateValue ( Functions.Remove ( (int)( 1 ) , SPACKET )  ) ; 
                 
                 __context__.SourceCodeLine = 4334;
                 NWINDOWTYPE = (ushort) ( Byte( SPACKET , 1 ) ) ; 
                 
                 __context__.SourceCodeLine = 4335;
-                STEMP2  .UpdateValue ( Functions.Remove ( (int)( (int)( NDATASIZE ) ) , SPACKET )  ) ; 
+                STEMP2  .UpdateValue ( Functions.Remove ( (int)( NDATASIZE ) , SPACKET )  ) ; 
                 
                 __context__.SourceCodeLine = 4336;
                 PROCESSWINDOWBASIC (  __context__ , STEMP2, (ushort)( NCOUNT )) ; 
@@ -345,10 +345,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 NSIZE = (ushort) ( (Byte( SPACKET , 2 ) + (Byte( SPACKET , 1 ) << 8)) ) ; 
                 
                 __context__.SourceCodeLine = 4339;
-                DUMMY  .UpdateValue ( Functions.Remove ( (int)( (int)( 2 ) ) , SPACKET )  ) ; 
+                DUMMY  .UpdateValue ( Functions.Remove ( (int)( 2 ) , SPACKET )  ) ; 
                 
                 __context__.SourceCodeLine = 4340;
-                STEMP1  .UpdateValue ( Functions.Remove ( (int)( (int)( NSIZE ) ) , SPACKET )  ) ; 
+                STEMP1  .UpdateValue ( Functions.Remove ( (int)( NSIZE ) , SPACKET )  ) ; 
                 
                 __context__.SourceCodeLine = 4342;
                 
@@ -746,7 +746,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 SOURCES [ NSOURCENUM ] . SOURCENAME  .UpdateValue ( ""  ) ; 
                 
                 __context__.SourceCodeLine = 4416;
-                STEMP  .UpdateValue ( Functions.Remove ( (int)( (int)( 4 ) ) , SPACKET )  ) ; 
+                STEMP  .UpdateValue ( Functions.Remove ( (int)( 4 ) , SPACKET )  ) ; 
                 }
             
             __context__.SourceCodeLine = 4419;

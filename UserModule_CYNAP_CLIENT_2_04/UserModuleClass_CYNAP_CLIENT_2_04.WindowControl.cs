@@ -178,7 +178,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                     __context__.SourceCodeLine = 3756;
                     __context__.SourceCodeLine = 3760;
-                    switch ((uint)(WIN[ GNACTIVEWINDOW].TYPE))
+                    switch (WIN[ GNACTIVEWINDOW].TYPE)
                     
                         { 
                         case ( 1 ) :
@@ -528,7 +528,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 __LocalWait__.RemoveFromList();
                 
                 __context__.SourceCodeLine = 3872;
-                SENDDATATOVIZ (  __context__ , (CrestronString) "\u0000\u0016\u0000" ) ; 
+                SENDDATATOVIZ (  __context__ , "\u0000\u0016\u0000" ) ; 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
             finally { ObjectFinallyHandler(); }
@@ -543,7 +543,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 __LocalWait__.RemoveFromList();
                 
                 __context__.SourceCodeLine = 3887;
-                SENDDATATOVIZ (  __context__ , (CrestronString) "\u0000\u0016\u0000" ) ; 
+                SENDDATATOVIZ (  __context__ , "\u0000\u0016\u0000" ) ; 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
             finally { ObjectFinallyHandler(); }
