@@ -8,10 +8,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
     {
         private object FASTFORWARD_OnPush_89( object __EventInfo__ )
         { 
-            SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(args);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 CrestronString sSTRINGOUT;
                 sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                 
@@ -47,17 +47,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 
                 }
             catch (Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( args ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
         
     private object NEXT_OnPush_90( object __EventInfo__ )
     { 
-        SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(args);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             CrestronString sSTRINGOUT;
             sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             
@@ -121,17 +121,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
             }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( args ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object RELOAD_OnPush_91( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -235,17 +235,17 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( args ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object WWW_OnPush_92( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         __context__.SourceCodeLine = 9126;
         if ( Functions.TestForTrue  ( BROWSER_KEYBOARD_SHOW  .Value )) 
@@ -263,7 +263,7 @@ private object WWW_OnPush_92( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -271,10 +271,10 @@ private object WWW_OnPush_92( object __EventInfo__ )
 
 private object BROWSERURLENTER_OnPush_93( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort VTMPLEN = 0;
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -292,7 +292,7 @@ private object BROWSERURLENTER_OnPush_93( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -300,17 +300,17 @@ private object BROWSERURLENTER_OnPush_93( object __EventInfo__ )
 
 private object BROWSERKEYBOARDCLOSE_OnPush_94( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         __context__.SourceCodeLine = 9170;
         BROWSER_KEYBOARD_SHOW  .Value = (ushort) ( 0 ) ; 
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -318,10 +318,10 @@ private object BROWSERKEYBOARDCLOSE_OnPush_94( object __EventInfo__ )
 
 private object FOCUS_NEAR_OnPush_95( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -332,7 +332,7 @@ private object FOCUS_NEAR_OnPush_95( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -340,10 +340,10 @@ private object FOCUS_NEAR_OnPush_95( object __EventInfo__ )
 
 private object FOCUS_NEAR_OnRelease_96( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -354,7 +354,7 @@ private object FOCUS_NEAR_OnRelease_96( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -362,10 +362,10 @@ private object FOCUS_NEAR_OnRelease_96( object __EventInfo__ )
 
 private object FOCUS_FAR_OnPush_97( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -376,7 +376,7 @@ private object FOCUS_FAR_OnPush_97( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -384,10 +384,10 @@ private object FOCUS_FAR_OnPush_97( object __EventInfo__ )
 
 private object FOCUS_FAR_OnRelease_98( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -398,7 +398,7 @@ private object FOCUS_FAR_OnRelease_98( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -406,10 +406,10 @@ private object FOCUS_FAR_OnRelease_98( object __EventInfo__ )
 
 private object AUTO_FOCUS_OnPush_99( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -420,7 +420,7 @@ private object AUTO_FOCUS_OnPush_99( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -428,10 +428,10 @@ private object AUTO_FOCUS_OnPush_99( object __EventInfo__ )
 
 private object FREEZE_OnPush_100( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -442,7 +442,7 @@ private object FREEZE_OnPush_100( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -450,10 +450,10 @@ private object FREEZE_OnPush_100( object __EventInfo__ )
 
 private object PRESET_RECALL_OnPush_101( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -464,7 +464,7 @@ private object PRESET_RECALL_OnPush_101( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -472,10 +472,10 @@ private object PRESET_RECALL_OnPush_101( object __EventInfo__ )
 
 private object PRESET_SAVE_OnPush_102( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -486,7 +486,7 @@ private object PRESET_SAVE_OnPush_102( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -494,10 +494,10 @@ private object PRESET_SAVE_OnPush_102( object __EventInfo__ )
 
 private object CAPTURE_OnPush_103( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -508,7 +508,7 @@ private object CAPTURE_OnPush_103( object __EventInfo__ )
         
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler(args); }
+    finally { ObjectFinallyHandler(__SignalEventArg__); }
     return this;
     
 }
@@ -516,10 +516,10 @@ private object CAPTURE_OnPush_103( object __EventInfo__ )
 
 private object FULLPAGE_OnPush_104( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -593,17 +593,17 @@ private object FULLPAGE_OnPush_104( object __EventInfo__ )
             
             }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( args ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object FULLWIDTH_OnPush_105( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -677,17 +677,17 @@ private object FULLWIDTH_OnPush_105( object __EventInfo__ )
             
             }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( args ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object FULLHEIGHT_OnPush_106( object __EventInfo__ )
 { 
-    SignalEventArgs args = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(args);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sSTRINGOUT;
         sSTRINGOUT = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -728,7 +728,7 @@ private object FULLHEIGHT_OnPush_106( object __EventInfo__ )
             
             }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( args ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }

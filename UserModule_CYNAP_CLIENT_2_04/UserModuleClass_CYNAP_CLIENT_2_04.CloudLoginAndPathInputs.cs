@@ -9,10 +9,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
         object DRIVE_BOX_SELECT_OnPush_150(Object __EventInfo__)
         
             { 
-            SignalEventArgs __SPLS_TMPVAR__CEA__ = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 			try
 			{
-				SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__CEA__);
+				SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
 				ushort LENGTH = 0;
 				
 				CrestronString FULLMSG;
@@ -80,7 +80,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
 				
 			}
 			catch(Exception e) { ObjectCatchHandler(e); }
-			finally { ObjectFinallyHandler( __SPLS_TMPVAR__CEA__ ); }
+			finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 			return this;
 			
         }
@@ -88,10 +88,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
     object BOX_CANCEL_OnPush_151(Object __EventInfo__)
     
         { 
-        SignalEventArgs __SPLS_TMPVAR__CEA__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 		try
 		{
-			SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__CEA__);
+			SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
 			__context__.SourceCodeLine = 10213;
 			BOXUSER  .UpdateValue ( ""  ) ; 
 			__context__.SourceCodeLine = 10214;
@@ -101,7 +101,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
 			
 		}
 		catch(Exception e) { ObjectCatchHandler(e); }
-		finally { ObjectFinallyHandler( __SPLS_TMPVAR__CEA__ ); }
+		finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 		return this;
 		
     }
@@ -109,10 +109,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 object BOX_LOGIN_OnPush_152(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__CEA__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 	try
 	{
-		SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__CEA__);
+		SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
 		ushort PACKETLENGTH = 0;
 		
 		ushort USERLENGTH = 0;
@@ -144,7 +144,7 @@ object BOX_LOGIN_OnPush_152(Object __EventInfo__)
 		
 	}
 	catch(Exception e) { ObjectCatchHandler(e); }
-	finally { ObjectFinallyHandler( __SPLS_TMPVAR__CEA__ ); }
+	finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 	return this;
 	
 }
@@ -170,10 +170,10 @@ public void __SPLS_TMPVAR__WAITLABEL_259___CallbackFn( object stateInfo )
 object DRIVE_JIANGUOYUN_SELECT_OnPush_153(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__CEA__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 	try
 	{
-		SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__CEA__);
+		SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
 		ushort LENGTH = 0;
 		
 		CrestronString FULLMSG;
@@ -241,7 +241,7 @@ object DRIVE_JIANGUOYUN_SELECT_OnPush_153(Object __EventInfo__)
 		
 	}
 	catch(Exception e) { ObjectCatchHandler(e); }
-	finally { ObjectFinallyHandler( __SPLS_TMPVAR__CEA__ ); }
+	finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 	return this;
 	
 }
@@ -249,10 +249,10 @@ object DRIVE_JIANGUOYUN_SELECT_OnPush_153(Object __EventInfo__)
 object JIANGUOYUN_CANCEL_OnPush_154(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__CEA__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 	try
 	{
-		SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__CEA__);
+		SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
 		__context__.SourceCodeLine = 10327;
 		JIANGUOYUNUSER  .UpdateValue ( ""  ) ; 
 		__context__.SourceCodeLine = 10328;
@@ -262,7 +262,7 @@ object JIANGUOYUN_CANCEL_OnPush_154(Object __EventInfo__)
 		
 	}
 	catch(Exception e) { ObjectCatchHandler(e); }
-	finally { ObjectFinallyHandler( __SPLS_TMPVAR__CEA__ ); }
+	finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 	return this;
 	
 }
@@ -270,10 +270,10 @@ object JIANGUOYUN_CANCEL_OnPush_154(Object __EventInfo__)
 object JIANGUOYUN_LOGIN_OnPush_155(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__CEA__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 	try
 	{
-		SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__CEA__);
+		SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
 		ushort PACKETLENGTH = 0;
 		
 		ushort USERLENGTH = 0;
@@ -305,7 +305,7 @@ object JIANGUOYUN_LOGIN_OnPush_155(Object __EventInfo__)
 		
 	}
 	catch(Exception e) { ObjectCatchHandler(e); }
-	finally { ObjectFinallyHandler( __SPLS_TMPVAR__CEA__ ); }
+	finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 	return this;
 	
 }
@@ -331,10 +331,10 @@ public void __SPLS_TMPVAR__WAITLABEL_260___CallbackFn( object stateInfo )
 object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 
     { 
-    SignalEventArgs __SPLS_TMPVAR__CEA__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 	try
 	{
-		SplusExecutionContext __context__ = SplusThreadStartCode(__SPLS_TMPVAR__CEA__);
+		SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
 		ushort LENGTH = 0;
 		
 		ushort INDEX = 0;
@@ -346,7 +346,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 		
 		
 		__context__.SourceCodeLine = 10397;
-		INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SPLS_TMPVAR__CEA__ ) ) ; 
+		INDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
 		__context__.SourceCodeLine = 10399;
 		UPLOAD_OPTIONS_SHOW  .Value = (ushort) ( 0 ) ; 
 		__context__.SourceCodeLine = 10400;
@@ -483,7 +483,7 @@ object PATH_PRESSED_OnPush_156(Object __EventInfo__)
 		
 	}
 	catch(Exception e) { ObjectCatchHandler(e); }
-	finally { ObjectFinallyHandler( __SPLS_TMPVAR__CEA__ ); }
+	finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 	return this;
 	
 }

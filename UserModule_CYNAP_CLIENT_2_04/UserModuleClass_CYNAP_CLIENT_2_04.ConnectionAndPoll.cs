@@ -117,7 +117,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
         {
             ushort NINDEX = 0;
             
-            short RETURN = 0;
+            short NRETURN = 0;
             
             CrestronString SWEBSOCKET; SWEBSOCKET  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 255, this );
             
@@ -137,7 +137,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 __context__.SourceCodeLine = 6513;
                 SHTTPREQ  .UpdateValue ( "https://" + SERVER_IP ) ; 
                 __context__.SourceCodeLine = 6514;
-                RETURN = (short) ( CYNAP.SocketConnectClient( SERVER_IP .ToString() , SWEBSOCKET .ToString() , SHTTPREQ .ToString() , (ushort) ( 443 ) , (ushort) ( 1 ) ) ) ; 
+                NRETURN = (short) ( CYNAP.SocketConnectClient( SERVER_IP .ToString() , SWEBSOCKET .ToString() , SHTTPREQ .ToString() , (ushort) ( 443 ) , (ushort) ( 1 ) ) ) ; 
                 } 
             
             
@@ -148,7 +148,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 } 
             
             __context__.SourceCodeLine = 6529;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RETURN < 0))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (NRETURN < 0))  ) ) 
                 { 
                 __context__.SourceCodeLine = 6531;
                 __context__.SourceCodeLine = 6536;
@@ -157,12 +157,12 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
             __context__.SourceCodeLine = 6540;
             __context__.SourceCodeLine = 6544;
-            ushort __FN_FORSTEP_VAL__1 = (ushort) ( 1 ) ;
-            ushort __FN_FORSTOP_VAL__1 = (ushort) ( 2000 ) ;
-            int __FN_FORSTEP_VAL__2 = (int)1 ; 
-            NINDEX = __FN_FORSTEP_VAL__1;
-            while (((__FN_FORSTEP_VAL__2 > 0) && (NINDEX >= __FN_FORSTEP_VAL__1) && (NINDEX <= __FN_FORSTOP_VAL__1)) ||
-                ((__FN_FORSTEP_VAL__2 < 0) && (NINDEX <= __FN_FORSTEP_VAL__1) && (NINDEX >= __FN_FORSTOP_VAL__1)))
+            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__1 = (ushort) ( 2000 ) ;
+            int __FN_FORSTEP_VAL__1 = (int)1 ; 
+            NINDEX = __FN_FORSTART_VAL__1;
+            while (((__FN_FORSTEP_VAL__1 > 0) && (NINDEX >= __FN_FORSTART_VAL__1) && (NINDEX <= __FN_FOREND_VAL__1)) ||
+                ((__FN_FORSTEP_VAL__1 < 0) && (NINDEX <= __FN_FORSTART_VAL__1) && (NINDEX >= __FN_FOREND_VAL__1)))
             { 
                 __context__.SourceCodeLine = 6546;
                 Functions.Delay (  (int) ( 1 ) ) ; 
@@ -192,7 +192,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 }
                 
                 __context__.SourceCodeLine = 6544;
-                NINDEX  += (ushort)(__FN_FORSTEP_VAL__2);
+                NINDEX  += (ushort)(__FN_FORSTEP_VAL__1);
                 } 
             
             __context__.SourceCodeLine = 6556;
@@ -221,7 +221,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
         {
             ushort NINDEX = 0;
             
-            short RETURN = 0;
+            short NRETURN = 0;
             
             CrestronString SWEBSOCKET; SWEBSOCKET  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 255, this );
             
@@ -233,7 +233,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 { 
                 SWEBSOCKET  .UpdateValue ( "wss://" + SERVER_IP + "/xxx" ) ; 
                 SHTTPREQ  .UpdateValue ( "https://" + SERVER_IP ) ; 
-                RETURN = (short) ( VISUALIZER.SocketConnectClient( SERVER_IP .ToString() , SWEBSOCKET .ToString() , SHTTPREQ .ToString() , (ushort) ( 443 ) , (ushort) ( 1 ) ) ) ; 
+                NRETURN = (short) ( VISUALIZER.SocketConnectClient( SERVER_IP .ToString() , SWEBSOCKET .ToString() , SHTTPREQ .ToString() , (ushort) ( 443 ) , (ushort) ( 1 ) ) ) ; 
                 } 
             
             
@@ -242,17 +242,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 new SimplPlusException ( __splus_e , this ) ;
                 } 
             
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RETURN < 0))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (NRETURN < 0))  ) ) 
                 { 
                 return (ushort)( 0 ) ;
                 } 
             
-            ushort __FN_FORSTEP_VAL__1 = (ushort) ( 1 ) ;
-            ushort __FN_FORSTOP_VAL__1 = (ushort) ( 2000 ) ;
-            int __FN_FORSTEP_VAL__2 = (int)1 ; 
-            NINDEX = __FN_FORSTEP_VAL__1;
-            while (((__FN_FORSTEP_VAL__2 > 0) && (NINDEX >= __FN_FORSTEP_VAL__1) && (NINDEX <= __FN_FORSTOP_VAL__1)) ||
-                ((__FN_FORSTEP_VAL__2 < 0) && (NINDEX <= __FN_FORSTEP_VAL__1) && (NINDEX >= __FN_FORSTOP_VAL__1)))
+            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+            ushort __FN_FOREND_VAL__1 = (ushort) ( 2000 ) ;
+            int __FN_FORSTEP_VAL__1 = (int)1 ; 
+            NINDEX = __FN_FORSTART_VAL__1;
+            while (((__FN_FORSTEP_VAL__1 > 0) && (NINDEX >= __FN_FORSTART_VAL__1) && (NINDEX <= __FN_FOREND_VAL__1)) ||
+                ((__FN_FORSTEP_VAL__1 < 0) && (NINDEX <= __FN_FORSTART_VAL__1) && (NINDEX >= __FN_FOREND_VAL__1)))
             { 
                 Functions.Delay (  (int) ( 1 ) ) ; 
                 switch ( GNVIZETHERNETSTATUS  )
@@ -276,7 +276,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                 }
                 
-                NINDEX  += (ushort)(__FN_FORSTEP_VAL__2);
+                NINDEX  += (ushort)(__FN_FORSTEP_VAL__1);
                 } 
             
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNVIZETHERNETSTATUS == 2))  ) ) 
@@ -817,20 +817,20 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         while ( Functions.TestForTrue  ( ( NPOLLING)  ) ) 
                             { 
                             __context__.SourceCodeLine = 6753;
-                            ushort __FN_FORSTEP_VAL__1 = (ushort) ( 1 ) ;
-                            ushort __FN_FORSTOP_VAL__1 = (ushort) ( 3 ) ;
-                            int __FN_FORSTEP_VAL__2 = (int)1 ; 
-                            NPRIORITYINDEX = __FN_FORSTEP_VAL__1;
-                            while (((__FN_FORSTEP_VAL__2 > 0) && (NPRIORITYINDEX >= __FN_FORSTEP_VAL__1) && (NPRIORITYINDEX <= __FN_FORSTOP_VAL__1)) ||
-                                ((__FN_FORSTEP_VAL__2 < 0) && (NPRIORITYINDEX <= __FN_FORSTEP_VAL__1) && (NPRIORITYINDEX >= __FN_FORSTOP_VAL__1)))
+                            ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
+                            ushort __FN_FOREND_VAL__1 = (ushort) ( 3 ) ;
+                            int __FN_FORSTEP_VAL__1 = (int)1 ; 
+                            NPRIORITYINDEX = __FN_FORSTART_VAL__1;
+                            while (((__FN_FORSTEP_VAL__1 > 0) && (NPRIORITYINDEX >= __FN_FORSTART_VAL__1) && (NPRIORITYINDEX <= __FN_FOREND_VAL__1)) ||
+                                ((__FN_FORSTEP_VAL__1 < 0) && (NPRIORITYINDEX <= __FN_FORSTART_VAL__1) && (NPRIORITYINDEX >= __FN_FOREND_VAL__1)))
                             { 
                                 __context__.SourceCodeLine = 6755;
-                                ushort __FN_FORSTEP_VAL__3 = (ushort) ( 1 ) ;
-                                ushort __FN_FORSTOP_VAL__3 = (ushort) ( (NPRIORITYINDEX * 2) ) ;
-                                int __FN_FORSTEP_VAL__4 = (int)1 ; 
-                                NPOLLINDEX = __FN_FORSTEP_VAL__3;
-                                while (((__FN_FORSTEP_VAL__4 > 0) && (NPOLLINDEX >= __FN_FORSTEP_VAL__3) && (NPOLLINDEX <= __FN_FORSTOP_VAL__3)) ||
-                                    ((__FN_FORSTEP_VAL__4 < 0) && (NPOLLINDEX <= __FN_FORSTEP_VAL__3) && (NPOLLINDEX >= __FN_FORSTOP_VAL__3)))
+                                ushort __FN_FORSTART_VAL__2 = (ushort) ( 1 ) ;
+                                ushort __FN_FOREND_VAL__2 = (ushort) ( (NPRIORITYINDEX * 2) ) ;
+                                int __FN_FORSTEP_VAL__2 = (int)1 ; 
+                                NPOLLINDEX = __FN_FORSTART_VAL__2;
+                                while (((__FN_FORSTEP_VAL__2 > 0) && (NPOLLINDEX >= __FN_FORSTART_VAL__2) && (NPOLLINDEX <= __FN_FOREND_VAL__2)) ||
+                                    ((__FN_FORSTEP_VAL__2 < 0) && (NPOLLINDEX <= __FN_FORSTART_VAL__2) && (NPOLLINDEX >= __FN_FOREND_VAL__2)))
                                 { 
                                     __context__.SourceCodeLine = 6760;
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt (RETURNPOLLCOMMAND( __context__ , (ushort)( NPRIORITYINDEX ) , (ushort)( NCOMMANDTRACKER[ NPRIORITYINDEX ] ) , ref SPOLLDATA ) == 0))  ) ) 
@@ -867,7 +867,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                         }
                                     
                                     __context__.SourceCodeLine = 6755;
-                                    NPOLLINDEX  += (ushort)(__FN_FORSTEP_VAL__4);
+                                    NPOLLINDEX  += (ushort)(__FN_FORSTEP_VAL__2);
                                     } 
                                 
                                 __context__.SourceCodeLine = 6786;
@@ -878,7 +878,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                     }
                                 
                                 __context__.SourceCodeLine = 6753;
-                                NPRIORITYINDEX  += (ushort)(__FN_FORSTEP_VAL__2);
+                                NPRIORITYINDEX  += (ushort)(__FN_FORSTEP_VAL__1);
                                 } 
                             
                             __context__.SourceCodeLine = 6790;
@@ -1064,7 +1064,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
     private void BACKFUNCTION ( SplusExecutionContext __context__ )
         {
-        ushort NDELAYEDSTRLEN = 0;
+        ushort NLEN = 0;
         
         CrestronString SCOMMAND; SCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         
@@ -1096,9 +1096,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
             __context__.SourceCodeLine = 6968;
             BUSY (  __context__ , (ushort)( 1 )) ; 
             __context__.SourceCodeLine = 6969;
-            NDELAYEDSTRLEN = (ushort) ( (Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] )) ) ; 
+            NLEN = (ushort) ( (Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] )) ) ; 
             __context__.SourceCodeLine = 6970;
-            MakeString ( SCOMMAND , "{0}{1}{2}{3}{4}" , "\u000CË>" , Functions.Chr ( (int) ( NDELAYEDSTRLEN >> 8 ) ) , Functions.Chr ( (int) ( NDELAYEDSTRLEN ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ]) ; 
+            MakeString ( SCOMMAND , "{0}{1}{2}{3}{4}" , "\u000CË>" , Functions.Chr ( (int) ( NLEN >> 8 ) ) , Functions.Chr ( (int) ( NLEN ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ]) ; 
             __context__.SourceCodeLine = 6971;
             SENDDATA (  __context__ , SCOMMAND) ; 
             __context__.SourceCodeLine = 6972;

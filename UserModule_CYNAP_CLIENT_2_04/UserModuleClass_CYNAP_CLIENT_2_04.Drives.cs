@@ -12,8 +12,8 @@ namespace UserModule_CYNAP_CLIENT_2_04
     
             ushort LOOP = 0;
             CrestronString GSTRTEMPDRIVENAME = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
+            CrestronString GSTRTEMPDRIVEID = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
             CrestronString GSTRTEMPDRIVETYPE = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
-            CrestronString GSTRTEMPDRIVEPATH = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
             CrestronString GSTRTEMPDRIVESTATUS = new CrestronString( CrestronStringEncoding.eEncodingASCII, 64, this );
             CrestronString GSTRTEMPDRIVEPERMISSION = new CrestronString( CrestronStringEncoding.eEncodingASCII, 4, this );
             
@@ -34,8 +34,8 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     // :::OBTENCIUON DE FUNCIONES A REALIZAR PARA LA INFORMACION:::
                     CYNAP . MountRefresh (LOOP) ; 
                     GSTRTEMPDRIVENAME  .UpdateValue ( CYNAP . MountName  ) ; 
-                    GSTRTEMPDRIVETYPE  .UpdateValue ( CYNAP . MountID  ) ; 
-                    GSTRTEMPDRIVEPATH  .UpdateValue ( CYNAP . MountType  ) ; 
+                    GSTRTEMPDRIVEID  .UpdateValue ( CYNAP . MountID  ) ; 
+                    GSTRTEMPDRIVETYPE  .UpdateValue ( CYNAP . MountType  ) ; 
                     GSTRTEMPDRIVESTATUS  .UpdateValue ( CYNAP . MountStatus  ) ; 
                     
                     if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( (GSTRTEMPDRIVESTATUS == "mounted")) )  ) ) 
@@ -48,7 +48,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         GSTRTEMPDRIVEPERMISSION  .UpdateValue ( ""  ) ; 
                         }
                     
-                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "Internal" ))  ) ) 
+                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "Internal" ))  ) ) 
                         {
                         // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                         GSINTERNALDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -95,7 +95,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                     else 
                         {
-                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "System" ))  ) ) 
+                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "System" ))  ) ) 
                             {
                             // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                             GSSYSTEMDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -142,7 +142,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         
                         else 
                             {
-                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "USB" ))  ) ) 
+                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "USB" ))  ) ) 
                                 {
                                 // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                 GSUSBDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -189,7 +189,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             
                             else 
                                 {
-                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "FTP" ))  ) ) 
+                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "FTP" ))  ) ) 
                                     {
                                     // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                     GSFTPDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -236,7 +236,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 
                                 else 
                                     {
-                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "dropbox" ))  ) ) 
+                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "dropbox" ))  ) ) 
                                         {
                                         // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                         GSDROPBOXDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -283,7 +283,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                     
                                     else 
                                         {
-                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "gdrive" ))  ) ) 
+                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "gdrive" ))  ) ) 
                                             {
                                             // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                             GSGDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -330,7 +330,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                         
                                         else 
                                             {
-                                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "box" ))  ) ) 
+                                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "box" ))  ) ) 
                                                 {
                                                 // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                 GSBOXDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -377,7 +377,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                             
                                             else 
                                                 {
-                                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "jianguoyun" ))  ) ) 
+                                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "jianguoyun" ))  ) ) 
                                                     {
                                                     // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                     GSJIANGUOYUNDRIVENAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -424,7 +424,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                 
                                                 else 
                                                     {
-                                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive0" ))  ) ) 
+                                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive0" ))  ) ) 
                                                         {
                                                         // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                         GSNETDRIVE0NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -471,7 +471,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                     
                                                     else 
                                                         {
-                                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive1" ))  ) ) 
+                                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive1" ))  ) ) 
                                                             {
                                                             // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                             GSNETDRIVE1NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -518,7 +518,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                         
                                                         else 
                                                             {
-                                                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive2" ))  ) ) 
+                                                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive2" ))  ) ) 
                                                                 {
                                                                 // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                 GSNETDRIVE2NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -565,7 +565,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                             
                                                             else 
                                                                 {
-                                                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive3" ))  ) ) 
+                                                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive3" ))  ) ) 
                                                                     {
                                                                     // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                     GSNETDRIVE3NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -612,7 +612,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                                 
                                                                 else 
                                                                     {
-                                                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive4" ))  ) ) 
+                                                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive4" ))  ) ) 
                                                                         {
                                                                         // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                         GSNETDRIVE4NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -659,7 +659,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                                     
                                                                     else 
                                                                         {
-                                                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive5" ))  ) ) 
+                                                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive5" ))  ) ) 
                                                                             {
                                                                             // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                             GSNETDRIVE5NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -706,7 +706,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                                         
                                                                         else 
                                                                             {
-                                                                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive6" ))  ) ) 
+                                                                            if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive6" ))  ) ) 
                                                                                 {
                                                                                 // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                                 GSNETDRIVE6NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -753,7 +753,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                                             
                                                                             else 
                                                                                 {
-                                                                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive7" ))  ) ) 
+                                                                                if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive7" ))  ) ) 
                                                                                     {
                                                                                     // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                                     GSNETDRIVE7NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -800,7 +800,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                                                 
                                                                                 else 
                                                                                     {
-                                                                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive8" ))  ) ) 
+                                                                                    if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive8" ))  ) ) 
                                                                                         {
                                                                                         // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                                         GSNETDRIVE8NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 
@@ -847,7 +847,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                                                                     
                                                                                     else 
                                                                                         {
-                                                                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVETYPE == "netdrive9" ))  ) ) 
+                                                                                        if (  Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTRTEMPDRIVEID == "netdrive9" ))  ) ) 
                                                                                             {
                                                                                             // Guardo el nombre del directorio convertido con la funcion PROCEDURE anterior
                                                                                             GSNETDRIVE9NAME  .UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSTRTEMPDRIVENAME)  ) ; 

@@ -11,10 +11,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
         
         object ACTIVE_WINDOW_DUALSCREEN_MODE_ON_OnPush_128 ( Object __EventInfo__ )
         { 
-        SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             CrestronString SERIAL__DOLLAR__;
             SERIAL__DOLLAR__  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -27,17 +27,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
         }
         catch (System.Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( Push ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
         }
         
     object ACTIVE_WINDOW_DUALSCREEN_MODE_OFF_OnPush_129 ( Object __EventInfo__ )
     { 
-        SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             CrestronString SERIAL__DOLLAR__;
             SERIAL__DOLLAR__  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -50,17 +50,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
         }
         catch (System.Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( Push ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 object ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE_OnPush_130 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         CrestronString SERIAL__DOLLAR__;
         SERIAL__DOLLAR__  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -73,17 +73,17 @@ object ACTIVE_WINDOW_DUALSCREEN_MODE_TOGGLE_OnPush_130 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object MIRRORING_MODE_ON_OnPush_131 ( Object __EventInfo__ )
 { 
-SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
 try
 {
-    SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
     
     __context__.SourceCodeLine = 9939;
@@ -94,7 +94,7 @@ try
     
 }
 catch (System.Exception e) { ObjectCatchHandler(e); }
-finally { ObjectFinallyHandler( Push ); }
+finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 return this;
     
 }
@@ -104,10 +104,10 @@ public void __SPLS_TMPVAR__WAITLABEL_255___CallbackFn( object stateInfo )
         
         try
         {
-            Wait __splspatience = (Wait)stateInfo;
+            Wait __LocalWait__ = (Wait)stateInfo;
             
-            SplusExecutionContext __context__ = SplusThreadStartCode(__splspatience);
-            __splspatience.RemoveFromList();
+            SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+            __LocalWait__.RemoveFromList();
             
             
             __context__.SourceCodeLine = 9940;
@@ -122,10 +122,10 @@ public void __SPLS_TMPVAR__WAITLABEL_255___CallbackFn( object stateInfo )
     
 object MIRRORING_MODE_OFF_OnPush_132 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
 {
-    SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+    SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
     
     
     __context__.SourceCodeLine = 9955;
@@ -136,7 +136,7 @@ object MIRRORING_MODE_OFF_OnPush_132 ( Object __EventInfo__ )
     
 }
 catch (System.Exception e) { ObjectCatchHandler(e); }
-finally { ObjectFinallyHandler( Push ); }
+finally { ObjectFinallyHandler( __SignalEventArg__ ); }
 return this;
      
 }
@@ -146,10 +146,10 @@ public void __SPLS_TMPVAR__WAITLABEL_256___CallbackFn( object stateInfo )
     
     try
     {
-        Wait __splspatience = (Wait)stateInfo;
+        Wait __LocalWait__ = (Wait)stateInfo;
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__splspatience);
-        __splspatience.RemoveFromList();
+        SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+        __LocalWait__.RemoveFromList();
         
         
         __context__.SourceCodeLine = 9956;
@@ -164,10 +164,10 @@ public void __SPLS_TMPVAR__WAITLABEL_256___CallbackFn( object stateInfo )
     
 object MIRRORING_MODE_TOGGLE_OnPush_133 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9971;
@@ -191,7 +191,7 @@ object MIRRORING_MODE_TOGGLE_OnPush_133 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
@@ -201,10 +201,10 @@ public void __SPLS_TMPVAR__WAITLABEL_257___CallbackFn( object stateInfo )
     
     try
     {
-        Wait __splspatience = (Wait)stateInfo;
+        Wait __LocalWait__ = (Wait)stateInfo;
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__splspatience);
-        __splspatience.RemoveFromList();
+        SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+        __LocalWait__.RemoveFromList();
         
         
         __context__.SourceCodeLine = 9973;
@@ -223,10 +223,10 @@ public void __SPLS_TMPVAR__WAITLABEL_258___CallbackFn( object stateInfo )
     
     try
     {
-        Wait __splspatience = (Wait)stateInfo;
+        Wait __LocalWait__ = (Wait)stateInfo;
         
-        SplusExecutionContext __context__ = SplusThreadStartCode(__splspatience);
-        __splspatience.RemoveFromList();
+        SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+        __LocalWait__.RemoveFromList();
         
         
         __context__.SourceCodeLine = 9974;
@@ -241,10 +241,10 @@ public void __SPLS_TMPVAR__WAITLABEL_258___CallbackFn( object stateInfo )
 
 object DRIVE_INTERNAL_SELECT_OnPush_134 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9990;
@@ -257,17 +257,17 @@ object DRIVE_INTERNAL_SELECT_OnPush_134 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_SYSTEM_SELECT_OnPush_135 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9991;
@@ -280,17 +280,17 @@ object DRIVE_SYSTEM_SELECT_OnPush_135 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_USB_SELECT_OnPush_136 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9992;
@@ -303,17 +303,17 @@ object DRIVE_USB_SELECT_OnPush_136 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_FTP_SELECT_OnPush_137 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9993;
@@ -326,17 +326,17 @@ object DRIVE_FTP_SELECT_OnPush_137 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE0_SELECT_OnPush_138 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9994;
@@ -349,17 +349,17 @@ object DRIVE_NETDRIVE0_SELECT_OnPush_138 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE1_SELECT_OnPush_139 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9995;
@@ -372,7 +372,7 @@ object DRIVE_NETDRIVE1_SELECT_OnPush_139 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
@@ -381,10 +381,10 @@ object DRIVE_NETDRIVE1_SELECT_OnPush_139 ( Object __EventInfo__ )
 
 object DRIVE_NETDRIVE2_SELECT_OnPush_140 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9996;
@@ -397,17 +397,17 @@ object DRIVE_NETDRIVE2_SELECT_OnPush_140 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE3_SELECT_OnPush_141 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9997;
@@ -420,17 +420,17 @@ object DRIVE_NETDRIVE3_SELECT_OnPush_141 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE4_SELECT_OnPush_142 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9998;
@@ -443,17 +443,17 @@ object DRIVE_NETDRIVE4_SELECT_OnPush_142 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE5_SELECT_OnPush_143 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 9999;
@@ -466,17 +466,17 @@ object DRIVE_NETDRIVE5_SELECT_OnPush_143 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE6_SELECT_OnPush_144 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 10000;
@@ -489,17 +489,17 @@ object DRIVE_NETDRIVE6_SELECT_OnPush_144 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE7_SELECT_OnPush_145 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 10001;
@@ -512,17 +512,17 @@ object DRIVE_NETDRIVE7_SELECT_OnPush_145 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE8_SELECT_OnPush_146 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 10002;
@@ -535,17 +535,17 @@ object DRIVE_NETDRIVE8_SELECT_OnPush_146 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_NETDRIVE9_SELECT_OnPush_147 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         __context__.SourceCodeLine = 10003;
@@ -558,17 +558,17 @@ object DRIVE_NETDRIVE9_SELECT_OnPush_147 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_DROPBOX_SELECT_OnPush_148 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         ushort LSTRINGLEN = 0;
@@ -641,17 +641,17 @@ object DRIVE_DROPBOX_SELECT_OnPush_148 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }
 
 object DRIVE_GOOGLEDRIVE_SELECT_OnPush_149 ( Object __EventInfo__ )
 { 
-    SignalEventArgs Push = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(Push);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         ushort LSTRINGLEN = 0;
@@ -724,7 +724,7 @@ object DRIVE_GOOGLEDRIVE_SELECT_OnPush_149 ( Object __EventInfo__ )
         
     }
     catch (System.Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( Push ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
         
 }

@@ -8,10 +8,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : SplusObject
     {
         private object LOAD_USER_SETTINGS_OnPush_9( Object __EventInfo__ )
-        { SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+        { SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+                SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
                 
                 
                 __context__.SourceCodeLine = 7561;
@@ -82,7 +82,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -183,10 +183,10 @@ public void __SPLS_TMPVAR__WAITLABEL_224___CallbackFn( object stateInfo)
 }
 
 private object CANCEL_USER_SETTINGS_OnPush_10( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7602;
@@ -277,7 +277,7 @@ private object CANCEL_USER_SETTINGS_OnPush_10( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -302,10 +302,10 @@ public void __SPLS_TMPVAR__WAITLABEL_225___CallbackFn( object stateInfo)
 }
 
 private object SAVE_USER_SETTINGS_OnPush_11( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7631;
@@ -314,16 +314,16 @@ private object SAVE_USER_SETTINGS_OnPush_11( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object PRESENTATION_MODE_TOGGLE_OnPush_12( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7645;
@@ -345,7 +345,7 @@ private object PRESENTATION_MODE_TOGGLE_OnPush_12( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -370,10 +370,10 @@ public void __SPLS_TMPVAR__WAITLABEL_226___CallbackFn( object stateInfo)
 }
 
 private object PRESENTATION_SNAPSHOTS_TOGGLE_OnPush_13( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7665;
@@ -384,16 +384,16 @@ private object PRESENTATION_SNAPSHOTS_TOGGLE_OnPush_13( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object PRESENTATION_RECORDINGS_TOGGLE_OnPush_14( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7681;
@@ -404,16 +404,16 @@ private object PRESENTATION_RECORDINGS_TOGGLE_OnPush_14( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object PRESENTATION_NEW_OnPush_15( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         CrestronString __SPLS_TMPVAR__CREATESTR__1__; __SPLS_TMPVAR__CREATESTR__1__  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 128, this ) ;
         
         
@@ -425,16 +425,16 @@ private object PRESENTATION_NEW_OnPush_15( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object PRESENTATION_END_OnPush_16( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         CrestronString __SPLS_TMPVAR__CREATESTR__2__; __SPLS_TMPVAR__CREATESTR__2__  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 128, this ) ;
         
         
@@ -456,16 +456,16 @@ private object PRESENTATION_END_OnPush_16( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object CLOSE_ALL_WINDOWS_OnPush_17( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7744;
@@ -482,7 +482,7 @@ private object CLOSE_ALL_WINDOWS_OnPush_17( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -545,10 +545,10 @@ public void __SPLS_TMPVAR__WAITLABEL_229___CallbackFn( object stateInfo)
 }
 
 private object SOURCE_INPUT1_OnPush_18( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7764;
@@ -567,16 +567,16 @@ private object SOURCE_INPUT1_OnPush_18( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_INPUT2_OnPush_19( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7780;
@@ -595,16 +595,16 @@ private object SOURCE_INPUT2_OnPush_19( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_BROWSER_OnPush_20( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7796;
@@ -613,16 +613,16 @@ private object SOURCE_BROWSER_OnPush_20( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_LOCALFILE_OnPush_21( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7815;
@@ -645,16 +645,16 @@ private object SOURCE_LOCALFILE_OnPush_21( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_CLOUDFILE_OnPush_22( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7841;
@@ -677,16 +677,16 @@ private object SOURCE_CLOUDFILE_OnPush_22( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_MIRROR_OnPush_23( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7861;
@@ -695,16 +695,16 @@ private object SOURCE_MIRROR_OnPush_23( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_WHITEBOARD_OnPush_24( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7876;
@@ -713,16 +713,16 @@ private object SOURCE_WHITEBOARD_OnPush_24( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_WEBRTC_OnPush_25( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7891;
@@ -731,16 +731,16 @@ private object SOURCE_WEBRTC_OnPush_25( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_STREAM1_OnPush_26( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7904;
@@ -749,16 +749,16 @@ private object SOURCE_STREAM1_OnPush_26( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
 
 private object SOURCE_STREAM2_OnPush_27( Object __EventInfo__ )
-{ SignalEventArgs __PushEventInfo__ = (SignalEventArgs)__EventInfo__;
+{ SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode( __PushEventInfo__ );
+        SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
         
         
         __context__.SourceCodeLine = 7905;
@@ -767,7 +767,7 @@ private object SOURCE_STREAM2_OnPush_27( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __PushEventInfo__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }

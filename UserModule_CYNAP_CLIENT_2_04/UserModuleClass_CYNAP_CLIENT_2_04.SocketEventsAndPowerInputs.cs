@@ -380,7 +380,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
     {
         try
         {
-            SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             
             SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
             
@@ -522,7 +522,7 @@ private object BOOKMARK_SCROLL_LEVEL_IN_OnChange_1 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         
@@ -597,7 +597,7 @@ private object SENDCOMMAND_OnChange_2 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         
@@ -619,7 +619,7 @@ private object HIDE_FIRMWARE_UPDATE_OnPush_3 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         
@@ -638,7 +638,7 @@ private object POWER_ON_OnPush_4 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         __context__.SourceCodeLine = 7473;
@@ -681,7 +681,7 @@ private object POWER_OFF_OnPush_5 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         __context__.SourceCodeLine = 7491;
@@ -722,7 +722,7 @@ private object POWER_TOGGLE_OnPush_6 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         __context__.SourceCodeLine = 7508;
@@ -775,7 +775,7 @@ private object PRESENTATION_MODE_OPEN_OnPush_7 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         __context__.SourceCodeLine = 7535;
@@ -793,7 +793,7 @@ private object PRESENTATION_MODE_PROTECTED_OnPush_8 ( Object __EventInfo__ )
     {
     try
         {
-        SignalEventArgs e = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         
         SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
         __context__.SourceCodeLine = 7547;

@@ -13,17 +13,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_STREAM3_OnPush_28(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_STREAM3 = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_STREAM3);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7906;
                 SENDDATA ( __context__ , "") ; 
             }
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_STREAM3 ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -33,17 +33,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_STREAM4_OnPush_29(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_STREAM4 = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_STREAM4);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7907;
                 SENDDATA ( __context__ , "") ; 
             }
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_STREAM4 ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -53,17 +53,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_WEBCAM1_OnPush_30(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_WEBCAM1 = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_WEBCAM1);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7919;
                 SENDDATA ( __context__ , "") ; 
             }
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_WEBCAM1 ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -73,17 +73,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_WEBCAM2_OnPush_31(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_WEBCAM2 = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_WEBCAM2);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7920;
                 SENDDATA ( __context__ , "") ; 
             }
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_WEBCAM2 ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -93,10 +93,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_OFFICE365_OUTLOOK_OnPush_32(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_OFFICE365_OUTLOOK = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_OFFICE365_OUTLOOK);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7934;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATASTATUS == 3) ) && Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATAOFFICE365 == 1) ) ))  ) ) 
                     { 
@@ -117,7 +117,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_OFFICE365_OUTLOOK ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -127,10 +127,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_OFFICE365_WORD_OnPush_33(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_OFFICE365_WORD = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_OFFICE365_WORD);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7943;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATASTATUS == 3) ) && Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATAOFFICE365 == 1) ) ))  ) ) 
                     { 
@@ -151,7 +151,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_OFFICE365_WORD ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -161,10 +161,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_OFFICE365_EXCEL_OnPush_34(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_OFFICE365_EXCEL = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_OFFICE365_EXCEL);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7952;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATASTATUS == 3) ) && Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATAOFFICE365 == 1) ) ))  ) ) 
                     { 
@@ -185,7 +185,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_OFFICE365_EXCEL ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -195,10 +195,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_OFFICE365_POWERPOINT_OnPush_35(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_OFFICE365_POWERPOINT = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_OFFICE365_POWERPOINT);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7961;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATASTATUS == 3) ) && Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATAOFFICE365 == 1) ) ))  ) ) 
                     { 
@@ -219,7 +219,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_OFFICE365_POWERPOINT ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -229,10 +229,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_OFFICE365_ONENOTE_OnPush_36(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_OFFICE365_ONENOTE = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_OFFICE365_ONENOTE);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7970;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATASTATUS == 3) ) && Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATAOFFICE365 == 1) ) ))  ) ) 
                     { 
@@ -253,7 +253,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_OFFICE365_ONENOTE ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -263,10 +263,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object SOURCE_OFFICE365_SKYPE_OnPush_37(Object __EventInfo__)
         {
-            SignalEventArgs Mux_SOURCE_OFFICE365_SKYPE = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_SOURCE_OFFICE365_SKYPE);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7977;
                 SENDDATA ( __context__ , "\rË,\0\u0004ÿ\u0012\0\0") ; 
                 
@@ -275,7 +275,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_SOURCE_OFFICE365_SKYPE ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -285,10 +285,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object DISCONNECTCLOUDDRIVE_OnPush_38(Object __EventInfo__)
         {
-            SignalEventArgs Mux_DISCONNECTCLOUDDRIVE = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_DISCONNECTCLOUDDRIVE);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 7991;
                 int __SPLS_TMPVAR__SWTCH_167__ = (int)(GNCLOUDDRIVEINUSE);
                 if ( __SPLS_TMPVAR__SWTCH_167__ == 1 )
@@ -328,7 +328,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_DISCONNECTCLOUDDRIVE ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
 
@@ -338,10 +338,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object STREAMING_ON_OnPush_39(Object __EventInfo__)
         {
-            SignalEventArgs Mux_STREAMING_ON = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_STREAMING_ON);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8012;
                 SENDDATA ( __context__ , "\tË \u0001\u0001") ; 
                 __context__.SourceCodeLine = 8012;
@@ -351,7 +351,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_STREAMING_ON ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -382,10 +382,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object STREAMING_OFF_OnPush_40(Object __EventInfo__)
         {
-            SignalEventArgs Mux_STREAMING_OFF = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_STREAMING_OFF);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8024;
                 SENDDATA ( __context__ , "\tË \u0001\0") ; 
                 __context__.SourceCodeLine = 8024;
@@ -395,7 +395,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_STREAMING_OFF ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -426,10 +426,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object STREAMING_TOGGLE_OnPush_41(Object __EventInfo__)
         {
-            SignalEventArgs Mux_STREAMING_TOGGLE = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_STREAMING_TOGGLE);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8038;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GNSTREAMINGSTATUS == 0 ))  ) ) 
                     {
@@ -450,7 +450,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_STREAMING_TOGGLE ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -481,10 +481,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object RECORDING_ON_OnPush_42(Object __EventInfo__)
         {
-            SignalEventArgs Mux_RECORDING_ON = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_RECORDING_ON);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8053;
                 SENDDATA ( __context__ , "\tË%\u0001\0") ; 
                 __context__.SourceCodeLine = 8053;
@@ -494,7 +494,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_RECORDING_ON ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -525,10 +525,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object RECORDING_PAUSE_OnPush_43(Object __EventInfo__)
         {
-            SignalEventArgs Mux_RECORDING_PAUSE = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_RECORDING_PAUSE);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8065;
                 SENDDATA ( __context__ , "\tË%\u0001\u0001") ; 
                 __context__.SourceCodeLine = 8065;
@@ -538,7 +538,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_RECORDING_PAUSE ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -569,10 +569,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object RECORDING_OFF_OnPush_44(Object __EventInfo__)
         {
-            SignalEventArgs Mux_RECORDING_OFF = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_RECORDING_OFF);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8077;
                 SENDDATA ( __context__ , "\tË%\u0001\u0002") ; 
                 __context__.SourceCodeLine = 8077;
@@ -582,7 +582,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_RECORDING_OFF ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -613,10 +613,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object MAIN_FREEZE_ON_OnPush_45(Object __EventInfo__)
         {
-            SignalEventArgs Mux_MAIN_FREEZE_ON = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_MAIN_FREEZE_ON);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8090;
                 SENDDATA ( __context__ , "\tËZ\u0001\u0001") ; 
                 __context__.SourceCodeLine = 8090;
@@ -626,7 +626,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_MAIN_FREEZE_ON ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -657,10 +657,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object MAIN_FREEZE_OFF_OnPush_46(Object __EventInfo__)
         {
-            SignalEventArgs Mux_MAIN_FREEZE_OFF = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_MAIN_FREEZE_OFF);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8102;
                 SENDDATA ( __context__ , "\tËZ\u0001\0") ; 
                 __context__.SourceCodeLine = 8102;
@@ -670,7 +670,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_MAIN_FREEZE_OFF ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -701,10 +701,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object MAIN_FREEZE_TOGGLE_OnPush_47(Object __EventInfo__)
         {
-            SignalEventArgs Mux_MAIN_FREEZE_TOGGLE = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_MAIN_FREEZE_TOGGLE);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8116;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GNMAINFREEZESTATUS == 0 ))  ) ) 
                     {
@@ -725,7 +725,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_MAIN_FREEZE_TOGGLE ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -756,10 +756,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object QR_CODE_ON_OnPush_48(Object __EventInfo__)
         {
-            SignalEventArgs Mux_QR_CODE_ON = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_QR_CODE_ON);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8131;
                 SENDDATA ( __context__ , "") ; 
                 __context__.SourceCodeLine = 8131;
@@ -769,7 +769,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_QR_CODE_ON ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         
@@ -800,10 +800,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         object QR_CODE_OFF_OnPush_49(Object __EventInfo__)
         {
-            SignalEventArgs Mux_QR_CODE_OFF = __EventInfo__ as SignalEventArgs;
+            SignalEventArgs __SignalEventArg__ = __EventInfo__ as SignalEventArgs;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(Mux_QR_CODE_OFF);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 __context__.SourceCodeLine = 8143;
                 SENDDATA ( __context__ , "\tË\u0088\u0001\0") ; 
                 __context__.SourceCodeLine = 8143;
@@ -813,7 +813,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             catch(Exception __e__)
                 { ObjectCatchHandler(__e__); }
             finally
-            { ObjectFinallyHandler( Mux_QR_CODE_OFF ); }
+            { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
         }
         

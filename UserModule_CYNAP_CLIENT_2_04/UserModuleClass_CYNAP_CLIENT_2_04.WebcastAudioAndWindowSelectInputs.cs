@@ -11,10 +11,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
         private object QR_CODE_TOGGLE_OnPush_50(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                                 
                 __context__.SourceCodeLine = 8157;
                 if (Functions.TestForTrue(Functions.BoolToInt((GNQRCODESTATUS == 0))))
@@ -38,7 +38,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -61,10 +61,10 @@ namespace UserModule_CYNAP_CLIENT_2_04
 
 private object APP_RECORD_ON_OnPush_51(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8173;
                 SENDDATA ( __context__ , "\tÌ%\u0001\u0001"); 
@@ -76,7 +76,7 @@ private object APP_RECORD_ON_OnPush_51(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -99,10 +99,10 @@ private object APP_RECORD_ON_OnPush_51(Object __EventInfo__)
 
 private object APP_RECORD_OFF_OnPush_52(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8185;
                 SENDDATA ( __context__ , "\tÌ%\u0001\0"); 
@@ -114,7 +114,7 @@ private object APP_RECORD_OFF_OnPush_52(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -137,10 +137,10 @@ private object APP_RECORD_OFF_OnPush_52(Object __EventInfo__)
 
 private object APP_RECORD_TOGGLE_OnPush_53(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8199;
                 if (Functions.TestForTrue(GNAPPRECORDSTATUS))
@@ -163,7 +163,7 @@ private object APP_RECORD_TOGGLE_OnPush_53(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -186,10 +186,10 @@ private object APP_RECORD_TOGGLE_OnPush_53(Object __EventInfo__)
 
 private object WEBCAST_ON_OnPush_54(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8217;
                 SENDDATA ( __context__ , "\tÌ\\\u0001\u0001"); 
@@ -203,7 +203,7 @@ private object WEBCAST_ON_OnPush_54(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -243,10 +243,10 @@ public void __SPLS_TMPVAR__WAITLABEL_246___CallbackFn( object stateInfo )
 
 private object WEBCAST_OFF_OnPush_55(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8234;
                 SENDDATA ( __context__ , "\tÌ\\\u0001\0"); 
@@ -260,7 +260,7 @@ private object WEBCAST_OFF_OnPush_55(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -300,10 +300,10 @@ public void __SPLS_TMPVAR__WAITLABEL_248___CallbackFn( object stateInfo )
 
 private object WEBCAST_TOGGLE_OnPush_56(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8251;
                 if (Functions.TestForTrue(GNWEBCASTSTREAMINGMODE))
@@ -328,7 +328,7 @@ private object WEBCAST_TOGGLE_OnPush_56(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -368,17 +368,17 @@ public void __SPLS_TMPVAR__WAITLABEL_250___CallbackFn( object stateInfo )
 
 private object TAKE_SNAPSHOT_OnPush_57(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8267;
                 SENDDATA ( __context__ , "\tË2\0"); 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -386,10 +386,10 @@ private object TAKE_SNAPSHOT_OnPush_57(Object __EventInfo__)
 
 private object GET_DOWNLOADS_OnPush_58(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8283;
                 GNGETDOWNLOADS = (ushort) ( 1 ) ;
@@ -402,7 +402,7 @@ private object GET_DOWNLOADS_OnPush_58(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -410,10 +410,10 @@ private object GET_DOWNLOADS_OnPush_58(Object __EventInfo__)
 
 private object GET_UPLOADS_OnPush_59(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8302;
                 GNGETUPLOADS = (ushort) ( 1 ) ;
@@ -426,7 +426,7 @@ private object GET_UPLOADS_OnPush_59(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -434,10 +434,10 @@ private object GET_UPLOADS_OnPush_59(Object __EventInfo__)
 
 private object MASTER_VOLUME_IN_OnChange_60(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 CrestronString MASTERVOLUME_IN_STRING; MASTERVOLUME_IN_STRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 
@@ -454,7 +454,7 @@ private object MASTER_VOLUME_IN_OnChange_60(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -477,17 +477,17 @@ private object MASTER_VOLUME_IN_OnChange_60(Object __EventInfo__)
 
 private object MASTER_MUTE_ON_OnPush_61(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8339;
                 SENDDATA ( __context__ , "\tËX\u0001\u0001"); 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -495,17 +495,17 @@ private object MASTER_MUTE_ON_OnPush_61(Object __EventInfo__)
 
 private object MASTER_MUTE_OFF_OnPush_62(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8351;
                 SENDDATA ( __context__ , "\tËX\u0001\0"); 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -513,10 +513,10 @@ private object MASTER_MUTE_OFF_OnPush_62(Object __EventInfo__)
 
 private object MASTER_MUTE_TOGGLE_OnPush_63(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8365;
                 if (Functions.TestForTrue(Functions.BoolToInt((GNMASTERMUTESTATUS == 0))))
@@ -540,7 +540,7 @@ private object MASTER_MUTE_TOGGLE_OnPush_63(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -563,17 +563,17 @@ private object MASTER_MUTE_TOGGLE_OnPush_63(Object __EventInfo__)
 
 private object MIC_MUTE_ON_OnPush_64(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8380;
                 SENDDATA ( __context__ , "\tËY\u0001\u0001"); 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -581,17 +581,17 @@ private object MIC_MUTE_ON_OnPush_64(Object __EventInfo__)
 
 private object MIC_MUTE_OFF_OnPush_65(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8392;
                 SENDDATA ( __context__ , "\tËY\u0001\0"); 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -599,10 +599,10 @@ private object MIC_MUTE_OFF_OnPush_65(Object __EventInfo__)
 
 private object MIC_MUTE_TOGGLE_OnPush_66(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 __context__.SourceCodeLine = 8406;
                 if (Functions.TestForTrue(Functions.BoolToInt((GNMICMUTESTATUS == 0))))
@@ -626,7 +626,7 @@ private object MIC_MUTE_TOGGLE_OnPush_66(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -649,19 +649,19 @@ private object MIC_MUTE_TOGGLE_OnPush_66(Object __EventInfo__)
 
 private object WINDOW_SELECT_OnPush_67(Object __EventInfo__)
         {
-            SignalEventArgs EventInfo = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(EventInfo);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 
                 UInt16 ACTIVEWINDOW = 0;
-                UInt16 MIW = 0;
-                UInt16 WINDOW_COUNTER = 0;
+                UInt16 NINDEX = 0;
+                UInt16 NBOOKMARKACTIVE = 0;
                 
                 
                 __context__.SourceCodeLine = 8436;
-                ACTIVEWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( EventInfo ) ) ; 
+                ACTIVEWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                 __context__.SourceCodeLine = 8438;
                 __context__.SourceCodeLine = 8442;
                 ACTIVE_WINDOW_VOLUME_SUBPAGE.Value = (ushort) ( 0 ) ; 
@@ -692,21 +692,21 @@ private object WINDOW_SELECT_OnPush_67(Object __EventInfo__)
                     {
                         int __FN_FOREND_VAL__1 = (int)(4); 
                         int __FN_FORSTEP_VAL__1 = (int)1;
-                        for ( MIW  = (ushort) ( 1 ) ;
-                            (__FN_FORSTEP_VAL__1 > 0)  ? ( (MIW  >= 1) && (MIW  <= __FN_FOREND_VAL__1) ) : ( (MIW  <= 1) && (MIW  >= __FN_FOREND_VAL__1) ) ; 
-                            MIW  += (ushort)__FN_FORSTEP_VAL__1)
+                        for ( NINDEX  = (ushort) ( 1 ) ;
+                            (__FN_FORSTEP_VAL__1 > 0)  ? ( (NINDEX  >= 1) && (NINDEX  <= __FN_FOREND_VAL__1) ) : ( (NINDEX  <= 1) && (NINDEX  >= __FN_FOREND_VAL__1) ) ; 
+                            NINDEX  += (ushort)__FN_FORSTEP_VAL__1)
                             {
                             __context__.SourceCodeLine = 8460;
-                            if (Functions.TestForTrue(Functions.BoolToInt( (MIW == GNACTIVEWINDOW) )))
+                            if (Functions.TestForTrue(Functions.BoolToInt( (NINDEX == GNACTIVEWINDOW) )))
                                 { 
                                 __context__.SourceCodeLine = 8462;
-                                WINDOW_SELECTED_FB[ MIW]  .Value = (ushort) ( 1 ) ; 
+                                WINDOW_SELECTED_FB[ NINDEX]  .Value = (ushort) ( 1 ) ; 
                                 } 
                             
                             else 
                                 { 
                                 __context__.SourceCodeLine = 8466;
-                                WINDOW_SELECTED_FB[ MIW]  .Value = (ushort) ( 0 ) ; 
+                                WINDOW_SELECTED_FB[ NINDEX]  .Value = (ushort) ( 0 ) ; 
                                 } 
                             
                             
@@ -715,22 +715,22 @@ private object WINDOW_SELECT_OnPush_67(Object __EventInfo__)
                     }
                     
                     __context__.SourceCodeLine = 8470;
-                    WINDOW_COUNTER = (ushort) ( 0 ) ; 
+                    NBOOKMARKACTIVE = (ushort) ( 0 ) ; 
                     __context__.SourceCodeLine = 8471;
                     {
                         int __FN_FOREND_VAL__2 = (int)GNNUMBEROFBOOKMARKS; 
                         int __FN_FORSTEP_VAL__2 = (int)1;
-                        for ( MIW  = (ushort) ( 1 ) ;
-                            (__FN_FORSTEP_VAL__2 > 0)  ? ( (MIW  >= 1) && (MIW  <= __FN_FOREND_VAL__2) ) : ( (MIW  <= 1) && (MIW  >= __FN_FOREND_VAL__2) ) ; 
-                            MIW  += (ushort)__FN_FORSTEP_VAL__2)
+                        for ( NINDEX  = (ushort) ( 1 ) ;
+                            (__FN_FORSTEP_VAL__2 > 0)  ? ( (NINDEX  >= 1) && (NINDEX  <= __FN_FOREND_VAL__2) ) : ( (NINDEX  <= 1) && (NINDEX  >= __FN_FOREND_VAL__2) ) ; 
+                            NINDEX  += (ushort)__FN_FORSTEP_VAL__2)
                             {
                             __context__.SourceCodeLine = 8473;
-                            CYNAP . BookmarksRefresh ( (int)(MIW)) ; 
+                            CYNAP . BookmarksRefresh ( (int)(NINDEX)) ; 
                             __context__.SourceCodeLine = 8474;
                             if (Functions.TestForTrue(Functions.BoolToInt( (WIN[ GNACTIVEWINDOW] . SBROWSERURL == CYNAP .BookmarksURL) )))
                                 { 
                                 __context__.SourceCodeLine = 8474;
-                                WINDOW_COUNTER = (ushort) ( 1 ) ; 
+                                NBOOKMARKACTIVE = (ushort) ( 1 ) ; 
                                 } 
                             
                             }
@@ -738,7 +738,7 @@ private object WINDOW_SELECT_OnPush_67(Object __EventInfo__)
                     }
                     
                     __context__.SourceCodeLine = 8477;
-                    if (Functions.TestForTrue(Functions.BoolToInt( (WINDOW_COUNTER == 1) )))
+                    if (Functions.TestForTrue(Functions.BoolToInt( (NBOOKMARKACTIVE == 1) )))
                         { 
                         __context__.SourceCodeLine = 8477;
                         BOOKMARK_ACTIVE_FB.Value = (ushort) ( 1 ) ; 
@@ -765,7 +765,7 @@ private object WINDOW_SELECT_OnPush_67(Object __EventInfo__)
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( EventInfo ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }

@@ -6,8 +6,8 @@ namespace UserModule_CYNAP_CLIENT_2_04
     {
         private  void PROCESSWINDOWOFFICE( Crestron.Logos.SplusObjects.SplusExecutionContext __context__, Crestron.Logos.SplusObjects.CrestronString SPACKET , ushort NWINDOW ) 
             { 
-            uint SCURRENTPAGE = 0; 
-            uint STOTALPAGES = 0; 
+            uint LCURRENTPAGE = 0; 
+            uint LTOTALPAGES = 0; 
             Crestron.Logos.SplusObjects.CrestronString STEMP; 
             STEMP  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this ) ;
             
@@ -16,13 +16,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
             
             __context__.SourceCodeLine = 4096;
-            SCURRENTPAGE = (uint) ( (Byte( SPACKET , 1 ) << 24) + (Byte( SPACKET , 2 ) << 16) + (Byte( SPACKET , 3 ) << 8) + Byte( SPACKET , 4 ) ) ; 
+            LCURRENTPAGE = (uint) ( (Byte( SPACKET , 1 ) << 24) + (Byte( SPACKET , 2 ) << 16) + (Byte( SPACKET , 3 ) << 8) + Byte( SPACKET , 4 ) ) ; 
             
             __context__.SourceCodeLine = 4097;
-            STOTALPAGES = (uint) ( (Byte( SPACKET , 5 ) << 24) + (Byte( SPACKET , 6 ) << 16) + (Byte( SPACKET , 7 ) << 8) + Byte( SPACKET , 8 ) ) ; 
+            LTOTALPAGES = (uint) ( (Byte( SPACKET , 5 ) << 24) + (Byte( SPACKET , 6 ) << 16) + (Byte( SPACKET , 7 ) << 8) + Byte( SPACKET , 8 ) ) ; 
             
             __context__.SourceCodeLine = 4098;
-            MakeString ( STEMP , "{0:d}/{1:d}", (int)SCURRENTPAGE, (int)STOTALPAGES) ; 
+            MakeString ( STEMP , "{0:d}/{1:d}", (int)LCURRENTPAGE, (int)LTOTALPAGES) ; 
             
             __context__.SourceCodeLine = 4099;
             GSEXTRAWINDOWDATA [ (int) ( NWINDOW ) ]  .UpdateValue ( STEMP  ) ; 
@@ -41,8 +41,8 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
         private  void PROCESSWINDOWAUDIO( Crestron.Logos.SplusObjects.SplusExecutionContext __context__, Crestron.Logos.SplusObjects.CrestronString SPACKET , ushort NWINDOW ) 
             { 
-            uint SCURRENTPAGE = 0; 
-            uint STOTALPAGES = 0; 
+            uint LPOSITION = 0; 
+            uint LDURATION = 0; 
             Crestron.Logos.SplusObjects.CrestronString STEMP; 
             STEMP  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this ) ;
             
@@ -51,13 +51,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
             
             
             __context__.SourceCodeLine = 4146;
-            SCURRENTPAGE = (uint) ( (Byte( SPACKET , 1 ) << 24) + (Byte( SPACKET , 2 ) << 16) + (Byte( SPACKET , 3 ) << 8) + Byte( SPACKET , 4 ) ) ; 
+            LPOSITION = (uint) ( (Byte( SPACKET , 1 ) << 24) + (Byte( SPACKET , 2 ) << 16) + (Byte( SPACKET , 3 ) << 8) + Byte( SPACKET , 4 ) ) ; 
             
             __context__.SourceCodeLine = 4147;
-            STOTALPAGES = (uint) ( (Byte( SPACKET , 5 ) << 24) + (Byte( SPACKET , 6 ) << 16) + (Byte( SPACKET , 7 ) << 8) + Byte( SPACKET , 8 ) ) ; 
+            LDURATION = (uint) ( (Byte( SPACKET , 5 ) << 24) + (Byte( SPACKET , 6 ) << 16) + (Byte( SPACKET , 7 ) << 8) + Byte( SPACKET , 8 ) ) ; 
             
             __context__.SourceCodeLine = 4148;
-            MakeString ( STEMP , "{0:d}/{1:d}", (int)SCURRENTPAGE, (int)STOTALPAGES) ; 
+            MakeString ( STEMP , "{0:d}/{1:d}", (int)LPOSITION, (int)LDURATION) ; 
             
             __context__.SourceCodeLine = 4149;
             GSEXTRAWINDOWDATA [ (int) ( NWINDOW ) ]  .UpdateValue ( STEMP  ) ; 
@@ -82,7 +82,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
         private  void PROCESSWINDOWWEBCAM( Crestron.Logos.SplusObjects.SplusExecutionContext __context__, Crestron.Logos.SplusObjects.CrestronString SPACKET , ushort NWINDOW ) 
             { 
             ushort NTYPE = 0; 
-            ushort NWIDTH = 0; 
+            ushort NNAMELENGTH = 0; 
             
             
             __context__.SourceCodeLine = 4192;
@@ -92,7 +92,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             NTYPE = (ushort) ( Byte( SPACKET , 1 ) ) ; 
             
             __context__.SourceCodeLine = 4197;
-            NWIDTH = (ushort) ( ((Byte( SPACKET , 2 ) << 8) + Byte( SPACKET , 3 )) ) ; 
+            NNAMELENGTH = (ushort) ( ((Byte( SPACKET , 2 ) << 8) + Byte( SPACKET , 3 )) ) ; 
             
             __context__.SourceCodeLine = 4199;
             switch ( NTYPE )
@@ -172,14 +172,14 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 } 
                 
             __context__.SourceCodeLine = 4209;
-            WIN [ NWINDOW ] . SOURCENAME  .UpdateValue ( CHECKFORURLENCODING (  __context__ , Functions.Mid( SPACKET ,  (int) ( 4 ) ,  (int) ( NWIDTH ) ) )  ) ; 
+            WIN [ NWINDOW ] . SOURCENAME  .UpdateValue ( CHECKFORURLENCODING (  __context__ , Functions.Mid( SPACKET ,  (int) ( 4 ) ,  (int) ( NNAMELENGTH ) ) )  ) ; 
             
             }
             
         private  void PROCESSWINDOWSTREAM( Crestron.Logos.SplusObjects.SplusExecutionContext __context__, Crestron.Logos.SplusObjects.CrestronString SPACKET , ushort NWINDOW ) 
             { 
             ushort NTYPE = 0; 
-            ushort NWIDTH = 0; 
+            ushort NNAMELENGTH = 0; 
             
             
             __context__.SourceCodeLine = 4227;
@@ -189,7 +189,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             NTYPE = (ushort) ( Byte( SPACKET , 1 ) ) ; 
             
             __context__.SourceCodeLine = 4232;
-            NWIDTH = (ushort) ( ((Byte( SPACKET , 2 ) << 8) + Byte( SPACKET , 3 )) ) ; 
+            NNAMELENGTH = (ushort) ( ((Byte( SPACKET , 2 ) << 8) + Byte( SPACKET , 3 )) ) ; 
             
             __context__.SourceCodeLine = 4234;
             switch ( NTYPE )
@@ -269,7 +269,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 } 
                 
             __context__.SourceCodeLine = 4244;
-            WIN [ NWINDOW ] . SOURCENAME  .UpdateValue ( CHECKFORURLENCODING (  __context__ , Functions.Mid( SPACKET ,  (int) ( 4 ) ,  (int) ( NWIDTH ) ) )  ) ; 
+            WIN [ NWINDOW ] . SOURCENAME  .UpdateValue ( CHECKFORURLENCODING (  __context__ , Functions.Mid( SPACKET ,  (int) ( 4 ) ,  (int) ( NNAMELENGTH ) ) )  ) ; 
             
             }
             

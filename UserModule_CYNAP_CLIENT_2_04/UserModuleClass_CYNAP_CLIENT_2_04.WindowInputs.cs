@@ -53,19 +53,19 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__1 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__21 ;
                     __SPLS_TMPVAR__SENDSTR__21  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9456;
-                    __SPLS_TMPVAR__WINDOWCOUNT__1 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9457;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__21, "{0}{1}\0", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__1 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__21, "{0}{1}\0", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9458;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__21) ; 
                     __context__.SourceCodeLine = 9459;
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( __SPLS_TMPVAR__WINDOWCOUNT__1 == GNACTIVEWINDOW ) ) ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( NWINDOW == GNACTIVEWINDOW ) ) ) ) 
                         {
                         GNACTIVEWINDOW = (ushort) ( 0 ) ; 
                         }
@@ -83,15 +83,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__2 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__23 ;
                     __SPLS_TMPVAR__SENDSTR__23  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9477;
-                    __SPLS_TMPVAR__WINDOWCOUNT__2 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9478;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__23, "{0}{1}\u0001", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__2 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__23, "{0}{1}\u0001", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9479;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__23) ; 
                     
@@ -108,15 +108,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__3 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__24 ;
                     __SPLS_TMPVAR__SENDSTR__24  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9497;
-                    __SPLS_TMPVAR__WINDOWCOUNT__3 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9498;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__24, "{0}{1}\u0002", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__3 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__24, "{0}{1}\u0002", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9499;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__24) ; 
                     
@@ -133,18 +133,18 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__4 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__25 ;
                     __SPLS_TMPVAR__SENDSTR__25  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9517;
-                    __SPLS_TMPVAR__WINDOWCOUNT__4 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9519;
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( WIN[ __SPLS_TMPVAR__WINDOWCOUNT__4 ] .SCREEN == 1 ) ) ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( WIN[ NWINDOW ] .SCREEN == 1 ) ) ) ) 
                         { 
                         __context__.SourceCodeLine = 9521;
-                        MakeString ( __SPLS_TMPVAR__SENDSTR__25, "{0}{1}\u0002", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__4 - 1 ) )) ; 
+                        MakeString ( __SPLS_TMPVAR__SENDSTR__25, "{0}{1}\u0002", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                         __context__.SourceCodeLine = 9522;
                         SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__25) ; 
                         } 
@@ -152,7 +152,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     else 
                         { 
                         __context__.SourceCodeLine = 9526;
-                        MakeString ( __SPLS_TMPVAR__SENDSTR__25, "{0}{1}\u0001", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__4 - 1 ) )) ; 
+                        MakeString ( __SPLS_TMPVAR__SENDSTR__25, "{0}{1}\u0001", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                         __context__.SourceCodeLine = 9527;
                         SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__25) ; 
                         } 
@@ -171,15 +171,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__5 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__26 ;
                     __SPLS_TMPVAR__SENDSTR__26  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9547;
-                    __SPLS_TMPVAR__WINDOWCOUNT__5 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9548;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__26, "{0}{1}\u0004{2}", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__5 - 1 ) ), Functions.Chr( (int) ( WINDOW_VOLUME_IN[ __SPLS_TMPVAR__WINDOWCOUNT__5 ] .UshortValue ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__26, "{0}{1}\u0004{2}", "\t\u00CB(\u0003", Functions.Chr( (int) ( NWINDOW - 1 ) ), Functions.Chr( (int) ( WINDOW_VOLUME_IN[ NWINDOW ] .UshortValue ) )) ; 
                     __context__.SourceCodeLine = 9549;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__26) ; 
                     
@@ -196,15 +196,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__6 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__27 ;
                     __SPLS_TMPVAR__SENDSTR__27  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9567;
-                    __SPLS_TMPVAR__WINDOWCOUNT__6 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9568;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__27, "{0}{1}\u0003\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__6 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__27, "{0}{1}\u0003\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9569;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__27) ; 
                     
@@ -221,15 +221,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__7 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__28 ;
                     __SPLS_TMPVAR__SENDSTR__28  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9587;
-                    __SPLS_TMPVAR__WINDOWCOUNT__7 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9588;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__28, "{0}{1}\u0003\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__7 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__28, "{0}{1}\u0003\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9589;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__28) ; 
                     
@@ -246,24 +246,24 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__8 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__29 ;
                     __SPLS_TMPVAR__SENDSTR__29  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9607;
-                    __SPLS_TMPVAR__WINDOWCOUNT__8 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9609;
-                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( WIN[ __SPLS_TMPVAR__WINDOWCOUNT__8 ] .MUTE == 1 ) ) ) ) 
+                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( WIN[ NWINDOW ] .MUTE == 1 ) ) ) ) 
                         { 
                         __context__.SourceCodeLine = 9611;
-                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}{1}\u0003\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__8 - 1 ) )) ; 
+                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}{1}\u0003\0", "\t\u00CB(\u0003", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                         } 
                     
                     else 
                         { 
                         __context__.SourceCodeLine = 9615;
-                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}{1}\u0003\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__8 - 1 ) )) ; 
+                        MakeString ( __SPLS_TMPVAR__SENDSTR__29, "{0}{1}\u0003\u0001", "\t\u00CB(\u0003", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                         } 
                     
                     __context__.SourceCodeLine = 9617;
@@ -282,15 +282,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__9 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__30 ;
                     __SPLS_TMPVAR__SENDSTR__30  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9635;
-                    __SPLS_TMPVAR__WINDOWCOUNT__9 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9636;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__30, "{0}{1}\u0006", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__9 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__30, "{0}{1}\u0006", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9637;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__30) ; 
                     
@@ -307,15 +307,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__10 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__31 ;
                     __SPLS_TMPVAR__SENDSTR__31  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9655;
-                    __SPLS_TMPVAR__WINDOWCOUNT__10 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9656;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__31, "{0}{1}\u0007", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__10 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__31, "{0}{1}\u0007", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9657;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__31) ; 
                     
@@ -332,15 +332,15 @@ namespace UserModule_CYNAP_CLIENT_2_04
             try
             {
                 SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-                    ushort __SPLS_TMPVAR__WINDOWCOUNT__11 = 0;
+                    ushort NWINDOW = 0;
                     CrestronString __SPLS_TMPVAR__SENDSTR__32 ;
                     __SPLS_TMPVAR__SENDSTR__32  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
                     
                     
                     __context__.SourceCodeLine = 9675;
-                    __SPLS_TMPVAR__WINDOWCOUNT__11 = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
+                    NWINDOW = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
                     __context__.SourceCodeLine = 9677;
-                    MakeString ( __SPLS_TMPVAR__SENDSTR__32, "{0}{1}\u0008", "\t\u00CB(\u0002", Functions.Chr( (int) ( __SPLS_TMPVAR__WINDOWCOUNT__11 - 1 ) )) ; 
+                    MakeString ( __SPLS_TMPVAR__SENDSTR__32, "{0}{1}\u0008", "\t\u00CB(\u0002", Functions.Chr( (int) ( NWINDOW - 1 ) )) ; 
                     __context__.SourceCodeLine = 9678;
                     SENDDATA( __context__ , __SPLS_TMPVAR__SENDSTR__32) ; 
                     
