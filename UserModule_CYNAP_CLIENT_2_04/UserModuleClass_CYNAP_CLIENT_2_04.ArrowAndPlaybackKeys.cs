@@ -18,7 +18,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 case ( 3 ) : 
                     {
                     __context__.SourceCodeLine = 8775;
-                    MakeString ( PARAM , "{0}\u0000\u0002{1}\u0005", "\r\u00CB*" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                    MakeString ( PARAM , "{0}\u0002{1}\u0005", IR_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                     
                     __context__.SourceCodeLine = 8775;
                     } 
@@ -27,7 +27,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 case ( 9 ) : 
                     {
                     __context__.SourceCodeLine = 8776;
-                    MakeString ( PARAM , "{0}\u0000\u0002{1}\u0003", "\r\u00CBJ" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                    MakeString ( PARAM , "{0}\u0002{1}\u0003", PDF_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                     
                     __context__.SourceCodeLine = 8776;
                     
@@ -37,7 +37,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 case ( 10 ) : 
                     {
                     __context__.SourceCodeLine = 8777;
-                    MakeString ( PARAM , "{0}\u0000\u0002{1}\u0003", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                    MakeString ( PARAM , "{0}\u0002{1}\u0003", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                     
                     __context__.SourceCodeLine = 8777;
                     } 
@@ -46,7 +46,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 case ( 11 ) : 
                     {
                     __context__.SourceCodeLine = 8778;
-                    MakeString ( PARAM , "{0}\u0000\u0002{1}\u0003", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                    MakeString ( PARAM , "{0}\u0002{1}\u0003", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                     
                     __context__.SourceCodeLine = 8778;
                     
@@ -56,7 +56,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                 case ( 12 ) : 
                     {
                     __context__.SourceCodeLine = 8779;
-                    MakeString ( PARAM , "{0}\u0000\u0002{1}\u0003", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                    MakeString ( PARAM , "{0}\u0002{1}\u0003", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                     
                     __context__.SourceCodeLine = 8779;
                     } 
@@ -94,7 +94,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             case ( 3 ) : 
                 {
                 __context__.SourceCodeLine = 8802;
-                MakeString ( PARAM , "{0}\u0000\u0002{1}\u0006", "\r\u00CB*" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                MakeString ( PARAM , "{0}\u0002{1}\u0006", IR_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                 
                 __context__.SourceCodeLine = 8802;
                 } 
@@ -103,7 +103,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             case ( 9 ) : 
                 {
                 __context__.SourceCodeLine = 8803;
-                MakeString ( PARAM , "{0}\u0000\u0002{1}\u0004", "\r\u00CBJ" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                MakeString ( PARAM , "{0}\u0002{1}\u0004", PDF_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                 
                 __context__.SourceCodeLine = 8803;
                 
@@ -113,7 +113,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             case ( 10 ) : 
                 {
                 __context__.SourceCodeLine = 8804;
-                MakeString ( PARAM , "{0}\u0000\u0002{1}\u0004", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                MakeString ( PARAM , "{0}\u0002{1}\u0004", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                 
                 __context__.SourceCodeLine = 8804;
                 } 
@@ -122,7 +122,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             case ( 11 ) : 
                 {
                 __context__.SourceCodeLine = 8805;
-                MakeString ( PARAM , "{0}\u0000\u0002{1}\u0004", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                MakeString ( PARAM , "{0}\u0002{1}\u0004", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                 
                 __context__.SourceCodeLine = 8805;
                 
@@ -132,7 +132,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
             case ( 12 ) : 
                 {
                 __context__.SourceCodeLine = 8806;
-                MakeString ( PARAM , "{0}\u0000\u0002{1}\u0004", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+                MakeString ( PARAM , "{0}\u0002{1}\u0004", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
                 
                 __context__.SourceCodeLine = 8806;
                 } 
@@ -169,7 +169,7 @@ object ARROWLEFT_OnPush_80(Object __EventInfo__)
         case ( 3 ) : 
             {
             __context__.SourceCodeLine = 8829;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0008", "\r\u00CB*" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0008", IR_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8829;
             } 
@@ -178,7 +178,7 @@ object ARROWLEFT_OnPush_80(Object __EventInfo__)
         case ( 9 ) : 
             {
             __context__.SourceCodeLine = 8830;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0006", "\r\u00CBJ" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0006", PDF_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8830;
             
@@ -188,7 +188,7 @@ object ARROWLEFT_OnPush_80(Object __EventInfo__)
         case ( 10 ) : 
             {
             __context__.SourceCodeLine = 8831;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0006", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0006", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8831;
             } 
@@ -197,7 +197,7 @@ object ARROWLEFT_OnPush_80(Object __EventInfo__)
         case ( 11 ) : 
             {
             __context__.SourceCodeLine = 8832;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0006", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0006", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8832;
             
@@ -207,7 +207,7 @@ object ARROWLEFT_OnPush_80(Object __EventInfo__)
         case ( 12 ) : 
             {
             __context__.SourceCodeLine = 8833;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0006", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0006", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8833;
             } 
@@ -244,7 +244,7 @@ object ARROWRIGHT_OnPush_81(Object __EventInfo__)
         case ( 3 ) : 
             {
             __context__.SourceCodeLine = 8856;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0007", "\r\u00CB*" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0007", IR_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8856;
             } 
@@ -253,7 +253,7 @@ object ARROWRIGHT_OnPush_81(Object __EventInfo__)
         case ( 9 ) : 
             {
             __context__.SourceCodeLine = 8857;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0005", "\r\u00CBJ" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0005", PDF_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8857;
             
@@ -263,7 +263,7 @@ object ARROWRIGHT_OnPush_81(Object __EventInfo__)
         case ( 10 ) : 
             {
             __context__.SourceCodeLine = 8858;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0005", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0005", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8858;
             } 
@@ -272,7 +272,7 @@ object ARROWRIGHT_OnPush_81(Object __EventInfo__)
         case ( 11 ) : 
             {
             __context__.SourceCodeLine = 8859;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0005", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0005", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8859;
             } 
@@ -281,7 +281,7 @@ object ARROWRIGHT_OnPush_81(Object __EventInfo__)
         case ( 12 ) : 
             {
             __context__.SourceCodeLine = 8860;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0005", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0005", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8860;
             } 
@@ -327,7 +327,7 @@ object PREVIOUS_OnPush_82(Object __EventInfo__)
         case ( 10 ) : 
             {
             __context__.SourceCodeLine = 8884;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\n", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\n", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8884;
             } 
@@ -336,7 +336,7 @@ object PREVIOUS_OnPush_82(Object __EventInfo__)
         case ( 11 ) : 
             {
             __context__.SourceCodeLine = 8885;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\n", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\n", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8885;
             } 
@@ -345,7 +345,7 @@ object PREVIOUS_OnPush_82(Object __EventInfo__)
         case ( 12 ) : 
             {
             __context__.SourceCodeLine = 8886;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\n", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\n", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8886;
             } 
@@ -430,7 +430,7 @@ object STEPBACK_OnPush_84(Object __EventInfo__)
         case ( 9 ) : 
             {
             __context__.SourceCodeLine = 8933;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0008", "\r\u00CBJ" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0008", PDF_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8933;
             
@@ -440,7 +440,7 @@ object STEPBACK_OnPush_84(Object __EventInfo__)
         case ( 10 ) : 
             {
             __context__.SourceCodeLine = 8934;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0008", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0008", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8934;
             } 
@@ -449,7 +449,7 @@ object STEPBACK_OnPush_84(Object __EventInfo__)
         case ( 11 ) : 
             {
             __context__.SourceCodeLine = 8935;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0008", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0008", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8935;
             } 
@@ -458,7 +458,7 @@ object STEPBACK_OnPush_84(Object __EventInfo__)
         case ( 12 ) : 
             {
             __context__.SourceCodeLine = 8936;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\n", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\n", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 8936;
             } 
@@ -621,7 +621,7 @@ object STEPFORWARD_OnPush_88(Object __EventInfo__)
         case ( 9 ) : 
             {
             __context__.SourceCodeLine = 9029;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0007", "\r\u00CBJ" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0007", PDF_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 9029;
             
@@ -631,7 +631,7 @@ object STEPFORWARD_OnPush_88(Object __EventInfo__)
         case ( 10 ) : 
             {
             __context__.SourceCodeLine = 9030;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0007", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0007", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 9030;
             } 
@@ -640,7 +640,7 @@ object STEPFORWARD_OnPush_88(Object __EventInfo__)
         case ( 11 ) : 
             {
             __context__.SourceCodeLine = 9031;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\u0007", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\u0007", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 9031;
             } 
@@ -649,7 +649,7 @@ object STEPFORWARD_OnPush_88(Object __EventInfo__)
         case ( 12 ) : 
             {
             __context__.SourceCodeLine = 9032;
-            MakeString ( PARAM , "{0}\u0000\u0002{1}\t", "\r\u00CBK" , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
+            MakeString ( PARAM , "{0}\u0002{1}\t", OFFICE_KEY_HEADER , Functions.Chr (  (int) ( (GNACTIVEWINDOW - 1) ) ) ) ; 
             
             __context__.SourceCodeLine = 9032;
             } 

@@ -79,7 +79,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         if (__SPLS_TMPVAR__SWTCH_2__ == ( 10 ))
                             {
                             __context__.SourceCodeLine = 9080;
-                            MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\t" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                            MakeString ( sSTRINGOUT , "{0}\u0002{1}\t" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                             __context__.SourceCodeLine = 9080;
                             }
                         
@@ -88,7 +88,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             if (__SPLS_TMPVAR__SWTCH_2__ == ( 11 ))
                                 {
                                 __context__.SourceCodeLine = 9081;
-                                MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\t" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                MakeString ( sSTRINGOUT , "{0}\u0002{1}\t" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                 __context__.SourceCodeLine = 9081;
                                 }
                             
@@ -97,7 +97,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 if (__SPLS_TMPVAR__SWTCH_2__ == ( 12 ))
                                     {
                                     __context__.SourceCodeLine = 9082;
-                                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\t" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\t" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                     __context__.SourceCodeLine = 9082;
                                     }
                                 
@@ -144,7 +144,7 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
                 if (__SPLS_TMPVAR__SWTCH_3__ == ( 3 ))
                     { 
                     __context__.SourceCodeLine = 9104;
-                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0001" , "\r\u00CB*" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0001" , IR_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                     __context__.SourceCodeLine = 9104;
                     SENDDATA (  __context__  , sSTRINGOUT) ; 
                     __context__.SourceCodeLine = 9104;
@@ -155,7 +155,7 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
                     if (__SPLS_TMPVAR__SWTCH_3__ == ( 18 ))
                         {
                         __context__.SourceCodeLine = 9105;
-                        MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0001" , "\r\u00CCQ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                        MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0001" , OFFICE365_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                         __context__.SourceCodeLine = 9105;
                         SENDDATA (  __context__  , sSTRINGOUT) ; 
                         __context__.SourceCodeLine = 9105;
@@ -166,7 +166,7 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
                         if (__SPLS_TMPVAR__SWTCH_3__ == ( 19 ))
                             {
                             __context__.SourceCodeLine = 9106;
-                            MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0001" , "\r\u00CCQ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                            MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0001" , OFFICE365_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                             __context__.SourceCodeLine = 9106;
                             SENDDATA (  __context__  , sSTRINGOUT) ; 
                             __context__.SourceCodeLine = 9106;
@@ -177,7 +177,7 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
                             if (__SPLS_TMPVAR__SWTCH_3__ == ( 20 ))
                                 {
                                 __context__.SourceCodeLine = 9107;
-                                MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0001" , "\r\u00CCQ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0001" , OFFICE365_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                 __context__.SourceCodeLine = 9107;
                                 SENDDATA (  __context__  , sSTRINGOUT) ; 
                                 __context__.SourceCodeLine = 9107;
@@ -188,7 +188,7 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
                                 if (__SPLS_TMPVAR__SWTCH_3__ == ( 21 ))
                                     {
                                     __context__.SourceCodeLine = 9108;
-                                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0001" , "\r\u00CCQ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0001" , OFFICE365_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                     __context__.SourceCodeLine = 9108;
                                     SENDDATA (  __context__  , sSTRINGOUT) ; 
                                     __context__.SourceCodeLine = 9108;
@@ -199,7 +199,7 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
                                     if (__SPLS_TMPVAR__SWTCH_3__ == ( 22 ))
                                         {
                                         __context__.SourceCodeLine = 9109;
-                                        MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0001" , "\r\u00CCQ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                        MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0001" , OFFICE365_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                         __context__.SourceCodeLine = 9109;
                                         SENDDATA (  __context__  , sSTRINGOUT) ; 
                                         __context__.SourceCodeLine = 9109;
@@ -210,7 +210,7 @@ private object RELOAD_OnPush_91( object __EventInfo__ )
                                         if (__SPLS_TMPVAR__SWTCH_3__ == ( 23 ))
                                             {
                                             __context__.SourceCodeLine = 9110;
-                                            MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0001" , "\r\u00CCQ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                            MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0001" , OFFICE365_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                             __context__.SourceCodeLine = 9110;
                                             SENDDATA (  __context__  , sSTRINGOUT) ; 
                                             __context__.SourceCodeLine = 9110;
@@ -532,7 +532,7 @@ private object FULLPAGE_OnPush_104( object __EventInfo__ )
                 if (__SPLS_TMPVAR__SWTCH_4__ == ( 3 ))
                     { 
                     __context__.SourceCodeLine = 9354;
-                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u0010" , "\r\u00CB*" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\u0010" , IR_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                     __context__.SourceCodeLine = 9354;
                     } 
                 
@@ -541,7 +541,7 @@ private object FULLPAGE_OnPush_104( object __EventInfo__ )
                     if (__SPLS_TMPVAR__SWTCH_4__ == ( 9 ))
                         {
                         __context__.SourceCodeLine = 9355;
-                        MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000C" , "\r\u00CBJ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                        MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000C" , PDF_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                         __context__.SourceCodeLine = 9355;
                         }
                     
@@ -550,7 +550,7 @@ private object FULLPAGE_OnPush_104( object __EventInfo__ )
                         if (__SPLS_TMPVAR__SWTCH_4__ == ( 10 ))
                             {
                             __context__.SourceCodeLine = 9356;
-                            MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000B" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                            MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000B" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                             __context__.SourceCodeLine = 9356;
                             }
                         
@@ -559,7 +559,7 @@ private object FULLPAGE_OnPush_104( object __EventInfo__ )
                             if (__SPLS_TMPVAR__SWTCH_4__ == ( 11 ))
                                 {
                                 __context__.SourceCodeLine = 9357;
-                                MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000B" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000B" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                 __context__.SourceCodeLine = 9357;
                                 }
                             
@@ -568,7 +568,7 @@ private object FULLPAGE_OnPush_104( object __EventInfo__ )
                                 if (__SPLS_TMPVAR__SWTCH_4__ == ( 12 ))
                                     {
                                     __context__.SourceCodeLine = 9358;
-                                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000B" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000B" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                     __context__.SourceCodeLine = 9358;
                                     }
                                 
@@ -616,7 +616,7 @@ private object FULLWIDTH_OnPush_105( object __EventInfo__ )
                 if (__SPLS_TMPVAR__SWTCH_5__ == ( 3 ))
                     { 
                     __context__.SourceCodeLine = 9381;
-                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000F" , "\r\u00CB*" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000F" , IR_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                     __context__.SourceCodeLine = 9381;
                     } 
                 
@@ -625,7 +625,7 @@ private object FULLWIDTH_OnPush_105( object __EventInfo__ )
                     if (__SPLS_TMPVAR__SWTCH_5__ == ( 9 ))
                         {
                         __context__.SourceCodeLine = 9382;
-                        MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000B" , "\r\u00CBJ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                        MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000B" , PDF_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                         __context__.SourceCodeLine = 9382;
                         }
                     
@@ -634,7 +634,7 @@ private object FULLWIDTH_OnPush_105( object __EventInfo__ )
                         if (__SPLS_TMPVAR__SWTCH_5__ == ( 10 ))
                             {
                             __context__.SourceCodeLine = 9383;
-                            MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000C" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                            MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000C" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                             __context__.SourceCodeLine = 9383;
                             }
                         
@@ -643,7 +643,7 @@ private object FULLWIDTH_OnPush_105( object __EventInfo__ )
                             if (__SPLS_TMPVAR__SWTCH_5__ == ( 11 ))
                                 {
                                 __context__.SourceCodeLine = 9384;
-                                MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000C" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000C" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                 __context__.SourceCodeLine = 9384;
                                 }
                             
@@ -652,7 +652,7 @@ private object FULLWIDTH_OnPush_105( object __EventInfo__ )
                                 if (__SPLS_TMPVAR__SWTCH_5__ == ( 12 ))
                                     {
                                     __context__.SourceCodeLine = 9385;
-                                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000C" , "\r\u00CBK" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000C" , OFFICE_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                                     __context__.SourceCodeLine = 9385;
                                     }
                                 
@@ -700,7 +700,7 @@ private object FULLHEIGHT_OnPush_106( object __EventInfo__ )
                 if (__SPLS_TMPVAR__SWTCH_6__ == ( 3 ))
                     { 
                     __context__.SourceCodeLine = 9408;
-                    MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\u000E" , "\r\u00CB*" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                    MakeString ( sSTRINGOUT , "{0}\u0002{1}\u000E" , IR_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                     __context__.SourceCodeLine = 9408;
                     } 
                 
@@ -709,7 +709,7 @@ private object FULLHEIGHT_OnPush_106( object __EventInfo__ )
                     if (__SPLS_TMPVAR__SWTCH_6__ == ( 9 ))
                         {
                         __context__.SourceCodeLine = 9409;
-                        MakeString ( sSTRINGOUT , "{0}\u0000\u0002{1}\n" , "\r\u00CBJ" , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
+                        MakeString ( sSTRINGOUT , "{0}\u0002{1}\n" , PDF_KEY_HEADER , Functions.Chr ( (GNACTIVEWINDOW - 1) ) ) ; 
                         __context__.SourceCodeLine = 9409;
                         }
                     

@@ -452,12 +452,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
         private const uint CYNAP_RMS_PASSWORD__Parameter__ = 11u;
         private const uint MAC_ADDRESS__Parameter__ = 12u;
         private const string IR_HEADER = "\r\u00CB*\u0000";
-        private const string NVX_STREAM_SPEED_ADJUST_HEADER = "\r\u00CBJ\u0000";
-        private const string ACM_STREAM_SPEED_ADJUST_HEADER = "\r\u00CBK\u0000";
-        private const string TSW_CLIENT_ZOOM_UP_HEADER = "\r\u00CCQ\u0000";
-        private const string TSW_CLIENT_ZOOM_DOWN_HEADER = "\r\u00CCQ\u0000";
-        private const string TSW_CLIENT_BACK_HEADER = "\r\u00CCQ\u0000";
-        private const string TSW_CLIENT_FORWARD_HEADER = "\r\u00CCQ\u0000";
+        private const string PDF_KEY_HEADER = "\r\u00CBJ\u0000";
+        private const string OFFICE_KEY_HEADER = "\r\u00CBK\u0000";
+        private const string OFFICE365_KEY_HEADER = "\r\u00CCQ\u0000";
 
         private DigitalInput HIDE_FIRMWARE_UPDATE;
         private DigitalInput POWER_ON;

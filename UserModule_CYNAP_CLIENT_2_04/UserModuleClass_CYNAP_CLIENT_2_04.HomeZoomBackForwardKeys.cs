@@ -150,7 +150,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8587;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0002", NVX_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0002", PDF_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8587;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -159,7 +159,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8588;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0002", ACM_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0002", OFFICE_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8588;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -168,7 +168,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8589;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0002", ACM_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0002", OFFICE_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8589;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -177,7 +177,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8590;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0002", ACM_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0002", OFFICE_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8590;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -186,7 +186,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8591;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0004", TSW_CLIENT_ZOOM_UP_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0004", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8591;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -195,7 +195,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8592;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0004", TSW_CLIENT_ZOOM_UP_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0004", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8592;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -204,7 +204,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8593;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0004", TSW_CLIENT_ZOOM_UP_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0004", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8593;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -213,7 +213,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8594;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0004", TSW_CLIENT_ZOOM_UP_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0004", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8594;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -222,7 +222,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8595;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0004", TSW_CLIENT_ZOOM_UP_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0004", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8595;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -231,7 +231,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8596;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0004", TSW_CLIENT_ZOOM_UP_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0004", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8596;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -387,7 +387,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8656;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0001", NVX_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0001", PDF_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8656;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -396,7 +396,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8657;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0001", ACM_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0001", OFFICE_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8657;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -405,7 +405,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8658;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0001", ACM_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0001", OFFICE_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8658;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -414,7 +414,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8659;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0001", ACM_STREAM_SPEED_ADJUST_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0001", OFFICE_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8659;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -423,7 +423,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8660;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0003", TSW_CLIENT_ZOOM_DOWN_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0003", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8660;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -432,7 +432,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8661;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0003", TSW_CLIENT_ZOOM_DOWN_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0003", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8661;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -441,7 +441,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8662;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0003", TSW_CLIENT_ZOOM_DOWN_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0003", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8662;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -450,7 +450,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8663;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0003", TSW_CLIENT_ZOOM_DOWN_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0003", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8663;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -459,7 +459,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8664;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0003", TSW_CLIENT_ZOOM_DOWN_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0003", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8664;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -468,7 +468,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8665;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0003", TSW_CLIENT_ZOOM_DOWN_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0003", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8665;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -617,7 +617,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8722;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0009", TSW_CLIENT_BACK_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0009", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8722;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -626,7 +626,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8723;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0009", TSW_CLIENT_BACK_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0009", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8723;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -635,7 +635,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8724;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0009", TSW_CLIENT_BACK_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0009", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8724;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -644,7 +644,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8725;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0009", TSW_CLIENT_BACK_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0009", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8725;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -653,7 +653,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8726;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0009", TSW_CLIENT_BACK_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0009", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8726;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -662,7 +662,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8727;
-                        MakeString ( CMDD, "{0}\u0002{1}\u0009", TSW_CLIENT_BACK_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u0009", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8727;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -707,7 +707,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8748;
-                        MakeString ( CMDD, "{0}\u0002{1}\u000A", TSW_CLIENT_FORWARD_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u000A", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8748;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -716,7 +716,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8749;
-                        MakeString ( CMDD, "{0}\u0002{1}\u000A", TSW_CLIENT_FORWARD_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u000A", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8749;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -725,7 +725,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8750;
-                        MakeString ( CMDD, "{0}\u0002{1}\u000A", TSW_CLIENT_FORWARD_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u000A", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8750;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -734,7 +734,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8751;
-                        MakeString ( CMDD, "{0}\u0002{1}\u000A", TSW_CLIENT_FORWARD_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u000A", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8751;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -743,7 +743,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8752;
-                        MakeString ( CMDD, "{0}\u0002{1}\u000A", TSW_CLIENT_FORWARD_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u000A", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8752;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
@@ -752,7 +752,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     
                         { 
                         __context__.SourceCodeLine = 8753;
-                        MakeString ( CMDD, "{0}\u0002{1}\u000A", TSW_CLIENT_FORWARD_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
+                        MakeString ( CMDD, "{0}\u0002{1}\u000A", OFFICE365_KEY_HEADER, Functions.Chr ( (int) ( GNACTIVEWINDOW - 1 ) ) ) ; 
                         __context__.SourceCodeLine = 8753;
                         SENDDATA (  __context__  , CMDD); 
                         break ; 
