@@ -7,7 +7,6 @@ using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
 using Crestron.SimplSharp;
 using SSLInterface;
-using SSLInterface;
 namespace UserModule_CYNAP_CLIENT_2_04
 {
     public partial class UserModuleClass_CYNAP_CLIENT_2_04 : SplusObject

@@ -1,7 +1,6 @@
 using System;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using UserModule_CYNAP_CLIENT_2_04;
 
 namespace UserModule_CYNAP_CLIENT_2_04
 {
