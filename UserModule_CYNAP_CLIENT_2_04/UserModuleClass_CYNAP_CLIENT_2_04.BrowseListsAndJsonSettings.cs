@@ -547,7 +547,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 2724;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                     __context__.SourceCodeLine = 2725;
-                    DROPBOXUSERDATAPRESENT.Value = (ushort) ( GNUSERDATADROPBOX ) ; 
+                    DROPBOXUSERDATAPRESENT.Value = (int) ( GNUSERDATADROPBOX ) ; 
                     } 
                 
                 else 
@@ -565,7 +565,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                         __context__.SourceCodeLine = 2734;
                         GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                         __context__.SourceCodeLine = 2735;
-                        GOOGLEDRIVEUSERDATAPRESENT.Value = (ushort) ( GNUSERDATAGOOGLEDRIVE ) ; 
+                        GOOGLEDRIVEUSERDATAPRESENT.Value = (int) ( GNUSERDATAGOOGLEDRIVE ) ; 
                         } 
                     
                     else 
@@ -583,7 +583,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             __context__.SourceCodeLine = 2744;
                             GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                             __context__.SourceCodeLine = 2745;
-                            BOXUSERDATAPRESENT.Value = (ushort) ( GNUSERDATABOX ) ; 
+                            BOXUSERDATAPRESENT.Value = (int) ( GNUSERDATABOX ) ; 
                             } 
                         
                         else 
@@ -601,7 +601,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 2754;
                                 GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                                 __context__.SourceCodeLine = 2755;
-                                JIANGUOYUNUSERDATAPRESENT.Value = (ushort) ( GNUSERDATAJIANGUOYUN ) ; 
+                                JIANGUOYUNUSERDATAPRESENT.Value = (int) ( GNUSERDATAJIANGUOYUN ) ; 
                                 }
                 else if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"off"))  ) ) 
                     { 
@@ -615,7 +615,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 2763;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                     __context__.SourceCodeLine = 2764;
-                    OFFICE365USERDATAPRESENT.Value = (ushort) ( GNUSERDATAOFFICE365 ) ; 
+                    OFFICE365USERDATAPRESENT.Value = (int) ( GNUSERDATAOFFICE365 ) ; 
                     } 
                 
                 else if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSROOT == "\"boo"))  ) ) 
@@ -630,7 +630,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                     __context__.SourceCodeLine = 2772;
                     GSOBJECTNAME  .UpdateValue ( Functions.Remove ( (int)(3) , SPACKET )  ) ; 
                     __context__.SourceCodeLine = 2773;
-                    BOOKMARKSUSERDATAPRESENT.Value = (ushort) ( GNUSERDATABOOKMARKS ) ; 
+                    BOOKMARKSUSERDATAPRESENT.Value = (int) ( GNUSERDATABOOKMARKS ) ; 
                     } 
                 
                 else 

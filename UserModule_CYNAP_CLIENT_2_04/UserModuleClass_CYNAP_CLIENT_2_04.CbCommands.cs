@@ -52,7 +52,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                             __context__.SourceCodeLine = 4877;
                             GNLOGINVALID = (ushort) ( 1 ) ; 
                             __context__.SourceCodeLine = 4878;
-                            VALID_LOGIN  .Value = (ushort) ( GNLOGINVALID ) ; 
+                            VALID_LOGIN  .Value = (uint) ( GNLOGINVALID ) ; 
                             __context__.SourceCodeLine = 4880;
                             GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 4 ) , GSBUFFER )  ) ; 
                             } 
@@ -72,9 +72,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 4892;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 4894;
-                                POWER_ON_FB  .Value = (ushort) ( GNPOWERSTATUS ) ; 
+                                POWER_ON_FB  .Value = (uint) ( GNPOWERSTATUS ) ; 
                                 __context__.SourceCodeLine = 4895;
-                                POWER_OFF_FB  .Value = (ushort) ( Functions.Not( GNPOWERSTATUS ) ) ; 
+                                POWER_OFF_FB  .Value = (uint) ( Functions.Not( GNPOWERSTATUS ) ) ; 
                                 } 
                                 
                             else 
@@ -101,7 +101,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 4915;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 4917;
-                                NEW_WINDOW_IS_AVAILABLE  .Value = (ushort) ( GNWINDOWFREESTATUS ) ; 
+                                NEW_WINDOW_IS_AVAILABLE  .Value = (uint) ( GNWINDOWFREESTATUS ) ; 
                                 } 
                                 
                             else 
@@ -131,7 +131,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                     __context__.SourceCodeLine = 4939;
                                     GSTEMP1  .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( (GNTEMP1 - 1) ) )  ) ; 
                                     __context__.SourceCodeLine = 4940;
-                                    SHOW_PIN_CODE  .Value = (ushort) ( 1 ) ; 
+                                    SHOW_PIN_CODE  .Value = (uint) ( 1 ) ; 
                                     __context__.SourceCodeLine = 4941;
                                     PIN_CODE  .UpdateValue ( GSTEMP1  ) ; 
                                     __context__.SourceCodeLine = 4942;
@@ -141,7 +141,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 else 
                                     { 
                                     __context__.SourceCodeLine = 4946;
-                                    SHOW_PIN_CODE  .Value = (ushort) ( 0 ) ; 
+                                    SHOW_PIN_CODE  .Value = (uint) ( 0 ) ; 
                                     __context__.SourceCodeLine = 4947;
                                     PIN_CODE  .UpdateValue ( ""  ) ; 
                                     __context__.SourceCodeLine = 4948;
@@ -179,7 +179,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                     __context__.SourceCodeLine = 4973;
                                     GSTEMP1  .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( (GNTEMP1 - 1) ) )  ) ; 
                                     __context__.SourceCodeLine = 4974;
-                                    SHOW_PIN_AIRPLAY  .Value = (ushort) ( 1 ) ; 
+                                    SHOW_PIN_AIRPLAY  .Value = (uint) ( 1 ) ; 
                                     __context__.SourceCodeLine = 4975;
                                     AIRPLAY_PIN  .UpdateValue ( GSTEMP1  ) ; 
                                     __context__.SourceCodeLine = 4976;
@@ -189,7 +189,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 else 
                                     { 
                                     __context__.SourceCodeLine = 4980;
-                                    SHOW_PIN_AIRPLAY  .Value = (ushort) ( 0 ) ; 
+                                    SHOW_PIN_AIRPLAY  .Value = (uint) ( 0 ) ; 
                                     __context__.SourceCodeLine = 4981;
                                     AIRPLAY_PIN  .UpdateValue ( ""  ) ; 
                                     __context__.SourceCodeLine = 4982;
@@ -256,13 +256,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNUPLOADSTATUS > 0 ))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 5028;
-                                    UPLOAD_STATUS_SHOW  .Value = (ushort) ( 1 ) ; 
+                                    UPLOAD_STATUS_SHOW  .Value = (uint) ( 1 ) ; 
                                     }
                                 
                                 else 
                                     {
                                     __context__.SourceCodeLine = 5029;
-                                    UPLOAD_STATUS_SHOW  .Value = (ushort) ( 0 ) ; 
+                                    UPLOAD_STATUS_SHOW  .Value = (uint) ( 0 ) ; 
                                     }
                                 
                                 } 
@@ -379,13 +379,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNTEMPDLCOUNT > 0 ))  ) ) 
                                         {
                                         __context__.SourceCodeLine = 5105;
-                                        GET_DOWNLOADS_AVAILABLE  .Value = (ushort) ( 1 ) ; 
+                                        GET_DOWNLOADS_AVAILABLE  .Value = (uint) ( 1 ) ; 
                                         }
                                     
                                     else 
                                         {
                                         __context__.SourceCodeLine = 5106;
-                                        GET_DOWNLOADS_AVAILABLE  .Value = (ushort) ( 0 ) ; 
+                                        GET_DOWNLOADS_AVAILABLE  .Value = (uint) ( 0 ) ; 
                                         }
                                     
                                     __context__.SourceCodeLine = 5108;
@@ -464,13 +464,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNTEMPUPLCOUNT > 0 ))  ) ) 
                                         {
                                         __context__.SourceCodeLine = 5150;
-                                        GET_UPLOADS_AVAILABLE  .Value = (ushort) ( 1 ) ; 
+                                        GET_UPLOADS_AVAILABLE  .Value = (uint) ( 1 ) ; 
                                         }
                                     
                                     else 
                                         {
                                         __context__.SourceCodeLine = 5151;
-                                        GET_UPLOADS_AVAILABLE  .Value = (ushort) ( 0 ) ; 
+                                        GET_UPLOADS_AVAILABLE  .Value = (uint) ( 0 ) ; 
                                         }
                                     
                                     __context__.SourceCodeLine = 5153;
@@ -527,31 +527,31 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                             if (__SPLS_TMPVAR__SWTCH_2__ == 0)
                                                 { 
                                                 __context__.SourceCodeLine = 5187;
-                                                SHOW_USER_SETTINGS_FB  .Value = (ushort) ( 0 ) ; 
+                                                SHOW_USER_SETTINGS_FB  .Value = (uint) ( 0 ) ; 
                                                 }
                                             
                                             else if (__SPLS_TMPVAR__SWTCH_2__ == 1)
                                                 { 
                                                 __context__.SourceCodeLine = 5188;
-                                                SHOW_USER_SETTINGS_FB  .Value = (ushort) ( 1 ) ; 
+                                                SHOW_USER_SETTINGS_FB  .Value = (uint) ( 1 ) ; 
                                                 }
                                             
                                             else if (__SPLS_TMPVAR__SWTCH_2__ == 2)
                                                 { 
                                                 __context__.SourceCodeLine = 5189;
-                                                SHOW_USER_SETTINGS_FB  .Value = (ushort) ( 0 ) ; 
+                                                SHOW_USER_SETTINGS_FB  .Value = (uint) ( 0 ) ; 
                                                 }
                                             
                                             else if (__SPLS_TMPVAR__SWTCH_2__ == 3)
                                                 { 
                                                 __context__.SourceCodeLine = 5190;
-                                                SHOW_USER_SETTINGS_FB  .Value = (ushort) ( 0 ) ; 
+                                                SHOW_USER_SETTINGS_FB  .Value = (uint) ( 0 ) ; 
                                                 }
                                             
                                             else 
                                                 { 
                                                 __context__.SourceCodeLine = 5191;
-                                                SHOW_USER_SETTINGS_FB  .Value = (ushort) ( 0 ) ; 
+                                                SHOW_USER_SETTINGS_FB  .Value = (uint) ( 0 ) ; 
                                                 }
                                             } 
                                             
@@ -590,13 +590,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5215;
                                 GNJIANGUOYUNSTATUS = (ushort) ( Byte( GSBUFFER , (int)( 8 ) ) ) ; 
                                 __context__.SourceCodeLine = 5216;
-                                DROPBOXSTATUS  .Value = (ushort) ( GNDROPBOXSTATUS ) ; 
+                                DROPBOXSTATUS  .Value = (uint) ( GNDROPBOXSTATUS ) ; 
                                 __context__.SourceCodeLine = 5217;
-                                GOOGLEDRIVESTATUS  .Value = (ushort) ( GNGOOGLEDRIVESTATUS ) ; 
+                                GOOGLEDRIVESTATUS  .Value = (uint) ( GNGOOGLEDRIVESTATUS ) ; 
                                 __context__.SourceCodeLine = 5218;
-                                BOXSTATUS  .Value = (ushort) ( GNBOXSTATUS ) ; 
+                                BOXSTATUS  .Value = (uint) ( GNBOXSTATUS ) ; 
                                 __context__.SourceCodeLine = 5219;
-                                JIANGUOYUNSTATUS  .Value = (ushort) ( GNJIANGUOYUNSTATUS ) ; 
+                                JIANGUOYUNSTATUS  .Value = (uint) ( GNJIANGUOYUNSTATUS ) ; 
                                 __context__.SourceCodeLine = 5220;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 8 ) , GSBUFFER )  ) ; 
                                 } 
@@ -631,24 +631,24 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5244;
                                     { 
                                     __context__.SourceCodeLine = 5251;
-                                    SHOW_DROPBOX_ENABLED  .Value = (ushort) ( GNDROPBOXMODE ) ; 
+                                    SHOW_DROPBOX_ENABLED  .Value = (uint) ( GNDROPBOXMODE ) ; 
                                     __context__.SourceCodeLine = 5252;
-                                    SHOW_GOOGLEDRIVE_ENABLED  .Value = (ushort) ( GNGOOGLEDRIVEMODE ) ; 
+                                    SHOW_GOOGLEDRIVE_ENABLED  .Value = (uint) ( GNGOOGLEDRIVEMODE ) ; 
                                     __context__.SourceCodeLine = 5253;
-                                    SHOW_BOX_ENABLED  .Value = (ushort) ( GNBOXMODE ) ; 
+                                    SHOW_BOX_ENABLED  .Value = (uint) ( GNBOXMODE ) ; 
                                     __context__.SourceCodeLine = 5254;
-                                    SHOW_JIANGUOYUN_ENABLED  .Value = (ushort) ( GNJIANGUOYUNMODE ) ; 
+                                    SHOW_JIANGUOYUN_ENABLED  .Value = (uint) ( GNJIANGUOYUNMODE ) ; 
                                     __context__.SourceCodeLine = 5256;
                                     if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNDROPBOXMODE == 1) ) || Functions.TestForTrue ( Functions.BoolToInt (GNGOOGLEDRIVEMODE == 1) ) ) ) || Functions.TestForTrue ( Functions.BoolToInt (GNBOXMODE == 1) ) ) ) || Functions.TestForTrue ( Functions.BoolToInt (GNJIANGUOYUNMODE == 1) ) ))  ) ) 
                                         {
                                         __context__.SourceCodeLine = 5256;
-                                        SHOW_SOURCE_CLOUDFILE  .Value = (ushort) ( 1 ) ; 
+                                        SHOW_SOURCE_CLOUDFILE  .Value = (uint) ( 1 ) ; 
                                         }
                                     
                                     else 
                                         {
                                         __context__.SourceCodeLine = 5257;
-                                        SHOW_SOURCE_CLOUDFILE  .Value = (ushort) ( 0 ) ; 
+                                        SHOW_SOURCE_CLOUDFILE  .Value = (uint) ( 0 ) ; 
                                         }
                                     
                                     } 
@@ -710,7 +710,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5302;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 7 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5304;
-                                SOURCE_MIRROR_WAITING  .Value = (ushort) ( GNMIRRORINGSTATUS ) ; 
+                                SOURCE_MIRROR_WAITING  .Value = (uint) ( GNMIRRORINGSTATUS ) ; 
                                 } 
                                 
                             else 
@@ -778,25 +778,25 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                         if (__SPLS_TMPVAR__SWTCH_3__ == 0)
                                             { 
                                             __context__.SourceCodeLine = 5352;
-                                            MAIN_FREEZE_ON_FB  .Value = (ushort) ( 0 ) ; 
+                                            MAIN_FREEZE_ON_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5353;
-                                            MAIN_FREEZE_OFF_FB  .Value = (ushort) ( 1 ) ; 
+                                            MAIN_FREEZE_OFF_FB  .Value = (uint) ( 1 ) ; 
                                             } 
                                             
                                         else if (__SPLS_TMPVAR__SWTCH_3__ == 1)
                                             { 
                                             __context__.SourceCodeLine = 5358;
-                                            MAIN_FREEZE_ON_FB  .Value = (ushort) ( 1 ) ; 
+                                            MAIN_FREEZE_ON_FB  .Value = (uint) ( 1 ) ; 
                                             __context__.SourceCodeLine = 5359;
-                                            MAIN_FREEZE_OFF_FB  .Value = (ushort) ( 0 ) ; 
+                                            MAIN_FREEZE_OFF_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         else 
                                             { 
                                             __context__.SourceCodeLine = 5364;
-                                            MAIN_FREEZE_ON_FB  .Value = (ushort) ( 0 ) ; 
+                                            MAIN_FREEZE_ON_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5365;
-                                            MAIN_FREEZE_OFF_FB  .Value = (ushort) ( 0 ) ; 
+                                            MAIN_FREEZE_OFF_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         } 
@@ -836,25 +836,25 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                         if (__SPLS_TMPVAR__SWTCH_4__ == 0)
                                             { 
                                             __context__.SourceCodeLine = 5395;
-                                            STREAMING_OFF_FB  .Value = (ushort) ( 1 ) ; 
+                                            STREAMING_OFF_FB  .Value = (uint) ( 1 ) ; 
                                             __context__.SourceCodeLine = 5396;
-                                            STREAMING_ON_FB  .Value = (ushort) ( 0 ) ; 
+                                            STREAMING_ON_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         else if (__SPLS_TMPVAR__SWTCH_4__ == 1)
                                             { 
                                             __context__.SourceCodeLine = 5401;
-                                            STREAMING_OFF_FB  .Value = (ushort) ( 0 ) ; 
+                                            STREAMING_OFF_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5402;
-                                            STREAMING_ON_FB  .Value = (ushort) ( 1 ) ; 
+                                            STREAMING_ON_FB  .Value = (uint) ( 1 ) ; 
                                             } 
                                             
                                         else 
                                             { 
                                             __context__.SourceCodeLine = 5407;
-                                            STREAMING_OFF_FB  .Value = (ushort) ( 1 ) ; 
+                                            STREAMING_OFF_FB  .Value = (uint) ( 1 ) ; 
                                             __context__.SourceCodeLine = 5408;
-                                            STREAMING_ON_FB  .Value = (ushort) ( 0 ) ; 
+                                            STREAMING_ON_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         } 
@@ -894,25 +894,25 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                         if (__SPLS_TMPVAR__SWTCH_5__ == 0)
                                             { 
                                             __context__.SourceCodeLine = 5437;
-                                            STREAMING_ENABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            STREAMING_ENABLED_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5438;
-                                            STREAMING_DISABLED_FB  .Value = (ushort) ( 1 ) ; 
+                                            STREAMING_DISABLED_FB  .Value = (uint) ( 1 ) ; 
                                             } 
                                             
                                         else if (__SPLS_TMPVAR__SWTCH_5__ == 1)
                                             { 
                                             __context__.SourceCodeLine = 5443;
-                                            STREAMING_ENABLED_FB  .Value = (ushort) ( 1 ) ; 
+                                            STREAMING_ENABLED_FB  .Value = (uint) ( 1 ) ; 
                                             __context__.SourceCodeLine = 5444;
-                                            STREAMING_DISABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            STREAMING_DISABLED_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         else 
                                             { 
                                             __context__.SourceCodeLine = 5449;
-                                            STREAMING_ENABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            STREAMING_ENABLED_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5450;
-                                            STREAMING_DISABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            STREAMING_DISABLED_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         } 
@@ -945,7 +945,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5473;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5475;
-                                RTPSTREAMINGMODE  .Value = (ushort) ( GNRTPSTREAMINGMODE ) ; 
+                                RTPSTREAMINGMODE  .Value = (uint) ( GNRTPSTREAMINGMODE ) ; 
                                 } 
                                 
                             else 
@@ -972,7 +972,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5495;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5497;
-                                RTSPSTREAMINGMODE  .Value = (ushort) ( GNRTSPSTREAMINGMODE ) ; 
+                                RTSPSTREAMINGMODE  .Value = (uint) ( GNRTSPSTREAMINGMODE ) ; 
                                 } 
                                 
                             else 
@@ -999,7 +999,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5517;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5519;
-                                MASTER_VOLUME_OUT  .Value = (ushort) ( GNMASTERVOLUME ) ; 
+                                MASTER_VOLUME_OUT  .Value = (uint) ( GNMASTERVOLUME ) ; 
                                 } 
                                 
                             else 
@@ -1026,9 +1026,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5539;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5541;
-                                MASTER_MUTE_ON_FB  .Value = (ushort) ( GNMASTERMUTESTATUS ) ; 
+                                MASTER_MUTE_ON_FB  .Value = (uint) ( GNMASTERMUTESTATUS ) ; 
                                 __context__.SourceCodeLine = 5542;
-                                MASTER_MUTE_OFF_FB  .Value = (ushort) ( Functions.Not( GNMASTERMUTESTATUS ) ) ; 
+                                MASTER_MUTE_OFF_FB  .Value = (uint) ( Functions.Not( GNMASTERMUTESTATUS ) ) ; 
                                 } 
                                 
                             else 
@@ -1055,9 +1055,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5562;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5564;
-                                MIC_MUTE_ON_FB  .Value = (ushort) ( GNMICMUTESTATUS ) ; 
+                                MIC_MUTE_ON_FB  .Value = (uint) ( GNMICMUTESTATUS ) ; 
                                 __context__.SourceCodeLine = 5565;
-                                MIC_MUTE_OFF_FB  .Value = (ushort) ( Functions.Not( GNMICMUTESTATUS ) ) ; 
+                                MIC_MUTE_OFF_FB  .Value = (uint) ( Functions.Not( GNMICMUTESTATUS ) ) ; 
                                 } 
                                 
                             else 
@@ -1087,7 +1087,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNMICSTATUS < 3) ) ) ) 
                                     {
                                     __context__.SourceCodeLine = 5587;
-                                    MIC_STATUS_LEVEL  .Value = (ushort) ( GNMICSTATUS ) ; 
+                                    MIC_STATUS_LEVEL  .Value = (uint) ( GNMICSTATUS ) ; 
                                     }
                                 
                                 else 
@@ -1123,9 +1123,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5614;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( GNTEMP1 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5616;
-                                QR_CODE_ON_FB  .Value = (ushort) ( GNQRCODESTATUS ) ; 
+                                QR_CODE_ON_FB  .Value = (uint) ( GNQRCODESTATUS ) ; 
                                 __context__.SourceCodeLine = 5617;
-                                QR_CODE_OFF_FB  .Value = (ushort) ( Functions.Not( GNQRCODESTATUS ) ) ; 
+                                QR_CODE_OFF_FB  .Value = (uint) ( Functions.Not( GNQRCODESTATUS ) ) ; 
                                 } 
                                 
                             else 
@@ -1159,31 +1159,31 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                         if (__SPLS_TMPVAR__SWTCH_6__ == 0)
                                             { 
                                             __context__.SourceCodeLine = 5643;
-                                            RECORDING_ON_FB  .Value = (ushort) ( 1 ) ; 
+                                            RECORDING_ON_FB  .Value = (uint) ( 1 ) ; 
                                             __context__.SourceCodeLine = 5644;
-                                            RECORDING_PAUSE_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_PAUSE_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5645;
-                                            RECORDING_OFF_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_OFF_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         else if (__SPLS_TMPVAR__SWTCH_6__ == 1)
                                             { 
                                             __context__.SourceCodeLine = 5650;
-                                            RECORDING_ON_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_ON_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5651;
-                                            RECORDING_PAUSE_FB  .Value = (ushort) ( 1 ) ; 
+                                            RECORDING_PAUSE_FB  .Value = (uint) ( 1 ) ; 
                                             __context__.SourceCodeLine = 5652;
-                                            RECORDING_OFF_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_OFF_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         else if (__SPLS_TMPVAR__SWTCH_6__ == 2)
                                             { 
                                             __context__.SourceCodeLine = 5657;
-                                            RECORDING_ON_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_ON_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5658;
-                                            RECORDING_PAUSE_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_PAUSE_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5659;
-                                            RECORDING_OFF_FB  .Value = (ushort) ( 1 ) ; 
+                                            RECORDING_OFF_FB  .Value = (uint) ( 1 ) ; 
                                             } 
                                             
                                         
@@ -1224,25 +1224,25 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                         if (__SPLS_TMPVAR__SWTCH_7__ == 0)
                                             { 
                                             __context__.SourceCodeLine = 5688;
-                                            RECORDING_ENABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_ENABLED_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5689;
-                                            RECORDING_DISABLED_FB  .Value = (ushort) ( 1 ) ; 
+                                            RECORDING_DISABLED_FB  .Value = (uint) ( 1 ) ; 
                                             } 
                                             
                                         else if (__SPLS_TMPVAR__SWTCH_7__ == 1)
                                             { 
                                             __context__.SourceCodeLine = 5694;
-                                            RECORDING_ENABLED_FB  .Value = (ushort) ( 1 ) ; 
+                                            RECORDING_ENABLED_FB  .Value = (uint) ( 1 ) ; 
                                             __context__.SourceCodeLine = 5695;
-                                            RECORDING_DISABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_DISABLED_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         else 
                                             { 
                                             __context__.SourceCodeLine = 5700;
-                                            RECORDING_ENABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_ENABLED_FB  .Value = (uint) ( 0 ) ; 
                                             __context__.SourceCodeLine = 5701;
-                                            RECORDING_DISABLED_FB  .Value = (ushort) ( 0 ) ; 
+                                            RECORDING_DISABLED_FB  .Value = (uint) ( 0 ) ; 
                                             } 
                                             
                                         } 
@@ -1329,7 +1329,7 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5750;
                                 GNAUXMODESTATUS = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ; 
                                 __context__.SourceCodeLine = 5751;
-                                MIRRORING_MODE  .Value = (ushort) ( GNAUXMODESTATUS ) ; 
+                                MIRRORING_MODE  .Value = (uint) ( GNAUXMODESTATUS ) ; 
                                 __context__.SourceCodeLine = 5752;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 } 
@@ -1361,13 +1361,13 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNAUXOVERRIDE == 1) ) ) ) 
                                     {
                                     __context__.SourceCodeLine = 5774;
-                                    MIRRORING_MODE_BUTTON_SHOW  .Value = (ushort) ( 1 ) ; 
+                                    MIRRORING_MODE_BUTTON_SHOW  .Value = (uint) ( 1 ) ; 
                                     }
                                 
                                 else 
                                     {
                                     __context__.SourceCodeLine = 5775;
-                                    MIRRORING_MODE_BUTTON_SHOW  .Value = (ushort) ( 0 ) ; 
+                                    MIRRORING_MODE_BUTTON_SHOW  .Value = (uint) ( 0 ) ; 
                                     }
                                 
                                 } 
@@ -1399,17 +1399,17 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNAUXOVERRIDESTATUS == 1) ) ) ) 
                                     { 
                                     __context__.SourceCodeLine = 5799;
-                                    MIRRORING_MODE_ON_FB  .Value = (ushort) ( 0 ) ; 
+                                    MIRRORING_MODE_ON_FB  .Value = (uint) ( 0 ) ; 
                                     __context__.SourceCodeLine = 5800;
-                                    MIRRORING_MODE_OFF_FB  .Value = (ushort) ( 1 ) ; 
+                                    MIRRORING_MODE_OFF_FB  .Value = (uint) ( 1 ) ; 
                                     } 
                                     
                                 else 
                                     { 
                                     __context__.SourceCodeLine = 5804;
-                                    MIRRORING_MODE_OFF_FB  .Value = (ushort) ( 0 ) ; 
+                                    MIRRORING_MODE_OFF_FB  .Value = (uint) ( 0 ) ; 
                                     __context__.SourceCodeLine = 5805;
-                                    MIRRORING_MODE_ON_FB  .Value = (ushort) ( 1 ) ; 
+                                    MIRRORING_MODE_ON_FB  .Value = (uint) ( 1 ) ; 
                                     } 
                                 
                                 } 
@@ -1438,9 +1438,9 @@ namespace UserModule_CYNAP_CLIENT_2_04
                                 __context__.SourceCodeLine = 5826;
                                 GSTEMP2  .UpdateValue ( Functions.Remove ( (int)( 5 ) , GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5828;
-                                PRESENTATION_MODE_OPEN_FB  .Value = (ushort) ( Functions.Not( GNPRESENTATIONMODE ) ) ; 
+                                PRESENTATION_MODE_OPEN_FB  .Value = (uint) ( Functions.Not( GNPRESENTATIONMODE ) ) ; 
                                 __context__.SourceCodeLine = 5829;
-                                PRESENTATION_MODE_PROTECTED_FB  .Value = (ushort) ( GNPRESENTATIONMODE ) ; 
+                                PRESENTATION_MODE_PROTECTED_FB  .Value = (uint) ( GNPRESENTATIONMODE ) ; 
                                 } 
                                 
                             else 
